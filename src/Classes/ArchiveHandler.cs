@@ -1,0 +1,9 @@
+namespace LannoRio.Classes
+{
+    /// <summary>
+    /// This class declares no members.
+    /// </summary>
+    internal class ArchiveHandler
+    {
+    }
+}
