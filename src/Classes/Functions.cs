@@ -18,7 +18,7 @@ using System.Net.Http;
 using System.Text;
 using System.Security.Policy;
 using System.Text.RegularExpressions;
-using static LannoRio.Classes.data_holders_dll;
+using LannoRio.Classes.data_holders_dll;
 using Newtonsoft.Json;
 using LannoRio.Configration_Forms;
 using System.Net.Sockets;

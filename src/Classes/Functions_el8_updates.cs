@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using LannoRio.DB;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
-using static LannoRio.Classes.data_holders_dll;
+using LannoRio.Classes.data_holders_dll;
 using System.Net.Http;
 
 namespace LannoRio.Classes

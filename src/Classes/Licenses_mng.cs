@@ -9,7 +9,7 @@ using System.Net.Http;
 using System.Text;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
-using System.Windows;
+using System.Windows.Forms;
 
 namespace LannoRio.Classes;
 internal class Licenses_mng

@@ -1,4 +1,3 @@
-using LannoRio.Functions;
 using MySql.Data.MySqlClient;
 using System;
 using System.Data;
@@ -96,7 +95,7 @@ namespace LannoRio.Classes
                     }
                 }
                 string query = @"SELECT DISTINCT `Subject_` FROM examsres WHERE Student_id = @studentId AND Exam = @examId";
-                MySqlCommand command = new MySqlCommand(query, Functions.Functions.connection);
+                MySqlCommand command = new MySqlCommand(query, Functions.connection);
                 command.Parameters.AddWithValue("@studentId", studentID);
                 command.Parameters.AddWithValue("@examId", ExamID);
                 MySqlDataAdapter adapter = new MySqlDataAdapter(command);
@@ -108,17 +107,17 @@ namespace LannoRio.Classes
                 for (int i = 0; i <= dataTable.Rows.Count - 1; i++)
                 {
                     string Subject = dataTable.Rows[i]["Subject_"].ToString();
-                    MySqlCommand sumsCommand = new MySqlCommand("SELECT SUM(Total_Marks) AS 'TotalMarks', SUM(Scored_) AS 'scored' FROM examsres WHERE Exam = @examId AND `Subject_` = @subject AND Student_id = @studentId", Functions.Functions.connection);
+                    MySqlCommand sumsCommand = new MySqlCommand("SELECT SUM(Total_Marks) AS 'TotalMarks', SUM(Scored_) AS 'scored' FROM examsres WHERE Exam = @examId AND `Subject_` = @subject AND Student_id = @studentId", Functions.connection);
                     sumsCommand.Parameters.AddWithValue("@examId", ExamID);
                     sumsCommand.Parameters.AddWithValue("@subject", Subject);
                     sumsCommand.Parameters.AddWithValue("@studentId", studentID);
                     DataTable sums = new DataTable();
                     new MySqlDataAdapter(sumsCommand).Fill(sums);
                     DataRow Students = sums.Rows[0];
-                    MySqlCommand marksCommand = new MySqlCommand("SELECT DISTINCT `subject_marks` AS 'TotalMarks' FROM exam_time_table WHERE  `exam_target_code` = @examId AND `subject` = @subject AND level_grade = @levelGrade", Functions.Functions.connection);
+                    MySqlCommand marksCommand = new MySqlCommand("SELECT DISTINCT `subject_marks` AS 'TotalMarks' FROM exam_time_table WHERE  `exam_target_code` = @examId AND `subject` = @subject AND level_grade = @levelGrade", Functions.connection);
                     marksCommand.Parameters.AddWithValue("@examId", ExamID);
                     marksCommand.Parameters.AddWithValue("@subject", Subject);
-                    marksCommand.Parameters.AddWithValue("@levelGrade", Functions.Functions.Serialize(myLevel));
+                    marksCommand.Parameters.AddWithValue("@levelGrade", Functions.Serialize(myLevel));
                     DataTable SubMarks = new DataTable();
                     new MySqlDataAdapter(marksCommand).Fill(SubMarks);
                     int FullMarks = 0;
@@ -279,7 +278,7 @@ namespace LannoRio.Classes
                     }
                 }
                 string query = @"SELECT `Id`, `Grade`, `Subject`, `category`, `From_P`, `To_P`, `comment`, `status`, `added_by` FROM `markinggrades` WHERE Level = @level AND Status = 'Active'";
-                MySqlCommand command = new MySqlCommand(query, Functions.Functions.connection);
+                MySqlCommand command = new MySqlCommand(query, Functions.connection);
                 command.Parameters.AddWithValue("@level", myLevel);
                 MySqlDataAdapter adapter = new MySqlDataAdapter(command);
                 adapter.Fill(MySubjectsMaking);

@@ -1,4 +1,3 @@
-using LannoRio.Functions;
 using System;
 using System.Data;
 using System.Linq;
@@ -13,7 +12,7 @@ namespace LannoRio.Classes
         /// <para>This function takes the student ID and Student full name as Parameters.</para>
         /// <para>First it split the full name into intials then use ID_Generator function to generate a new id number.</para>
         /// <para><br/>pupils, Table > pupils is the table storing pupil records the 'Id' field it the field that stores the studentIDs.</para>
-        /// <para>Similarly we are checking if the new id already exists so we use the <see cref="Functions.Functions.CheckerClass"/></para> function
+        /// <para>Similarly we are checking if the new id already exists so we use the <see cref="Functions.CheckerClass"/></para> function
         /// <returns>void</returns>
         /// <para>if it is still true that the new ID is duplicated somewhere ,we simple add '2D' to the new id with do the rename.
         /// Then the IsUpdate function is used to confirm duplicates and returns True if Updates took place in a
@@ -24,12 +23,12 @@ namespace LannoRio.Classes
             string Words = FullName;
             string Initials = "";
             Words.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).ToList().ForEach(i => { Initials += i[0].ToString(); });
-            string NewStudentId = Functions.Functions.ID_Generator("pupils", "Id", Initials.ToUpper()).ToString();
-            if (!Functions.Functions.CheckerClass("SELECT name FROM pupils WHERE Id = '" + NewStudentId + "'"))
+            string NewStudentId = Functions.ID_Generator("pupils", "Id", Initials.ToUpper()).ToString();
+            if (!Functions.CheckerClass("SELECT name FROM pupils WHERE Id = '" + NewStudentId + "'"))
             {
-                NewStudentId = Functions.Functions.ID_Generator("pupils", "Id", Initials).ToString() + "2D";
+                NewStudentId = Functions.ID_Generator("pupils", "Id", Initials).ToString() + "2D";
             }
-            Functions.Functions.SaveErrorMessage("Tracing student");
+            Functions.SaveErrorMessage("Tracing student");
             string msg = "";
             DataTable docs = new DataTable();
             docs.Columns.Add("Table");
@@ -68,7 +67,7 @@ namespace LannoRio.Classes
                 }
             }
             Initials = "";
-            Functions.Functions.SaveErrorMessage(msg);
+            Functions.SaveErrorMessage(msg);
         }
 
         /// <summary>
@@ -85,12 +84,12 @@ namespace LannoRio.Classes
             bool myval = false;                //set the default result
             try
             {
-                MySqlCommand cmd = new MySqlCommand("UPDATE `" + Tbl + "` SET `" + col + "` = @newId WHERE `" + col + "` = @oldId", Functions.Functions.connection);
+                MySqlCommand cmd = new MySqlCommand("UPDATE `" + Tbl + "` SET `" + col + "` = @newId WHERE `" + col + "` = @oldId", Functions.connection);
                 cmd.Parameters.AddWithValue("@newId", NewId);
                 cmd.Parameters.AddWithValue("@oldId", oldId);
-                if (Functions.Functions.connection.State == ConnectionState.Closed)
+                if (Functions.connection.State == ConnectionState.Closed)
                 {
-                    Functions.Functions.connection.Open();        //open the database connection
+                    Functions.connection.Open();        //open the database connection
                 }
                 if (cmd.ExecuteNonQuery() >= 1)                //execute the command
                 {
@@ -99,12 +98,12 @@ namespace LannoRio.Classes
             }
             catch (Exception e)
             {
-                Functions.Functions.SaveErrorMessage(e.Message);        //log the exception
+                Functions.SaveErrorMessage(e.Message);        //log the exception
                 return false;
             }
             finally
             {
-                Functions.Functions.connection.Close();            //always close the connection
+                Functions.connection.Close();            //always close the connection
             }
             return (myval);                    //return the default
         }

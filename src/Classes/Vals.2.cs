@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace LannoRio.Classes
 {
-    public class Vals
+    public partial class Vals
     {
         private const string Json = @"[{""FirstName"":""Alex"",
                   ""LastName"":""Sample"",
@@ -61,15 +61,7 @@ namespace LannoRio.Classes
         public static string StStatus { get; internal set; }
         public static string Xufees { get; internal set; }
         public static string msgErr { get; internal set; }
-        public static string SchoolName { get; internal set; }
-        public static string xucontact { get; internal set; }
-        public static string BankName { get; internal set; }
-        public static string BankAccName { get; internal set; }
-        public static string AccNumber { get; internal set; }
-        public static string Xuemail { get; internal set; }
-        public static string Xuaddress { get; internal set; }
         public static string XuOnlineID { get; internal set; }
-        public static byte[] img { get; internal set; }
         public static int NOt_Done { get; internal set; }
         public static int SoFarDone { get; internal set; }
         public static DataRow UpdateVersionDetails { get; internal set; }
@@ -101,7 +93,6 @@ namespace LannoRio.Classes
         internal static string PuStudentVARID;
         internal static string StudentVARID;
         internal static string UserID;
-        internal static string Username;
         internal static string UserType;
         internal static DateTime today_start_time;
         internal static DateTime today_end_time;

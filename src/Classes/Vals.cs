@@ -6,7 +6,7 @@ namespace LannoRio.Classes
     /// Process-wide static state shared by every form. Nothing here is reset automatically, so a
     /// screen reads whatever the last writer left.
     /// </summary>
-    public class Vals
+    public partial class Vals
     {
         public static string vars;
         public static string email = "";

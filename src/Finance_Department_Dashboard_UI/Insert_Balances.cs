@@ -148,7 +148,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI
                     string myTeacher = Functions.InitialGenerator(ds.Rows[i]["Teacher"].ToString());
                     string mySna = ds.Rows[i]["SNA"].ToString();
 
-                    var structure = new data_holders_dll.class_data()
+                    var structure = new Classes.data_holders_dll.class_data()
                     {
                         ATCLASS_ID = myid,
                         ATC_name = myname,
@@ -159,7 +159,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI
                     };
 
                     // Classes are de-duplicated by name, keeping the first in alphabetical order.
-                    var item = CmbItem.Items.OfType<data_holders_dll.class_data>().FirstOrDefault(p => p.ATC_name.Equals(myname));
+                    var item = CmbItem.Items.OfType<Classes.data_holders_dll.class_data>().FirstOrDefault(p => p.ATC_name.Equals(myname));
 
                     if (item == null)
                     {
@@ -191,7 +191,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI
         {
             if (CmbItem.SelectedIndex != -1)
             {
-                var item = CmbItem.SelectedItem as data_holders_dll.class_data;
+                var item = CmbItem.SelectedItem as Classes.data_holders_dll.class_data;
                 GetStudent(item.ATCLASS_ID, false);
             }
         }

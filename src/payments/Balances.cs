@@ -64,7 +64,7 @@ namespace LannoRio.payments
 
                 // The automation trigger is held while the grid is rebuilt and restarted only
                 // after a successful fill.
-                Automations.ServiceTriggar.Stop();
+                Classes.Automations.ServiceTriggar.Stop();
 
                 TblStudent_Tbl.Rows.Clear();
                 TblStudent_Tbl.DataSource = null;
@@ -244,7 +244,7 @@ namespace LannoRio.payments
                 TblStudent_Tbl.ResumeLayout();
                 TblStudent_Tbl.PerformLayout();
 
-                Automations.ServiceTriggar.Start();
+                Classes.Automations.ServiceTriggar.Start();
             }
             catch (Exception th)
             {

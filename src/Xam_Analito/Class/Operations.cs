@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using MySql.Data.MySqlClient;
-using System.Windows;
+using System.Windows.Forms;
 using LannoRio.ErrorLogs;
 using System.Data.SqlClient;
 using LannoRio.Classes;
@@ -51,7 +51,7 @@ namespace LannoRio.Xam_Analito.Class
             }
             catch (Exception ex)
             {
-                MessageBox.Show("ERROR '" + ex.Message + "'", "ERROR", MessageBoxButton.OK, MessageBoxImage.Error);
+                MessageBox.Show("ERROR '" + ex.Message + "'", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Classes.Functions.SaveErrorMessage(ex.ToString());
             }
             finally
