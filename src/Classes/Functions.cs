@@ -362,7 +362,7 @@ namespace LannoRio.Classes
                     }
                     else
                     {
-                        new Screens.School_calender().ShowDialog();
+                        new Period.Period_Management().ShowDialog();
                     }
                     Application.Restart();
                     return;
@@ -384,7 +384,7 @@ namespace LannoRio.Classes
                     }
                     else
                     {
-                        new Screens.School_calender().ShowDialog();
+                        new Period.Period_Management().ShowDialog();
                         return;
                     }
                 }

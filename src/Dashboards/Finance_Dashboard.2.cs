@@ -524,7 +524,7 @@ namespace LannoRio.Dashboards
         private void turnOverBalancesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Turn_Over is single-instance. A minimized window is restored and then activated.
-            Finance_Department_Dashboard_UI.Turn_Over frm = Application.OpenForms.OfType<Finance_Department_Dashboard_UI.Turn_Over>().FirstOrDefault();
+            Finance_Department_Dashboard_UI.Insert_Balances frm = Application.OpenForms.OfType<Finance_Department_Dashboard_UI.Insert_Balances>().FirstOrDefault();
 
             if (frm != null)
             {
@@ -540,7 +540,7 @@ namespace LannoRio.Dashboards
             }
             else
             {
-                Finance_Department_Dashboard_UI.Turn_Over frmx = new Finance_Department_Dashboard_UI.Turn_Over();
+                Finance_Department_Dashboard_UI.Insert_Balances frmx = new Finance_Department_Dashboard_UI.Insert_Balances();
                 frmx.Show();
             }
         }

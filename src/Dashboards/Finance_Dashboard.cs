@@ -535,7 +535,7 @@ namespace LannoRio.Dashboards
 
         private void schoolCalendarToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            School_calender openForm = Application.OpenForms.OfType<School_calender>().FirstOrDefault();
+            Period.Period_Management openForm = Application.OpenForms.OfType<Period.Period_Management>().FirstOrDefault();
             if (openForm != null)
             {
                 if (openForm.WindowState == FormWindowState.Minimized)
@@ -544,7 +544,7 @@ namespace LannoRio.Dashboards
                     openForm.Activate();
             }
             else
-                new School_calender().Show();
+                new Period.Period_Management().Show();
         }
 
         /// <summary>

@@ -101,7 +101,7 @@ namespace LannoRio.Screens
         private void passRateAnalysisToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Check if the form is already open
-            Pass_Rate_Analysis Bank = Application.OpenForms.OfType<Pass_Rate_Analysis>().FirstOrDefault();
+            Subject_Pass_Rate_Analysis Bank = Application.OpenForms.OfType<Subject_Pass_Rate_Analysis>().FirstOrDefault();
 
             // If the form is already open, bring it to the front
             if (Bank != null)
@@ -119,7 +119,7 @@ namespace LannoRio.Screens
             else
             {
                 // Create a new instance of the form if it's not already open
-                new Pass_Rate_Analysis().Show();
+                new Subject_Pass_Rate_Analysis().Show();
             }
         }
 
@@ -151,7 +151,7 @@ namespace LannoRio.Screens
         private void analysisReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Check if the form is already open
-            Student_Analysis_Report Bank = Application.OpenForms.OfType<Student_Analysis_Report>().FirstOrDefault();
+            New_Analysis Bank = Application.OpenForms.OfType<New_Analysis>().FirstOrDefault();
 
             // If the form is already open, bring it to the front
             if (Bank != null)
@@ -169,7 +169,7 @@ namespace LannoRio.Screens
             else
             {
                 // Create a new instance of the form if it's not already open
-                new Student_Analysis_Report().Show();
+                new New_Analysis().Show();
             }
         }
 
@@ -652,7 +652,7 @@ namespace LannoRio.Screens
         private void examTimetableManagementToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Check if the form is already open
-            Exam_Time_Table Bank = Application.OpenForms.OfType<Exam_Time_Table>().FirstOrDefault();
+            Exam_Timetable Bank = Application.OpenForms.OfType<Exam_Timetable>().FirstOrDefault();
 
             // If the form is already open, bring it to the front
             if (Bank != null)
@@ -670,7 +670,7 @@ namespace LannoRio.Screens
             else
             {
                 // Create a new instance of the form if it's not already open
-                new Exam_Time_Table().Show();
+                new Exam_Timetable().Show();
             }
         }
 
@@ -933,7 +933,7 @@ namespace LannoRio.Screens
         private void progressAnalysisToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Check if the form is already open
-            Progress_Analysis Bank = Application.OpenForms.OfType<Progress_Analysis>().FirstOrDefault();
+            Single_Student_Analysis Bank = Application.OpenForms.OfType<Single_Student_Analysis>().FirstOrDefault();
 
             // If the form is already open, bring it to the front
             if (Bank != null)
@@ -951,7 +951,7 @@ namespace LannoRio.Screens
             else
             {
                 // Create a new instance of the form if it's not already open
-                new Progress_Analysis().Show();
+                new Single_Student_Analysis().Show();
             }
         }
 

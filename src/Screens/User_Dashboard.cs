@@ -983,7 +983,7 @@ namespace LannoRio.Screens
         private void studentAnalysisPerClassToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            LannoRio.Xam_Analito.Student_Analysis.Students_Analysis_Report openView_class = Application.OpenForms.OfType<LannoRio.Xam_Analito.Student_Analysis.Students_Analysis_Report>().FirstOrDefault();
+            LannoRio.Xam_Analito.Student_Analysis.New_Analysis openView_class = Application.OpenForms.OfType<LannoRio.Xam_Analito.Student_Analysis.New_Analysis>().FirstOrDefault();
             if (openView_class != null)
             {
                 // Form is already open
@@ -1000,7 +1000,7 @@ namespace LannoRio.Screens
             }
 
             // Create a new instance of the form
-            LannoRio.Xam_Analito.Student_Analysis.Students_Analysis_Report mg = new LannoRio.Xam_Analito.Student_Analysis.Students_Analysis_Report();
+            LannoRio.Xam_Analito.Student_Analysis.New_Analysis mg = new LannoRio.Xam_Analito.Student_Analysis.New_Analysis();
             mg.Show();
         }
 
