@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace LannoRio.POS
+{
+    public partial class Make_Sale : Form
+    {
+        private string saleType;
+
+        public Make_Sale(string saleType)
+        {
+            InitializeComponent();
+            this.saleType = saleType;
+        }
+    }
+}
