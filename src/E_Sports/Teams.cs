@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace LannoRio.E_Sports
+{
+    public partial class Teams : Form
+    {
+        public Teams()
+        {
+            InitializeComponent();
+        }
+    }
+}

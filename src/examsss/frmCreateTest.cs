@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace LannoRio.examsss
+{
+    public partial class frmCreateTest : Form
+    {
+        public frmCreateTest()
+        {
+            InitializeComponent();
+        }
+    }
+}
