@@ -235,7 +235,7 @@ namespace LannoRio.TeacherDashBoard_UI
         {
             // Both textbook.id and textbookmovement.id come back under the same column name, so
             // the table distinguishes them only by position.
-            teacher_vals.My_books = Get_Requested("SELECT textbook.id, textbook.Name, textbook.Subject, `qty`, `status`, textbookmovement.id FROM `textbookmovement`, `textbook` WHERE textbookmovement.textbook = textbook.id AND `added_by` = @added_by", new MySqlParameter("@added_by", Vals.recby));
+            teacher_vals.My_books = Get_Requested("SELECT textbook.id, textbook.Name, textbook.Subject, `qty`, `status`, textbookmovement.id FROM `textbookmovement`, `textbook` WHERE textbookmovement.textbook = textbook.id AND textbookmovement.`added_by` = @added_by", new MySqlParameter("@added_by", Vals.recby));
         }
     }
     /// <summary>
