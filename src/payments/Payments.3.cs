@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using System.Net.Http;
 using System.Text.Json;
-using LannoRio.dashboard;
 
 namespace LannoRio.payments
 {
