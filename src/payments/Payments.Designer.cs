@@ -118,6 +118,7 @@ namespace LannoRio.payments
             guna2DragControl1 = new Guna.UI2.WinForms.Guna2DragControl(components);
             guna2Elipse1 = new Guna.UI2.WinForms.Guna2Elipse(components);
             errorProvider1 = new ErrorProvider(components);
+            ReceiptPrev = new TextBox();
             header.SuspendLayout();
             guna2Panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)TBLshowingBalances).BeginInit();
@@ -293,6 +294,7 @@ namespace LannoRio.payments
             guna2Panel1.Controls.Add(lblemail);
             guna2Panel1.Controls.Add(lblXultel);
             guna2Panel1.Controls.Add(lblXuPhone);
+            guna2Panel1.Controls.Add(ReceiptPrev);
             guna2Panel1.Location = new System.Drawing.Point(478, 56);
             guna2Panel1.Name = "guna2Panel1";
             guna2Panel1.Size = new System.Drawing.Size(766, 679);
@@ -563,6 +565,15 @@ namespace LannoRio.payments
             Lgo.SizeMode = PictureBoxSizeMode.StretchImage;
             Lgo.TabIndex = 41;
             Lgo.TabStop = false;
+            // 
+            // ReceiptPrev
+            // 
+            ReceiptPrev.Location = new System.Drawing.Point(300, 505);
+            ReceiptPrev.Multiline = true;
+            ReceiptPrev.Name = "ReceiptPrev";
+            ReceiptPrev.ReadOnly = true;
+            ReceiptPrev.Size = new System.Drawing.Size(450, 100);
+            ReceiptPrev.TabIndex = 60;
             // 
             // guna2Panel2
             // 
