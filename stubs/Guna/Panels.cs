@@ -22,12 +22,13 @@ namespace Guna.UI2.WinForms
         public Color FillColor { get => BackColor; set => BackColor = value; }
         public Color BorderColor { get => borderColor; set { borderColor = value; Invalidate(); } }
         public int BorderThickness { get => borderThickness; set { borderThickness = value; Invalidate(); } }
+        public new System.Drawing.Drawing2D.DashStyle BorderStyle { get; set; }
 
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
             if (borderThickness <= 0 || borderColor.A == 0) return;
-            using (var pen = new Pen(borderColor, borderThickness))
+            using (var pen = new Pen(borderColor, borderThickness) { DashStyle = BorderStyle })
                 e.Graphics.DrawRectangle(pen, borderThickness / 2f, borderThickness / 2f, Width - borderThickness, Height - borderThickness);
         }
     }
