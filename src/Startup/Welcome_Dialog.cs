@@ -1,0 +1,57 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Windows.Forms;
+using LannoRio.Classes;
+
+namespace LannoRio.Startup
+{
+    /// <summary>First run (no row in school_tbl): records the school with the columns Functions.GetXuDetails reads.</summary>
+    public partial class Welcome_Dialog : Form
+    {
+        public Welcome_Dialog()
+        {
+            InitializeComponent();
+        }
+
+        private void BtnLogo_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "Images|*.png;*.jpg;*.jpeg;*.bmp;*.gif" })
+            {
+                if (dialog.ShowDialog() == DialogResult.OK)
+                    PicLogo.Image = Image.FromFile(dialog.FileName);
+            }
+        }
+
+        private void BtnSave_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrWhiteSpace(TxtName.Text) || string.IsNullOrWhiteSpace(TxtPhone.Text))
+            {
+                MessageBox.Show("Please enter at least the school name and phone number.", "SCHOOL", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            try
+            {
+                byte[] logo;
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    (PicLogo.Image ?? new Bitmap(128, 128)).Save(ms, ImageFormat.Png);
+                    logo = ms.ToArray();
+                }
+
+                Functions.ExecuteParams("INSERT INTO school_tbl (name, tel_number, email, Address, logo, school_id, District, Province, ngrok_auth) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)",
+                    TxtName.Text.Trim(), TxtPhone.Text.Trim(), TxtEmail.Text.Trim(), TxtAddress.Text.Trim(), logo, TxtSchoolId.Text.Trim(), TxtDistrict.Text.Trim(), TxtProvince.Text.Trim(), "");
+
+                MessageBox.Show("The school details are saved. Start the system again to create the first user account.", "SCHOOL", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Close();
+            }
+            catch (Exception ex)
+            {
+                Functions.SaveErrorMessage(ex.ToString());
+                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+    }
+}
