@@ -27,7 +27,7 @@ namespace LannoRio.Dialogs
             this.LblMessage.Click += new System.EventHandler(this.TmrClose_Tick);
             this.TmrClose.Tick += new System.EventHandler(this.TmrClose_Tick);
             this.BackColor = System.Drawing.Color.SeaGreen;
-            this.ClientSize = new System.Drawing.Size(380, 80);
+            this.ClientSize = new System.Drawing.Size(420, 90);
             this.Controls.Add(this.LblMessage);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "AlertBar";

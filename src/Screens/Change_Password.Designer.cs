@@ -25,11 +25,11 @@ namespace LannoRio.Screens
             this.table.ColumnCount = 2;
             this.table.Dock = System.Windows.Forms.DockStyle.Fill;
             this.table.Padding = new System.Windows.Forms.Padding(10);
-            this.table.Controls.Add(new System.Windows.Forms.Label { Text = "Current password", AutoSize = true }, 0, 0);
+            this.table.Controls.Add(new System.Windows.Forms.Label { Text = "Current password", AutoSize = true, Anchor = System.Windows.Forms.AnchorStyles.Left }, 0, 0);
             this.table.Controls.Add(this.TxtCurrent, 1, 0);
-            this.table.Controls.Add(new System.Windows.Forms.Label { Text = "New password", AutoSize = true }, 0, 1);
+            this.table.Controls.Add(new System.Windows.Forms.Label { Text = "New password", AutoSize = true, Anchor = System.Windows.Forms.AnchorStyles.Left }, 0, 1);
             this.table.Controls.Add(this.TxtNew, 1, 1);
-            this.table.Controls.Add(new System.Windows.Forms.Label { Text = "Confirm password", AutoSize = true }, 0, 2);
+            this.table.Controls.Add(new System.Windows.Forms.Label { Text = "Confirm password", AutoSize = true, Anchor = System.Windows.Forms.AnchorStyles.Left }, 0, 2);
             this.table.Controls.Add(this.TxtConfirm, 1, 2);
             this.table.Controls.Add(this.BtnSave, 1, 3);
             this.BtnSave.Click += new System.EventHandler(this.BtnSave_Click);
