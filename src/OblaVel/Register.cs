@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace LannoRio.OblaVel
+{
+    public partial class Register : Form
+    {
+        public Register()
+        {
+            InitializeComponent();
+        }
+    }
+}
