@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace LannoRio.POS
@@ -10,6 +11,11 @@ namespace LannoRio.POS
         {
             InitializeComponent();
             this.saleType = saleType;
+        }
+
+        private void BtnPendingSales_Click(object sender, EventArgs e)
+        {
+            new Pending_Sales().ShowDialog();
         }
     }
 }

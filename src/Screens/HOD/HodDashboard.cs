@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace LannoRio.Screens.HOD
@@ -7,6 +8,11 @@ namespace LannoRio.Screens.HOD
         public HodDashboard()
         {
             InitializeComponent();
+        }
+
+        private void BtnMarkSheet_Click(object sender, EventArgs e)
+        {
+            new Mark_Sheet().Show();
         }
     }
 }
