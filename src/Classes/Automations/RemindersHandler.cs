@@ -82,6 +82,10 @@ namespace LannoRio.Classes.Automations
         {
             foreach (DataRow r in DataToWorkOn.Rows)
             {
+                if (r["dt_to_trigga"] is DateTime due && due.Date > DateTime.Today)
+                    continue;
+                MarkReminder(r["Id"].ToString());
+                MessageBox.Show(r["message_body"].ToString(), r["subject"].ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

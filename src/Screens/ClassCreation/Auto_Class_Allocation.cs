@@ -1,4 +1,6 @@
+using System;
 using System.Windows.Forms;
+using LannoRio.Classes;
 
 namespace LannoRio.Screens.ClassCreation
 {
@@ -7,6 +9,11 @@ namespace LannoRio.Screens.ClassCreation
         public Auto_Class_Allocation()
         {
             InitializeComponent();
+        }
+
+        private void BtnRun_Click(object sender, EventArgs e)
+        {
+            Functions.UpdateAllStudentsClasses(Vals.UserType == "Admin");
         }
     }
 }
