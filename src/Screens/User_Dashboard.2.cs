@@ -1007,7 +1007,7 @@ namespace LannoRio.Screens
 
         private void lbldateTime_Click(object sender, EventArgs e)
         {
-
+            new Student_FRM.S.T.R.DateTimeUI().ShowDialog();
         }
     }
 }

@@ -51,6 +51,13 @@ namespace LannoRio.payments
                 cmbStudent.Items.Add(new class_data { StudentId = row["Id"].ToString(), StudentName = row["Name"].ToString(), StudentSurname = row["Surname"].ToString(), StudentClassName = row["class_name"].ToString() });
             }
             cmbStudent.DisplayMember = "DisplayStudent";
+            DataTable staged = QueryTable("SELECT DISTINCT student AS Student FROM payment_invoice_varible");
+            if (staged.Rows.Count > 0)
+            {
+                Vals.InteruptedPaymnetSelectedStudent = null;
+                new interrupted_payments(staged).ShowDialog();
+                if (!string.IsNullOrEmpty(Vals.InteruptedPaymnetSelectedStudent)) selected_student_id = Vals.InteruptedPaymnetSelectedStudent;
+            }
             cmbStudent.SelectedItem = cmbStudent.Items.OfType<class_data>().FirstOrDefault(s => s.StudentId == selected_student_id);
 
             BankS = await Functions.Get_listAdminAsync("SELECT `id`, `bank_name`, `acc_name`, `account_number`, `Acc_currency`, `Bank_branch` FROM `banking_details` WHERE `status` = 'Approved' LIMIT 3");
