@@ -256,6 +256,7 @@ namespace LannoRio.Screens
                     if (Checker("school_tbl"))
                     {
                         GetXuDetails();
+                        GetStudentsGrade();
                         if (Checker("users"))
                         {
                             AppSetting appSetting = new AppSetting();
