@@ -109,7 +109,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Banks
             string startDate = "2023-01-01T00:00:00.000";
             string date = DateTime.Now.ToString("yyyy-MM-dd") + "T" + DateTime.Now.ToString("HH:mm:ss.fff");
             string originalDateString = DateTime.Now.ToString("yyMMddHHmmss");
-            Uri baseUri = new Uri("http://203.0.113.10:1044/");
+            Uri baseUri = new Uri(Properties.Settings.Default.BankApiBaseAddress);
 
             CookieContainer cookieContainer = new CookieContainer();
 

@@ -178,7 +178,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Banks
 
         private async void MakePaymentForStudent()
         {
-            var cdProperties = new Uri("http://203.0.113.10:1044/");
+            var cdProperties = new Uri(Properties.Settings.Default.BankApiBaseAddress);
             var cookies = new CookieContainer();
             var handler = new HttpClientHandler
             {

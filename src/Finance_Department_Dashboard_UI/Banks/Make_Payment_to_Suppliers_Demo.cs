@@ -31,7 +31,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Banks
         }
         private async void MakePaymentForStudent()
         {
-            Uri baseAddress = new Uri("http://203.0.113.10:1044/");
+            Uri baseAddress = new Uri(Properties.Settings.Default.BankApiBaseAddress);
             CookieContainer cookieContainer = new CookieContainer();
             using (var handler = new HttpClientHandler() { AllowAutoRedirect = true, UseCookies = true, CookieContainer = cookieContainer })
             using (var client = new HttpClient(handler) { BaseAddress = baseAddress })
