@@ -1,8 +1,11 @@
 """Stand-in for the outside servers the program calls: the bank API, the school's web API on the database host
 (dorvitor/API) and the portals (portal.example, schoolportal.example, sports-portal.example).
 Usage: python3 standin.py DATA_DIR [--bind 127.0.0.1] [--http 80] [--bank 1044] [--https 443 --cert server.pem]
-DATA_DIR holds all state: bank/<account>.json, www/ (uploads, served back by GET), resets.jsonl, archives/,
-portal/update.json, portal/queries.json, portal/enrolments.jsonl, sports/points.json."""
+DATA_DIR holds all state, and tests seed it with plain files: bank/<account>.json {"currency", "transactions": [...]},
+www/ (served by GET; uploads land in www/dorvitor/API/), resets.jsonl, archives/, *_uploads.jsonl, portal/enrolments.jsonl,
+portal/update.json {"link", "update_version", "whats_new"}, portal/queries.json [{"Id", "Name", "Phone", "Subject", "Message",
+"Date Sent", "Student", "Status", "school"}], sports/points.json [{"EventID", "SchoolId", "StudentName", "StudentSurname", "name",
+"GameName", "GameCategory", "Gender", "PointsEarned"}]."""
 import argparse, base64, datetime, email, functools, json, os, re, ssl, threading, urllib.parse
 from decimal import Decimal, InvalidOperation
 from http.server import SimpleHTTPRequestHandler, ThreadingHTTPServer
@@ -121,9 +124,11 @@ class Handler(SimpleHTTPRequestHandler):
 
     def statement(self, q):
         try:
-            _, state = self.account(q)
+            rel, state = self.account(q)
         except KeyError:
             return self.bank_fail("schoolAccountNumber is required")
+        if not os.path.exists(self.path_of(rel)):
+            return self.bank_fail("Account %s not found" % q["schoolAccountNumber"])
         lo, hi = q.get("dateFrom", ""), q.get("currentDate") or "9999"
         txns = [t for t in state["transactions"] if lo <= t["txnDate"] <= hi]
         return {"status": {"isSuccess": True, "message": "%d transaction(s)" % len(txns)}, "data": {"getTransactionDetails": {
