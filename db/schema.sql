@@ -3,7 +3,7 @@
 -- Columns that AddAllTBLs adds to existing tables are already here, with defaults, so it skips them.
 
 CREATE TABLE users (
-  id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  id VARCHAR(30) NOT NULL PRIMARY KEY,
   username VARCHAR(100) DEFAULT '',
   surname VARCHAR(100) DEFAULT '',
   password VARCHAR(255) DEFAULT '',
