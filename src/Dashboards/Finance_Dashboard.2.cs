@@ -75,7 +75,7 @@ namespace LannoRio.Dashboards
 
         private void newAssetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            ShowSingle(() => new Finance_Department_Dashboard_UI.Assets_Mng.New_Asset());
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace LannoRio.Dashboards
 
         private void allAssetsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            ShowSingle(() => new Maintenance.All_Assets("teacher"));
         }
 
         private void assetsReportToolStripMenuItem_Click(object sender, EventArgs e)
@@ -288,6 +288,7 @@ namespace LannoRio.Dashboards
 
         private void storesDashboardToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ShowSingle(() => new Stores_Dashboard());
         }
 
         private void conditionsToolStripMenuItem_Click(object sender, EventArgs e)
