@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using LannoRio.Employee;
 using LannoRio.Employee_Management;
 using LannoRio.Employee.Payroll;
+using LannoRio.Finance_Department_Dashboard_UI;
 using LannoRio.POS;
 
 namespace LannoRio.Dashboards
