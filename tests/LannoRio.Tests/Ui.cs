@@ -69,7 +69,8 @@ namespace LannoRio.Tests
                     {
                         var name = f.GetType().FullName;
                         if (!name.Contains("MessageBox") && !closeAlso.Any(c => name.EndsWith(c))) continue;
-                        Shown.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        var text = f.GetType().GetField("msgbox_text", All)?.GetValue(f);
+                        Shown.Add(f.Text + ": " + text + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
                         f.DialogResult = result;
                         f.Close();
                     }
