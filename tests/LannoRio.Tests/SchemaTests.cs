@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+using LannoRio.Classes;
+using Xunit;
+
+namespace LannoRio.Tests
+{
+    public class SchemaTests
+    {
+        [Fact]
+        public void AddAllTablesRunsToItsEndOnTheSchemaDatabase()
+        {
+            TestDb.Use("ts_schema");
+            using (var answer = new Ui.Answer(DialogResult.Cancel))
+            {
+                Ui.Call(new SqlHelper(), "AddAllTBLs", true);
+                Assert.Empty(answer.Shown);
+            }
+            foreach (string table in new[] { "quizzes", "quiz_questions", "bank_statement", "marvis-payments", "lib_book", "book_movement" })
+                Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar($"SELECT COUNT(*) FROM information_schema.tables WHERE table_schema = 'ts_schema' AND table_name = '{table}'")));
+            Assert.Equal("FORMER", TestDb.Scalar("SELECT class_name FROM class WHERE Id = 'FORMER'"));
+        }
+    }
+}
