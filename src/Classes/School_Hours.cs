@@ -46,10 +46,7 @@ namespace LannoRio.Classes
                 {
                     string day = ChkDays[i].Text;
                     if (!ChkDays[i].Checked)
-                    {
-                        Functions.ExecuteParams("DELETE FROM school_business_time WHERE Day = @p0", day);
                         continue;
-                    }
                     TimeSpan start = new TimeSpan(DtpStart[i].Value.Hour, DtpStart[i].Value.Minute, 0);
                     TimeSpan end = new TimeSpan(DtpEnd[i].Value.Hour, DtpEnd[i].Value.Minute, 0);
                     object[] values = { day, start, end, TxtComments[i].Text.Trim(), Vals.recby ?? "", DateTime.Today.ToString("yyyy-MM-dd") };

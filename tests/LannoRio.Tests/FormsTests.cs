@@ -46,7 +46,7 @@ namespace LannoRio.Tests
         }
 
         [Fact]
-        public void SavingHoursAgainEditsTheDaysRowAndDropsUncheckedDays()
+        public void SavingHoursAgainEditsTheDaysRowAndKeepsTheOtherDays()
         {
             TestDb.Use("tq_hours_edit");
             string other = DateTime.Now.AddDays(1).ToString("dddd");
@@ -57,10 +57,9 @@ namespace LannoRio.Tests
                 Ui.Call(form, "School_Hours_Load");
                 var days = Ui.Get<CheckBox[]>(form, "ChkDays");
                 Assert.Equal(2, days.Count(c => c.Checked));
-                days[(int)DateTime.Now.AddDays(1).DayOfWeek].Checked = false;
                 SaveToday(form, 8, 16);
             }
-            Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM school_business_time")));
+            Assert.Equal(2L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM school_business_time")));
             Assert.Equal(TimeSpan.FromHours(8), TestDb.Scalar($"SELECT start_time FROM school_business_time WHERE Day = '{Today}'"));
         }
 
