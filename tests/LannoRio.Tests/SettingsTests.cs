@@ -24,11 +24,13 @@ namespace LannoRio.Tests
         public void TheThemeColourChosenAtLoginIsKeptAfterReloadEvenWhenItIsTheDefault()
         {
             new AppSetting().SaveConnectionStrings("cn", TestDb.Use("ts_settings"));
+            Settings.Default.ImgOpacity = "20";
             ChooseThemeColour(Color.FromArgb(12, 140, 77));
             Assert.Equal(Color.FromArgb(12, 140, 77).ToArgb(), Settings.Default.HEADER_PNL_COLOR.ToArgb());
 
             ChooseThemeColour(Color.FromArgb(31, 97, 141));
             Assert.Equal(Color.FromArgb(31, 97, 141).ToArgb(), Settings.Default.HEADER_PNL_COLOR.ToArgb());
+            Assert.Equal("20", Settings.Default.ImgOpacity);
         }
     }
 }
