@@ -123,6 +123,7 @@ namespace Guna.UI2.WinForms
         public int BorderThickness { get; set; }
         public Color BorderColor { get; set; }
         public Color FillColor { get => BackColor; set => BackColor = value; }
+        public override string Text { get => base.Text; set { if (DateTime.TryParse(value, out var d)) Value = d; else base.Text = value; } }
 
         protected override void OnBackColorChanged(EventArgs e)
         {
