@@ -14,7 +14,7 @@ namespace LannoRio.Tests
 {
     public class JoinTests
     {
-        /// <summary>Runs the action once on the first open form of the named type (a modal one included) while it lives.</summary>
+        /// <summary>Runs the action once on the first open form of the named type (a modal one included) while it lives, then closes that form.</summary>
         static IDisposable OnOpen(string type, Action<Form> act)
         {
             var timer = new Timer { Interval = 100 };
@@ -23,7 +23,7 @@ namespace LannoRio.Tests
                 var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == type && x.Visible);
                 if (f == null) return;
                 timer.Stop();
-                act(f);
+                try { act(f); } finally { if (!f.IsDisposed) f.Close(); }
             };
             timer.Start();
             return timer;
@@ -91,7 +91,7 @@ namespace LannoRio.Tests
             string seen = null;
             using (var answer = new Ui.Answer())
             using (var form = new Employees())
-            using (OnOpen("Modify_Employee", f => { seen = Ui.Get<Control>(f, "TxtName").Text + " " + Ui.Get<Control>(f, "TxtCity").Text; f.Close(); }))
+            using (OnOpen("Modify_Employee", f => { seen = Ui.Get<Control>(f, "TxtName").Text + " " + Ui.Get<Control>(f, "TxtCity").Text; }))
             {
                 form.Show();
                 var grid = Ui.Get<DataGridView>(form, "DtEmployees");
