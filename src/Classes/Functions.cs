@@ -2297,7 +2297,7 @@ namespace LannoRio.Classes
             {
                 if (column.Visible)
                 {
-                    dt.Columns.Add(column.HeaderText, column.ValueType ?? typeof(string));
+                    dt.Columns.Add(dt.Columns.Contains(column.HeaderText) ? column.Name : column.HeaderText, column.ValueType ?? typeof(string)).Caption = column.HeaderText;
                 }
             }
             object[] cellValues =new object[dt.Columns.Count]; 
