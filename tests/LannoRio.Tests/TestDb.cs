@@ -22,6 +22,8 @@ namespace LannoRio.Tests
         /// <summary>Makes a fresh database from db/schema.sql and points the program's shared connection at it.</summary>
         public static string Use(string name)
         {
+            // Async handlers resume on the screen's thread, as in the program (Mono binds its context to the first thread that uses it).
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
             using (var cn = new MySqlConnection(Server))
             {
                 cn.Open();

@@ -77,8 +77,6 @@ namespace LannoRio.Tests
         public WebTests()
         {
             TestDb.Use("tx_web");
-            // The calls below resume on the screen's thread, as from the program's forms (Mono binds its context to the first thread that uses it).
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Vals.XuOnlineID = "SCH-" + tag;
         }
 
