@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using LannoRio.Classes;
 using MySql.Data.MySqlClient;
 
@@ -24,6 +25,9 @@ namespace LannoRio.Tests
         {
             // Async handlers resume on the screen's thread, as in the program (Mono binds its context to the first thread that uses it).
             System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
+            // What an earlier test left open (forms and their timers, the background services) must not run against this database.
+            foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) f.Dispose();
+            try { Classes.Automations.ServiceTriggar.Stop(); } catch (NullReferenceException) { }
             using (var cn = new MySqlConnection(Server))
             {
                 cn.Open();
