@@ -1,0 +1,150 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using LannoRio.Classes;
+using LannoRio.payments;
+using LannoRio.Screens;
+using Xunit;
+
+namespace LannoRio.Tests
+{
+    public class PaymentTests
+    {
+        internal static void SeedInvoice()
+        {
+            TestDb.Exec("INSERT INTO class (Id, class_name, class_grade) VALUES ('CL-1', '1A', 'Grade 1');" +
+                        "INSERT INTO pupils (Id, Name, Surname, Class, Status) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1', 'Student');" +
+                        "INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZAR', 18);" +
+                        "INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal, Type) VALUES ('ST-1', 'Tuition', 'USD', '2025', 'Term 1', 100, 0, 100, 'Fees')");
+            Vals.recby = "US-1";
+        }
+
+        /// <summary>Opens Payments from User_Dashboard's Make Payment button and stages 900 ZAR (50 USD at rate 18) on the invoice.</summary>
+        internal static Payments OpenAndStage(string method)
+        {
+            var dash = new User_Dashboard();
+            Ui.Set(dash, "ID_Student", "ST-1");
+            Vals.IsMultiCurrency = true;
+            Ui.Call(dash, "btnMakePayments_Click");
+            dash.Dispose();
+            var pay = Application.OpenForms.OfType<Payments>().Single();
+            var paying = Ui.Get<ComboBox>(pay, "CmbPaymentType01");
+            Assert.True(Ui.Pump(() => paying.Items.Count == 3));
+            Ui.Get<ComboBox>(pay, "CmbItem").SelectedItem = "Tuition";
+            Ui.Get<ComboBox>(pay, "CmbTerm").SelectedItem = "Term 1";
+            Ui.Get<ComboBox>(pay, "CmbYear").SelectedItem = "2025";
+            Ui.Get<ComboBox>(pay, "CmbPaymentType").SelectedItem = "USD";
+            paying.SelectedIndex = paying.FindStringExact("ZAR");
+            Ui.Get<TextBox>(pay, "TxtAmountPaidWithRate").Text = "900";
+            Assert.Contains("50.00", Ui.Get<TextBox>(pay, "TxtItemNewBalance").Text);
+            Ui.Call(pay, "BtnAdd_Click");
+            Assert.Equal("50.00 100.00 50.00 ZAR", TestDb.Scalar("SELECT CONCAT(amount_paid, ' ', opening_balance, ' ', closing_balance, ' ', payment_type) FROM payment_invoice_varible WHERE student = 'ST-1' AND currency = 'USD'"));
+            Ui.Get<TextBox>(pay, "TxtRefNumber").Text = "R-" + method;
+            Ui.Get<ComboBox>(pay, "CmbPaymentMethod").SelectedItem = method;
+            return pay;
+        }
+
+        [Fact]
+        public void MakePaymentStagesAnItemAndSaveWritesInvoicePaymentAndTransaction()
+        {
+            TestDb.Use("tf_pay");
+            SeedInvoice();
+            using (var answer = new Ui.Answer())
+            {
+                var pay = OpenAndStage("Cash");
+                Ui.Call(pay, "BtnSavePayment_Click");
+                pay.Dispose();
+                Assert.Equal(new[] { "SUCCESS: OK" }, answer.Shown);
+            }
+            Assert.Equal("50.00 50.00", TestDb.Scalar("SELECT CONCAT(Paid, ' ', Closing_Bal) FROM payment_invoice WHERE Student_Id = 'ST-1'"));
+            Assert.Equal("USD ZAR 18.0000000000 100.00 50.00 50.00 Tuition Cash " + DateTime.Today.ToString("yyyy-MM-dd"),
+                TestDb.Scalar("SELECT CONCAT_WS(' ', currency, payment_type, rate, old_balance, amount_paid, balance, Description, payment_method, Date) FROM payments WHERE Student_Id = 'ST-1'"));
+            Assert.Equal("USD 100.00 50.00 50.00 R-Cash",
+                TestDb.Scalar("SELECT CONCAT_WS(' ', Payment_type, old_balance, paid, new_balance, ref_Id) FROM payment_transaction_details WHERE student = 'ST-1' AND Id = (SELECT transaction FROM payments)"));
+            Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM payment_invoice_varible"));
+        }
+
+        [Fact]
+        public void AddNewOnPaymentsAddsACurrencyThatGetCurrencyListsWithItsRate()
+        {
+            TestDb.Use("tf_currency");
+            var fill = new Timer { Interval = 100 };
+            fill.Tick += (s, e) =>
+            {
+                var pcm = Application.OpenForms.OfType<payments_currency_management>().FirstOrDefault();
+                if (pcm == null) return;
+                fill.Stop();
+                Ui.Get<TextBox>(pcm, "TxtName").Text = "ZAR";
+                Ui.Get<TextBox>(pcm, "TxtRate").Text = "0";
+                Ui.Call(pcm, "BtnAdd_Click");
+                Ui.Get<TextBox>(pcm, "TxtRate").Text = "18.5";
+                Ui.Call(pcm, "BtnAdd_Click");
+                pcm.Close();
+            };
+            using (var answer = new Ui.Answer())
+            using (var pay = new Payments("", false))
+            {
+                pay.Show();
+                var paying = Ui.Get<ComboBox>(pay, "CmbPaymentType01");
+                Assert.True(Ui.Pump(() => paying.Items.Count == 1));
+                fill.Start();
+                paying.SelectedItem = "Add New";
+                Assert.True(Ui.Pump(() => paying.Items.Count == 2));
+                Assert.Single(answer.Shown);
+                Assert.Equal("ZAR 18.5000000000", paying.GetItemText(paying.Items[1]) + " " + Ui.Get<string>(paying.Items[1], "rate"));
+            }
+        }
+
+        [Fact]
+        public void FinanceDashboardSummaryTotalsTodaysPaymentsPerActiveCategoryAndCurrency()
+        {
+            TestDb.Use("tf_summary");
+            Vals.recby = "US-1";
+            string today = DateTime.Today.ToString("yyyy-MM-dd"), yesterday = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd");
+            TestDb.Exec("INSERT INTO school_calender (Item, starting_date, ending_date, Year) VALUES ('Term 1', CURDATE() - INTERVAL 9 DAY, CURDATE() + INTERVAL 9 DAY, '2025');" +
+                        "INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZAR', 18);" +
+                        "INSERT INTO payment_category (Name, Amount, currency, status) VALUES ('Tuition', 100, '1', 'Active'), ('Tuition', 1800, '2', 'Active'), ('Bus', 20, '1', 'Inactive');" +
+                        $"INSERT INTO payments (Description, payment_type, amount_paid, Date) VALUES ('Tuition', 'USD', 30, '{today}'), ('Tuition', 'USD', 20, '{today}'), ('Tuition', 'USD', 99, '{yesterday}'), ('Tuition', 'ZAR', 900, '{today}'), ('Bus', 'USD', 5, '{today}')");
+            using (var answer = new Ui.Answer(DialogResult.OK, "System_Change_Logs"))
+            using (var dash = new Dashboards.Finance_Dashboard())
+            {
+                dash.Show();
+                var rows = Ui.Get<DataGridView>(dash, "tblSummery").Rows.Cast<DataGridViewRow>()
+                    .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToList();
+                Assert.Equal(new[] { "1 Tuition USD 50.00", "2 Tuition ZAR 900.00" }, rows);
+                Assert.All(answer.Shown, s => Assert.StartsWith("System Change Logs", s));
+            }
+        }
+
+        [Fact]
+        public void StudentEnrollmentEnrolsThePupilAndBillsTheGradesFees()
+        {
+            TestDb.Use("tf_enrol");
+            Vals.recby = "US-1";
+            Vals.ThisTerm = "Term 1";
+            TestDb.Exec("INSERT INTO students_level_grade (Name, status) VALUES ('Grade 1', 'Allowed'); INSERT INTO class (Id, class_name, class_grade) VALUES ('CL-1', '1A', '1');" +
+                        "INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1); INSERT INTO payment_category (Name, Amount, currency, status, level_target, Type) VALUES ('Tuition', 100, '1', 'Active', 'Grade 1', 'Fees')");
+            using (var answer = new Ui.Answer())
+            {
+                for (int i = 0; i < 2; i++)
+                    using (var enrol = new Student_Enrollment(false))
+                    {
+                        enrol.Show();
+                        Ui.Get<ComboBox>(enrol, "CmbClass").SelectedValue = "CL-1";
+                        Ui.Get<ComboBox>(enrol, "CmbGender").SelectedItem = "Female";
+                        foreach (var (field, text) in new[] { ("TxtName", "rudo"), ("TxtSurname", "Banda"), ("TxtPName", "Tino"), ("TxtPPhone", "0771"), ("TxtCity", "Harare") })
+                            Ui.Get<TextBox>(enrol, field).Text = text;
+                        Ui.Call(enrol, "BtnEnroll_Click");
+                        Assert.Equal(i == 1, enrol.Visible);
+                    }
+                Assert.Empty(answer.Shown);
+            }
+            foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM pupils"));
+            Assert.Equal("Rudo Banda Female Tino 0771 Harare Grade 1 CL-1 Student US-1",
+                TestDb.Scalar("SELECT CONCAT_WS(' ', Name, Surname, Gender, Pname, Pphone, city, grade, Class, Status, added_by) FROM pupils"));
+            Assert.Equal("Tuition USD Term 1 " + DateTime.Now.Year + " 100.00",
+                TestDb.Scalar("SELECT CONCAT_WS(' ', item, currency, Term, Year, Closing_Bal) FROM payment_invoice WHERE Student_Id = (SELECT Id FROM pupils)"));
+        }
+    }
+}
