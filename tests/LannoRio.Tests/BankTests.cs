@@ -65,7 +65,7 @@ namespace LannoRio.Tests
                 Assert.True(Ui.Get<Button>(pay, "BtnSavePayment").Enabled);
                 Ui.Call(pay, "BtnSavePayment_Click");
                 pay.Dispose();
-                Assert.Equal(new[] { ": OK", "SUCCESS: OK" }, answer.Shown);
+                Assert.Equal(new[] { ": Please select bank to proceed to save payment OK", "SUCCESS: Payment is done. OK" }, answer.Shown);
             }
             Assert.Equal(bankId + " Swipe 50.00", TestDb.Scalar("SELECT CONCAT_WS(' ', bank, payment_method, amount_paid) FROM payments"));
             Assert.Equal(bankId + " Swipe R-Bank", TestDb.Scalar("SELECT CONCAT_WS(' ', bank, payment_method, ref_Id) FROM payment_transaction_details"));

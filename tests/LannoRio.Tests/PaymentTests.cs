@@ -54,7 +54,7 @@ namespace LannoRio.Tests
                 var pay = OpenAndStage("Cash");
                 Ui.Call(pay, "BtnSavePayment_Click");
                 pay.Dispose();
-                Assert.Equal(new[] { "SUCCESS: OK" }, answer.Shown);
+                Assert.Equal(new[] { "SUCCESS: Payment is done. OK" }, answer.Shown);
             }
             Assert.Equal("50.00 50.00", TestDb.Scalar("SELECT CONCAT(Paid, ' ', Closing_Bal) FROM payment_invoice WHERE Student_Id = 'ST-1'"));
             Assert.Equal("USD ZAR 18.0000000000 100.00 50.00 50.00 Tuition Cash " + DateTime.Today.ToString("yyyy-MM-dd"),
