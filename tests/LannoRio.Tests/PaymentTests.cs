@@ -65,6 +65,22 @@ namespace LannoRio.Tests
         }
 
         [Fact]
+        public void SaveAndPrintPreviewsTheReceiptOfTheSavedPayment()
+        {
+            TestDb.Use("tf_print");
+            SeedInvoice();
+            using (var answer = new Ui.Answer(DialogResult.OK, "PrintPreviewDialog"))
+            {
+                var pay = OpenAndStage("Cash");
+                Ui.Call(pay, "btnEnroll_Click");
+                pay.Dispose();
+                Assert.Equal(2, answer.Shown.Count);
+                Assert.Equal("SUCCESS: Payment is done. OK", answer.Shown[0]);
+            }
+            Assert.Equal("50.00 50.00", TestDb.Scalar("SELECT CONCAT(Paid, ' ', Closing_Bal) FROM payment_invoice WHERE Student_Id = 'ST-1'"));
+        }
+
+        [Fact]
         public void AddNewOnPaymentsAddsACurrencyThatGetCurrencyListsWithItsRate()
         {
             TestDb.Use("tf_currency");
