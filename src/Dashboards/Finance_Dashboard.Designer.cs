@@ -594,6 +594,9 @@ namespace LannoRio.Dashboards
             this.invoicesToolStripMenuItem.Size = new System.Drawing.Size(214, 22);
             this.invoicesToolStripMenuItem.Text = "Invoices";
             this.invoicesToolStripMenuItem.Click += new System.EventHandler(this.invoicesToolStripMenuItem_Click);
+            this.invoicesToolStripMenuItem.DropDownItems.Add(new System.Windows.Forms.ToolStripMenuItem("Term Invoice", null, this.termInvoiceToolStripMenuItem_Click));
+            this.invoicesToolStripMenuItem.DropDownItems.Add(new System.Windows.Forms.ToolStripMenuItem("Yearly Invoice", null, this.yearlyInvoiceToolStripMenuItem_Click));
+            this.invoicesToolStripMenuItem.DropDownItems.Add(new System.Windows.Forms.ToolStripMenuItem("End Of Term Invoice", null, this.endOfTermInvoiceToolStripMenuItem_Click));
             // 
             // balancesToolStripMenuItem
             // 
@@ -745,7 +748,7 @@ namespace LannoRio.Dashboards
             this.schoolFeesToolStripMenuItem.Name = "schoolFeesToolStripMenuItem";
             this.schoolFeesToolStripMenuItem.Size = new System.Drawing.Size(245, 22);
             this.schoolFeesToolStripMenuItem.Text = "School Fees";
-            this.schoolFeesToolStripMenuItem.Click += new System.EventHandler(this.schoolFeesToolStripMenuItem_Click_1);
+            this.schoolFeesToolStripMenuItem.Click += new System.EventHandler(this.schoolFeesToolStripMenuItem_Click);
             // 
             // systemBaseCurrencyToolStripMenuItem
             // 
@@ -858,6 +861,7 @@ namespace LannoRio.Dashboards
             this.itemsToolStripMenuItem,
             this.receiveGoodsToolStripMenuItem,
             this.dispatchGoodToolStripMenuItem});
+            this.inventoryToolStripMenuItem.DropDownItems.Add(new System.Windows.Forms.ToolStripMenuItem("Stores Dashboard", null, this.storesDashboardToolStripMenuItem_Click));
             this.inventoryToolStripMenuItem.Font = global::LannoRio.Properties.Settings.Default.MenuFont;
             this.inventoryToolStripMenuItem.Image = global::LannoRio.Properties.Resources.icons8_inventory_48;
             this.inventoryToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
@@ -957,6 +961,8 @@ namespace LannoRio.Dashboards
             this.assetsReportToolStripMenuItem,
             this.repairsRequestReportToolStripMenuItem,
             this.assetMovementToolStripMenuItem});
+            this.assetToolStripMenuItem.DropDownItems.Add(new System.Windows.Forms.ToolStripMenuItem("New Asset", null, this.newAssetToolStripMenuItem_Click));
+            this.assetToolStripMenuItem.DropDownItems.Add(new System.Windows.Forms.ToolStripMenuItem("All Assets", null, this.allAssetsToolStripMenuItem_Click));
             this.assetToolStripMenuItem.Font = global::LannoRio.Properties.Settings.Default.MenuFont;
             this.assetToolStripMenuItem.Image = global::LannoRio.Properties.Resources.icons8_work_48;
             this.assetToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
