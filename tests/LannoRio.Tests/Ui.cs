@@ -55,11 +55,12 @@ namespace LannoRio.Tests
             return done();
         }
 
-        /// <summary>Message boxes shown while it is alive are recorded and answered with the given result.</summary>
+        /// <summary>Message boxes shown while it is alive are recorded once each and answered with the given result.</summary>
         public sealed class Answer : IDisposable
         {
             public readonly List<string> Shown = new List<string>();
             readonly Timer timer = new Timer { Interval = 100 };
+            readonly HashSet<Form> answered = new HashSet<Form>();
 
             public Answer(DialogResult result = DialogResult.OK, params string[] closeAlso)
             {
@@ -68,7 +69,7 @@ namespace LannoRio.Tests
                     foreach (var f in Application.OpenForms.Cast<Form>().ToList())
                     {
                         var name = f.GetType().FullName;
-                        if (!name.Contains("MessageBox") && !closeAlso.Any(c => name.EndsWith(c))) continue;
+                        if (!name.Contains("MessageBox") && !closeAlso.Any(c => name.EndsWith(c)) || !answered.Add(f)) continue;
                         var text = f.GetType().GetField("msgbox_text", All)?.GetValue(f);
                         Shown.Add(f.Text + ": " + text + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
                         f.DialogResult = result;
