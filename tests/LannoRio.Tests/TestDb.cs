@@ -24,8 +24,11 @@ namespace LannoRio.Tests
         public static string Use(string name)
         {
             // Async handlers resume on the screen's thread, as in the program (Mono binds its context to the first thread that uses it).
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
-            // What an earlier test left open (forms and their timers, the background services) must not run against this database.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(ScreenContext.Instance);
+            // What an earlier test left open (forms and their timers, the background services) must not run against this database:
+            // its async handlers end first, on its own database, and their message boxes are answered.
+            using (new Ui.Answer()) Ui.Pump(() => ScreenContext.Running == 0);
             foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) f.Dispose();
             try { Classes.Automations.ServiceTriggar.Stop(); } catch (NullReferenceException) { }
             using (var cn = new MySqlConnection(Server))
@@ -37,6 +40,20 @@ namespace LannoRio.Tests
             Vals.conStr = Server + ";database=" + name;
             Functions.connection = new MySqlConnection(Vals.conStr);
             return Vals.conStr;
+        }
+
+        /// <summary>The screen thread's context: posts as WinForms does and counts the async void handlers still running.</summary>
+        sealed class ScreenContext : System.Threading.SynchronizationContext
+        {
+            public static readonly ScreenContext Instance = new ScreenContext();
+            public static int Running;
+            readonly System.Threading.SynchronizationContext screen = new System.Windows.Forms.WindowsFormsSynchronizationContext();
+
+            public override void Post(System.Threading.SendOrPostCallback d, object state) => screen.Post(d, state);
+            public override void Send(System.Threading.SendOrPostCallback d, object state) => screen.Send(d, state);
+            public override System.Threading.SynchronizationContext CreateCopy() => this;
+            public override void OperationStarted() => System.Threading.Interlocked.Increment(ref Running);
+            public override void OperationCompleted() => System.Threading.Interlocked.Decrement(ref Running);
         }
 
         public static object Scalar(string sql)
