@@ -12,13 +12,14 @@ namespace LannoRio.Tests
 {
     public class DashboardTests
     {
-        /// <summary>A fresh database, its tables made as at start, with a term covering today and today's school hours, so no dashboard stops to ask for them.</summary>
+        /// <summary>A fresh database, its tables made as at start, with a term covering today, today's school hours and the school, so no dashboard stops to ask for them.</summary>
         internal static string SchoolDb(string name)
         {
             string cs = TestDb.Use(name);
             Ui.Call(new SqlHelper(), "AddAllTBLs", false);
             TestDb.Exec($"INSERT INTO school_business_time (Day, start_time, end_time) VALUES ('{DateTime.Now:dddd}', '07:00', '17:00');" +
                 $"INSERT INTO school_calender (Calender_Id, Item, starting_date, ending_date, Year) VALUES ('C1', 'Term 1', '{DateTime.Today.AddDays(-10):yyyy-MM-dd}', '{DateTime.Today.AddDays(30):yyyy-MM-dd}', '{DateTime.Today.Year}')");
+            TestDb.School();
             return cs;
         }
 

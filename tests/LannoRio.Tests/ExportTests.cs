@@ -33,15 +33,6 @@ namespace LannoRio.Tests
             TestDb.Use("tx_export");
             Directory.CreateDirectory(dir);
             Vals.ExportsTxtPath = dir;
-            Vals.SchoolName = "Hill School";
-            Vals.Xuemail = "office@hill.example"; Vals.xucontact = "0771 000"; Vals.Xuaddress = "1 Hill Road";
-            using (var logo = new Bitmap(70, 70))
-            using (var ms = new MemoryStream())
-            {
-                using (var g = Graphics.FromImage(logo)) g.Clear(Color.SteelBlue);
-                logo.Save(ms, ImageFormat.Png);
-                Vals.img = ms.ToArray();
-            }
             TestDb.Exec(@"INSERT INTO school_level_grade (Id, Name) VALUES (1, 'Secondary');
                 INSERT INTO students_level_grade (Name, Category, status) VALUES ('Form 2', '1', 'Allowed');
                 INSERT INTO class (Id, class_name, class_grade) VALUES ('C1', 'East', 'Form 2');
@@ -51,6 +42,7 @@ namespace LannoRio.Tests
                   ('1', 'Secondary', 'Form 2', 'Maths', 'P1', 100, '2024-06-03', '08:00', '10:30', '2:30', 'Written', 'Mr Dube', 'Mrs Ncube', 'Hall A'),
                   ('1', 'Secondary', 'Form 2', 'English', 'P1', 100, '2024-06-04', '08:00', '09:00', '1:00', 'Written', 'Mr Dube', 'Mr Sibanda', 'Hall B');
                 INSERT INTO examsres (Exam, Student_id, class_level, Subject_, Total_Marks, Scored_) VALUES ('1', 'ST-1', 'C1', 'Maths', 100, 72), ('1', 'ST-1', 'C1', 'English', 100, 45);");
+            TestDb.School();
         }
 
         public void Dispose()

@@ -67,12 +67,7 @@ namespace LannoRio.Tests
         public void EveryFormWithAParameterlessConstructorCanBeMade()
         {
             TestDb.Use("tq_forms");
-            using (var logo = new System.Drawing.Bitmap(8, 8))
-            using (var png = new System.IO.MemoryStream())
-            {
-                logo.Save(png, System.Drawing.Imaging.ImageFormat.Png);
-                Vals.img = png.ToArray();
-            }
+            TestDb.School();
             LannoRio.TeacherDashBoard_UI.teacher_vals.class_name = "1A";
             var failures = new List<string>();
             var types = typeof(Functions).Assembly.GetTypes()

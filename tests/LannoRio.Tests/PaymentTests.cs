@@ -15,7 +15,9 @@ namespace LannoRio.Tests
             TestDb.Exec("INSERT INTO class (Id, class_name, class_grade) VALUES ('CL-1', '1A', 'Grade 1');" +
                         "INSERT INTO pupils (Id, Name, Surname, Class, Status) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1', 'Student');" +
                         "INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZAR', 18);" +
+                        "INSERT INTO payment_category (Name, Amount, currency, status) VALUES ('Tuition', 100, '1', 'Active'), ('Tuition', 1800, '2', 'Active');" +
                         "INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal, Type) VALUES ('ST-1', 'Tuition', 'USD', '2025', 'Term 1', 100, 0, 100, 'Fees')");
+            TestDb.School();
             Vals.recby = "US-1";
         }
 
@@ -24,7 +26,6 @@ namespace LannoRio.Tests
         {
             var dash = new User_Dashboard();
             Ui.Set(dash, "ID_Student", "ST-1");
-            Vals.IsMultiCurrency = true;
             Ui.Call(dash, "btnMakePayments_Click");
             dash.Dispose();
             var pay = Application.OpenForms.OfType<Payments>().Single();
@@ -137,9 +138,11 @@ namespace LannoRio.Tests
         {
             TestDb.Use("tf_enrol");
             Vals.recby = "US-1";
-            Vals.ThisTerm = "Term 1";
-            TestDb.Exec("INSERT INTO students_level_grade (Name, status) VALUES ('Grade 1', 'Allowed'); INSERT INTO class (Id, class_name, class_grade) VALUES ('CL-1', '1A', '1');" +
+            TestDb.Exec("INSERT INTO school_calender (Item, starting_date, ending_date, Year) VALUES ('Term 1', CURDATE() - INTERVAL 9 DAY, CURDATE() + INTERVAL 9 DAY, '2025');" +
+                        "INSERT INTO students_level_grade (Name, status) VALUES ('Grade 1', 'Allowed'); INSERT INTO class (Id, class_name, class_grade) VALUES ('CL-1', '1A', '1');" +
                         "INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1); INSERT INTO payment_category (Name, Amount, currency, status, level_target, Type) VALUES ('Tuition', 100, '1', 'Active', 'Grade 1', 'Fees')");
+            Functions.Check_other_required_thing();
+            Assert.True(Ui.Pump(() => Vals.ThisTerm == "Term 1"));
             using (var answer = new Ui.Answer())
             {
                 for (int i = 0; i < 2; i++)

@@ -287,8 +287,7 @@ namespace LannoRio.Tests
         public void TheLocalLicenceCheckStartsATrialAndTheLicenceServerKeepsRefusing()
         {
             TestDb.Use("ts_licence");
-            Vals.SchoolName = "Hill Side School";
-            Vals.xucontact = "0977 123456";
+            TestDb.School();
             // Licenses_mng takes Functions.connection once, when the class is first used (after Login's Get_connections).
             typeof(Licenses_mng).GetField("lclcon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, Functions.connection);
             using (var answer = new Ui.Answer(DialogResult.Cancel))
@@ -297,7 +296,7 @@ namespace LannoRio.Tests
                 Assert.NotNull(row);
                 Assert.Equal("Trial", row["license"]);
                 Assert.Equal("Pre-Registered", row["status"]);
-                Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM marvis WHERE license = 'Trial' AND licensetype = 'Monthly' AND school_name = 'Hill Side School'")));
+                Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM marvis WHERE license = 'Trial' AND licensetype = 'Monthly' AND school_name = 'Hill School'")));
 
                 Assert.Equal("Trial", Licenses_mng.Check_local_license()["license"]);
                 Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM marvis")));

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using LannoRio.Classes;
 using MySql.Data.MySqlClient;
 
@@ -37,9 +38,31 @@ namespace LannoRio.Tests
                 new MySqlCommand($"DROP DATABASE IF EXISTS `{name}`; CREATE DATABASE `{name}`; USE `{name}`;", cn).ExecuteNonQuery();
                 new MySqlScript(cn, File.ReadAllText(RepoFile("db/schema.sql"))).Execute();
             }
+            // Vals as the program has it when it starts: nothing an earlier test loaded or set is left.
+            foreach (var f in typeof(Vals).GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Where(f => !f.IsLiteral))
+                f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
+            typeof(Vals).TypeInitializer?.Invoke(null, null);
             Vals.conStr = Server + ";database=" + name;
             Functions.connection = new MySqlConnection(Vals.conStr);
             return Vals.conStr;
+        }
+
+        /// <summary>Records the school as the first start does (Welcome_Dialog) and loads what Login loads before a dashboard opens.</summary>
+        public static void School(string schoolId = "")
+        {
+            using (new Ui.Answer())
+            using (var welcome = new Startup.Welcome_Dialog())
+            {
+                Ui.Get<System.Windows.Forms.TextBox>(welcome, "TxtName").Text = "Hill School";
+                Ui.Get<System.Windows.Forms.TextBox>(welcome, "TxtPhone").Text = "0771 000";
+                Ui.Get<System.Windows.Forms.TextBox>(welcome, "TxtEmail").Text = "office@hill.example";
+                Ui.Get<System.Windows.Forms.TextBox>(welcome, "TxtAddress").Text = "1 Hill Road";
+                Ui.Get<System.Windows.Forms.TextBox>(welcome, "TxtSchoolId").Text = schoolId;
+                Ui.Call(welcome, "BtnSave_Click");
+            }
+            Functions.GetXuDetails();
+            Functions.GetStudentsGrade();
+            Functions.CheckIfisMultCurrency();
         }
 
         /// <summary>The screen thread's context: posts as WinForms does and counts the async void handlers still running.</summary>

@@ -77,7 +77,7 @@ namespace LannoRio.Tests
         public WebTests()
         {
             TestDb.Use("tx_web");
-            Vals.XuOnlineID = "SCH-" + tag;
+            TestDb.School("SCH-" + tag);
         }
 
         public void Dispose() { foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); }
