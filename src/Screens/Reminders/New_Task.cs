@@ -25,8 +25,8 @@ namespace LannoRio.Screens.Reminders
             try
             {
                 // `id` has no AUTO_INCREMENT, so the next number is taken in the same statement.
-                Functions.ExecuteParams("INSERT INTO `task` (`id`, `name`, `task_details`, `sender`, `receiver`, `action_trigga`, `task_date`, `date_created`, `added_by`) " +
-                    "SELECT IFNULL(MAX(`id`), 0) + 1, @p0, @p1, @p2, @p2, @p3, @p4, @p5, @p2 FROM `task`",
+                Functions.ExecuteParams("INSERT INTO `task` (`id`, `name`, `task_details`, `sender`, `receiver`, `Accessor`, `action_trigga`, `task_date`, `date_created`, `added_by`) " +
+                    "SELECT IFNULL(MAX(`id`), 0) + 1, @p0, @p1, @p2, @p2, @p2, @p3, @p4, @p5, @p2 FROM `task`",
                     Functions.CapzFW(TxtName.Text), TxtDetails.Text.Trim(), Vals.recby, CmbAction.Text, DtTaskDate.Value.ToString("yyyy-MM-dd"), DateTime.Now.ToString("yyyy-MM-dd"));
                 MessageBox.Show("Task was saved.", "SUCCESS", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 TxtName.Text = "";

@@ -1,0 +1,172 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Guna.Charts.WinForms;
+using LannoRio.Classes;
+using LannoRio.Classes.Automations;
+using LannoRio.Dashboards;
+using LannoRio.Finance_Department_Dashboard_UI;
+using LannoRio.payments;
+using LannoRio.Screens;
+using Xunit;
+
+namespace LannoRio.Tests
+{
+    /// <summary>The cash movement, expense, task and suspense screens of issue 21, opened from their dashboards.</summary>
+    public class CashScreenTests
+    {
+        static T Open<T>(Form dash, string handler) where T : Form
+        {
+            Ui.Call(dash, handler);
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        /// <summary>Fills a pay in / pay out / cash out / expense screen and saves it.</summary>
+        static void Fill(Form f, string category, string amount, string currency)
+        {
+            Ui.Get<TextBox>(f, "TxtCategory").Text = category;
+            Ui.Get<TextBox>(f, "TxtAmount").Text = amount;
+            Ui.Get<ComboBox>(f, "CmbCurrency").Text = currency;
+            using (var answer = new Ui.Answer())
+            {
+                Ui.Call(f, "BtnSave_Click");
+                Assert.True(Ui.Pump(() => answer.Shown.Count == 1));
+                Assert.StartsWith("SUCCESS", answer.Shown[0]);
+            }
+        }
+
+        /// <summary>The Admin dashboard's expense chart as "label=value, ...".</summary>
+        static string ExpenseChart()
+        {
+            Vals.UserLevel = 5;
+            using (new Ui.Answer())
+            using (var dash = new Admin_dashboard())
+            {
+                dash.Show();
+                var chart = Ui.Get<GunaChart>(dash, "ExpenseGraph");
+                Assert.True(Ui.Pump(() => chart.Datasets.Count == 1));
+                Ui.Get<Timer>(dash, "SyncUpdates").Stop();
+                return string.Join(", ", chart.Datasets[0].DataPoints.Select(p => p.Label + "=" + p.Y));
+            }
+        }
+
+        static void CashDb(string name)
+        {
+            DashboardTests.SchoolDb(name);
+            TestDb.Exec("INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZWG', 0.5)");
+            Vals.recby = "US-1";
+            Vals.UserLevel = 5;
+        }
+
+        [Fact]
+        public void PayinRecordsAMovementPaidIn()
+        {
+            CashDb("m21b_payin");
+            using (var dash = new Finance_Dashboard())
+                Fill(Open<Payin>(dash, "payinToolStripMenuItem_Click"), "Donations", "80", "ZWG");
+            Assert.Equal("Donations 80.00 ZWG 0.50 Payin Completed US-1 " + DateTime.Today.ToString("yyyy-MM-dd"),
+                TestDb.Scalar("SELECT CONCAT_WS(' ', category, amount, currency, rate, type, status, added_by, date_added) FROM cash_movement"));
+        }
+
+        [Fact]
+        public void PayoutShowsInTheAdminExpenseChartAtItsRate()
+        {
+            CashDb("m21b_payout");
+            using (var dash = new Finance_Dashboard())
+                Fill(Open<Payout>(dash, "payoutToolStripMenuItem_Click"), "Transport", "200", "ZWG");
+            Assert.Equal("Transport=100", ExpenseChart());
+        }
+
+        [Fact]
+        public void CashOutFromTheAdminDashboardShowsInItsExpenseChart()
+        {
+            CashDb("m21b_cashout");
+            using (var dash = new Admin_dashboard())
+                Fill(Open<CashOut>(dash, "cashOutToolStripMenuItem_Click"), "Petty Cash", "35", "USD");
+            Assert.Equal("Petty Cash=35", ExpenseChart());
+        }
+
+        [Fact]
+        public void NewExpenseShowsInTheAdminExpenseChart()
+        {
+            CashDb("m21b_expense");
+            using (var dash = new Admin_dashboard())
+                Fill(Open<New_Espenses>(dash, "approveExpensesToolStripMenuItem_Click"), "Fuel", "42", "USD");
+            Assert.Equal("Fuel USD=42", ExpenseChart());
+        }
+
+        [Fact]
+        public void NewTaskIsRunByTheBackgroundTaskHandler()
+        {
+            DashboardTests.SchoolDb("m21b_task");
+            Vals.recby = "US-1";
+            TestDb.Exec("INSERT INTO users (id, username, acc_type) VALUES ('US-T', 'Temp', 'Temporary'), ('US-1', 'Boss', 'Permanent')");
+            using (var dash = new User_Dashboard())
+            {
+                var task = Open<Screens.Reminders.New_Task>(dash, "newTaskToolStripMenuItem_Click");
+                Ui.Get<TextBox>(task, "TxtName").Text = "clear temporary users";
+                Ui.Get<ComboBox>(task, "CmbAction").Text = "Delete Temp Users";
+                using (var answer = new Ui.Answer())
+                {
+                    Ui.Call(task, "BtnSave_Click");
+                    Assert.StartsWith("SUCCESS", answer.Shown.Single());
+                }
+            }
+            ServiceTriggar.ServiceTriggerFun();
+            TaskHandler.GetMyTask();
+            ServiceTriggar.Stop();
+            Assert.Equal("US-1", TestDb.Scalar("SELECT GROUP_CONCAT(id) FROM users"));
+        }
+
+        [Fact]
+        public void SuspenseDepositIsDepositedThenAllocatedToAFee()
+        {
+            DashboardTests.SchoolDb("m21b_suspense");
+            Vals.recby = "US-1";
+            TestDb.Exec("INSERT INTO pupils (Id, Name, Surname, Status) VALUES ('P1', 'Ann', 'Moyo', 'Student');" +
+                "INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1); INSERT INTO banking_details (bank_name, acc_name) VALUES ('CBZ', 'School');" +
+                "INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal, Type) VALUES ('P1', 'Tuition', 'USD', '2026', 'Term 1', 150, 0, 150, 'Fees')");
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                var alloc = Open<Suspense_Payment_Allocation>(dash, "toolStripMenuItem1_Click");
+                Ui.Get<ComboBox>(alloc, "CmbBank").SelectedIndex = 0;
+                Ui.Get<TextBox>(alloc, "TxtAmount").Text = "100";
+                Ui.Get<TextBox>(alloc, "TxtRefNo").Text = "REF9";
+                Ui.Call(alloc, "BtnRecord_Click");
+
+                // the deposit screen offers the recorded payment and puts it into the suspense account
+                var deposits = Open<Suspense_Account>(dash, "suspenseAccountDepositsToolStripMenuItem_Click");
+                var pick = Ui.Get<ComboBox>(deposits, "CmbStudent");
+                pick.SelectedIndex = 1;
+                Assert.Equal("Ann  Moyo", pick.Text);
+                Ui.Call(deposits, "BtnAddTOSuspenseAcc_Click");
+                Assert.Equal(100m, TestDb.Scalar("SELECT Amount FROM suspense_account WHERE student = 'P1' AND currency = 'USD'"));
+
+                Ui.Call(alloc, "GetAccounts");
+                Assert.Equal("Tuition Term 1 2026 - USD 150.00", Ui.Get<ComboBox>(alloc, "CmbFee").Text);
+                Ui.Get<TextBox>(alloc, "TxtAllocateAmount").Text = "60";
+                Ui.Call(alloc, "BtnAllocate_Click");
+                Assert.Equal(40m, TestDb.Scalar("SELECT Amount FROM suspense_account"));
+                Assert.Equal("60.00 90.00", TestDb.Scalar("SELECT CONCAT_WS(' ', Paid, Closing_Bal) FROM payment_invoice"));
+                Assert.Equal(new[] { "SUCCESS", "SUCCESS" }, answer.Shown.Select(s => s.Split(':')[0]));
+            }
+        }
+
+        [Fact]
+        public void StudentSuspenseAccountsListsTheBalances()
+        {
+            DashboardTests.SchoolDb("m21b_suspense_list");
+            TestDb.Exec("INSERT INTO pupils (Id, Name, Surname, Status) VALUES ('P1', 'Ann', 'Moyo', 'Student');" +
+                "INSERT INTO suspense_account (student, currency, Amount, Date_Opened) VALUES ('P1', 'USD', 40, '2026-01-05')");
+            using (new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                var grid = Ui.Get<DataGridView>(Open<Student_Suspense_Accounts>(dash, "StudentSuspenseAccountsToolStripMenuItem_Click"), "TblAccounts");
+                var row = grid.Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal("P1 Ann Moyo USD 40.00 Active", string.Join(" ", new[] { "Student Id", "Student", "Currency", "Amount", "Status" }.Select(c => row.Cells[c].FormattedValue)));
+            }
+        }
+    }
+}
