@@ -144,7 +144,9 @@ namespace LannoRio.Tests
                 Ui.Call(deposits, "BtnAddTOSuspenseAcc_Click");
                 Assert.Equal(100m, TestDb.Scalar("SELECT Amount FROM suspense_account WHERE student = 'P1' AND currency = 'USD'"));
 
-                Ui.Call(alloc, "GetAccounts");
+                // reopened, the allocation screen offers the new suspense balance against the unpaid fee
+                alloc.Dispose();
+                alloc = Open<Suspense_Payment_Allocation>(dash, "toolStripMenuItem1_Click");
                 Assert.Equal("Tuition Term 1 2026 - USD 150.00", Ui.Get<ComboBox>(alloc, "CmbFee").Text);
                 Ui.Get<TextBox>(alloc, "TxtAllocateAmount").Text = "60";
                 Ui.Call(alloc, "BtnAllocate_Click");
