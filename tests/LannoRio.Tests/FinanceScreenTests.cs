@@ -70,5 +70,79 @@ namespace LannoRio.Tests
                 Assert.Equal("Grace Ncube Bursar 850.50", string.Join(" ", row.Cells["Employee"].Value, row.Cells["Job Position"].Value, row.Cells["Basic Salary"].Value));
             }
         }
+
+        [Fact]
+        public void NewDealerApprovedAndContractedIsOfferedAsAProductsSupplier()
+        {
+            DashboardTests.SchoolDb("m21a_dealer");
+            Vals.recby = "US-1";
+            TestDb.Exec("INSERT INTO dealers_category (name, role, status, date_added, added_by) VALUES ('Stationery', 'Product', 'Active', CURDATE(), 'US-1')");
+            using (var answer = new Ui.Answer(DialogResult.OK, "System_Change_Logs"))
+            {
+                using (var dash = new Dashboards.Finance_Dashboard()) Ui.Call(dash, "newBillsToolStripMenuItem_Click");
+                var form = Opened<Finance_Department_Dashboard_UI.dealers.New_Dealer>();
+                foreach (var (name, status) in new[] { ("Paper Co", "Approved"), ("Ink Ltd", "Pending") })
+                {
+                    Ui.Get<TextBox>(form, "TxtName").Text = name;
+                    Ui.Get<TextBox>(form, "TxtPhone").Text = "0771";
+                    Ui.Get<TextBox>(form, "TxtEmail").Text = "sales@dealer.example";
+                    Ui.Get<ComboBox>(form, "CmbCategory").Text = "Stationery";
+                    Ui.Get<ComboBox>(form, "CmbStatus").Text = status;
+                    Ui.Get<ComboBox>(form, "CmbState").Text = "Contracted";
+                    Ui.Call(form, "BtnSave_Click");
+                }
+                form.Dispose();
+                Assert.Equal(2, answer.Shown.Count(m => m == "SUCCESS: Dealer is added. OK"));
+            }
+            Assert.Equal("Paper Co 0771 sales@dealer.example Stationery Approved Contracted US-1",
+                TestDb.Scalar("SELECT CONCAT_WS(' ', name, phone, email, category, status, state, added_by) FROM dealers_suppliers ORDER BY id LIMIT 1"));
+            using (var products = new RenbeRio.Screens.Stores.Add_Products())
+            {
+                products.Show();
+                var suppliers = Ui.Get<ComboBox>(products, "CmbSupplier");
+                Assert.Equal(new[] { "Paper Co" }, suppliers.Items.Cast<object>().Select(suppliers.GetItemText));
+            }
+        }
+
+        [Fact]
+        public void AddCategoryFromAddProductsAddsRenamesAndDeletesCategoriesThatTheListReloads()
+        {
+            DashboardTests.SchoolDb("m21a_category");
+            Vals.recby = "US-1";
+            var fill = new Timer { Interval = 100 };
+            fill.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<RenbeRio.Screens.Stores.Add_Category>().FirstOrDefault();
+                if (form == null) return;
+                fill.Stop();
+                var name = Ui.Get<TextBox>(form, "TxtName");
+                var grid = Ui.Get<DataGridView>(form, "DtCategories");
+                foreach (var text in new[] { "stationery", "ink" })
+                {
+                    name.Text = text;
+                    Ui.Call(form, "BtnSave_Click");
+                }
+                grid.CurrentCell = grid.Rows[0].Cells["Name"];
+                Ui.Call(form, "DtCategories_CellClick", null, null);
+                name.Text = "Books";
+                Ui.Call(form, "BtnSave_Click");
+                grid.CurrentCell = grid.Rows[1].Cells["Name"];
+                Ui.Call(form, "DtCategories_CellClick", null, null);
+                Ui.Call(form, "BtnDelete_Click");
+                form.Close();
+            };
+            using (var answer = new Ui.Answer(DialogResult.Yes))
+            using (var products = new RenbeRio.Screens.Stores.Add_Products())
+            {
+                products.Show();
+                var categories = Ui.Get<ComboBox>(products, "CmbCategory");
+                fill.Start();
+                categories.SelectedItem = "New Category";
+                Assert.Equal(4, answer.Shown.Count(m => m.StartsWith("SUCCESS")));
+                Assert.Equal(new[] { "New Category", "Books" }, categories.Items.Cast<string>());
+            }
+            Assert.Equal("Books Product Active US-1 " + DateTime.Today.ToString("yyyy-MM-dd"),
+                TestDb.Scalar("SELECT CONCAT_WS(' ', name, role, status, added_by, date_added) FROM dealers_category"));
+        }
     }
 }
