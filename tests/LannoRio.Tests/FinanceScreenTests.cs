@@ -144,5 +144,46 @@ namespace LannoRio.Tests
             Assert.Equal("Books Product Active US-1 " + DateTime.Today.ToString("yyyy-MM-dd"),
                 TestDb.Scalar("SELECT CONCAT_WS(' ', name, role, status, added_by, date_added) FROM dealers_category"));
         }
+
+        [Fact]
+        public void NewBudgetFromAddBudgetItemIsInItsBudgetList()
+        {
+            DashboardTests.SchoolDb("m21a_budget");
+            string year = DateTime.Today.Year.ToString();
+            var fill = new Timer { Interval = 100 };
+            fill.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<Finance_Department_Dashboard_UI.Budget.New_Budget>().FirstOrDefault();
+                if (form == null) return;
+                fill.Stop();
+                Ui.Get<TextBox>(form, "TxtName").Text = "Sports";
+                Ui.Get<ComboBox>(form, "CmbTerm").Text = "Term 1";
+                Ui.Get<ComboBox>(form, "CmbYear").Text = year;
+                Ui.Get<DateTimePicker>(form, "DtStart").Value = new DateTime(2026, 1, 10);
+                Ui.Get<DateTimePicker>(form, "DtEnd").Value = new DateTime(2026, 4, 9);
+                Ui.Get<TextBox>(form, "TxtPeriod").Text = "3";
+                Ui.Get<ComboBox>(form, "CmbStatus").Text = "Approved";
+                Ui.Call(form, "BtnSave_Click");
+                form.Close();
+            };
+            using (var answer = new Ui.Answer())
+            {
+                using (var items = new Finance_Department_Dashboard_UI.Budget.Add_Budget_Item(""))
+                {
+                    items.Show();
+                    fill.Start();
+                    Ui.Get<ComboBox>(items, "CmbBudgets").SelectedItem = "Add New";
+                }
+                Assert.Equal(new[] { "SUCCESS: Budget is added. OK" }, answer.Shown);
+            }
+            Assert.Equal($"Sports Term 1 {year} 2026-01-10 2026-04-09 3 Approved " + DateTime.Today.ToString("yyyy-MM-dd"),
+                TestDb.Scalar("SELECT CONCAT_WS(' ', name, term, year, start_date, end_date, period, status, entry_date) FROM budget"));
+            using (var items = new Finance_Department_Dashboard_UI.Budget.Add_Budget_Item(""))
+            {
+                items.Show();
+                var budgets = Ui.Get<ComboBox>(items, "CmbBudgets");
+                Assert.Equal(new[] { "Add New", $"Sports  (Term 1 {year}) " }, budgets.Items.Cast<object>().Select(budgets.GetItemText));
+            }
+        }
     }
 }
