@@ -28,6 +28,7 @@ namespace RenbeRio.Screens.Stores
         private void GetCategories()
         {
             DtCategories.DataSource = Functions.ListParams("SELECT `id` AS 'Id', `name` AS 'Name', `status` AS 'Status' FROM `dealers_category` WHERE `role` = @p0", categoryType);
+            DtCategories.Columns["Id"].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
         }
 
         private void DtCategories_CellClick(object sender, DataGridViewCellEventArgs e)
