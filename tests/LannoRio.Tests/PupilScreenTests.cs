@@ -9,7 +9,11 @@ using LannoRio.Classes;
 using LannoRio.Dashboards;
 using LannoRio.Screens;
 using LannoRio.Screens.Student_FRM.Student_ID_making;
+using LannoRio.Screens.Archive;
+using LannoRio.Screens.TextBooks;
 using LannoRio.Student_ID_making;
+using LannoRio.TeacherDashBoard_UI;
+using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace LannoRio.Tests
@@ -35,7 +39,7 @@ namespace LannoRio.Tests
             return Application.OpenForms.OfType<T>().Single();
         }
 
-        static void Pick(Form form, string combo, string value) => Ui.Get<ComboBox>(form, combo).SelectedValue = value;
+        static void Pick(Form form, string combo, object value) => Ui.Get<ComboBox>(form, combo).SelectedValue = value;
 
         static string[] ManageIdsCards()
         {
@@ -121,6 +125,75 @@ namespace LannoRio.Tests
                     Assert.True(Ui.Pump(() => chart.Datasets.Count == 1 && string.Join(",", chart.Datasets[0].DataPoints.Select(p => p.Label + "=" + p.Y)) == "Males=1,Females=0"), string.Join("\n", answer.Shown));
                 }
             }
+        }
+
+        [Fact]
+        public void AddTextBookRecordsABookOfAnAllowedSubject()
+        {
+            using (var answer = new Ui.Answer())
+            using (var dash = Dashboard("s19b_textbook"))
+            {
+                TestDb.Exec("INSERT INTO subjects (Name, state) VALUES ('Maths', 'Allowed'), ('Latin', 'Removed')");
+                var form = Open<addTextBook>(dash, "addTextbookToolStripMenuItem1_Click");
+                var subjects = Ui.Get<ComboBox>(form, "CmbSubject");
+                Assert.Equal(new[] { "Maths" }, subjects.Items.Cast<DataRowView>().Select(r => r["Name"]));
+                subjects.SelectedIndex = 0;
+                Ui.Get<Control>(form, "TxtName").Text = "New General Maths 1";
+                Ui.Call(form, "BtnSave_Click");
+                Assert.Contains(answer.Shown, s => s.Contains("Text book is added"));
+                Assert.Equal("New General Maths 1", Ui.Get<DataGridView>(form, "TblTextBooks").Rows.Cast<DataGridViewRow>().Single().Cells["Name"].Value);
+            }
+            Assert.Equal("Maths US-1", TestDb.Scalar("SELECT CONCAT(Subject, ' ', added_by) FROM textbook WHERE Name = 'New General Maths 1'"));
+        }
+
+        [Fact]
+        public void DispatchedBooksShowInThePupilsClearanceAndTheGiversBooks()
+        {
+            using (var answer = new Ui.Answer())
+            using (var dash = Dashboard("s19b_dispatch"))
+            {
+                TestDb.Exec("INSERT INTO textbook (id, Name, Subject) VALUES (7, 'New General Maths 1', 'Maths')");
+                // Add_book's connection, made at its first use, is to be this test's database
+                teacher_library_functions.conn = new MySqlConnection(Vals.conStr);
+                var form = Open<balk_dispatch>(dash, "dispatchBooksToolStripMenuItem1_Click");
+                Pick(form, "CmbTextBook", 7);
+                Pick(form, "CmbClass", "CL1");
+                Ui.Get<Control>(form, "TxtQty").Text = "2";
+                Ui.Call(form, "BtnDispatch_Click");
+                Assert.Contains(answer.Shown, s => s.Contains("handed out to 2 of 2 pupil(s)"));
+            }
+            typeof(DocsFinder).GetField("connection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, new MySqlConnection(Vals.conStr));
+            DocsFinder.get_students("P1");
+            var book = Vals.DocBooksResults.Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "7", "US-1", 2, "Distrubuted" }, new[] { book["Textbook"], book["From"], book["Qty"], book["Status"] });
+            teacher_library_functions.get_my_books();
+            Assert.Equal(new[] { "New General Maths 1", "New General Maths 1" }, teacher_vals.My_books.Rows.Cast<DataRow>().Select(r => r["Name"]));
+        }
+    }
+
+    /// <summary>The former pupils' archive goes to the school's web API (the stand-in).</summary>
+    public class FormerPupilArchiveTests : IClassFixture<Standin>
+    {
+        [StandinFact("api")]
+        public void ArchiveSendsTheFormerPupilsWorkbookToTheWebApi()
+        {
+            DashboardTests.SchoolDb("s19b_archive");
+            TestDb.Exec("INSERT INTO pupils (Id, Name, Surname, Gender, grade, Class, Status) VALUES ('P1', 'Ann', 'Moyo', 'Female', 'Grade 7', 'FORMER', 'Student'), ('P2', 'Ben', 'Dube', 'Male', 'Grade 1', 'CL1', 'Student')");
+            var before = Directory.Exists(Standin.File("archives")) ? Directory.GetFiles(Standin.File("archives")).Length : 0;
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                Ui.Call(dash, "archiveAllFormerStudentsToolStripMenuItem_Click");
+                var form = Application.OpenForms.OfType<Archive_Student>().Single();
+                Assert.Equal(new[] { "P1" }, Ui.Get<DataGridView>(form, "TblFormer").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ID #"].Value));
+                Ui.Call(form, "BtnArchive_Click");
+                Assert.True(Ui.Pump(() => answer.Shown.Count > 0));
+                Assert.StartsWith("SUCCESS", answer.Shown[0]);
+            }
+            var sent = Directory.GetFiles(Standin.File("archives")).OrderBy(File.GetLastWriteTime).ToArray();
+            Assert.Equal(before + 1, sent.Length);
+            var sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(sent.Last()).GetSheetAt(0);
+            Assert.Equal("Moyo", sheet.GetRow(1).GetCell(3).StringCellValue);
         }
     }
 }
