@@ -18,8 +18,8 @@ namespace LannoRio.Student_ID_making
 
         private void New_Student_Id_card_Load(object sender, EventArgs e)
         {
-            // Manage_Ids shows a card only for a pupil who is a 'Student' in a class, so only those are offered.
-            CmbStudent.DataSource = Functions.Get_the_list("SELECT pupils.Id, CONCAT(pupils.Id,' - ',pupils.Name,' ',pupils.Surname,' (',class.class_name,')') AS 'Student' FROM pupils, class WHERE pupils.Class = class.Id AND pupils.Status = 'Student' ORDER BY pupils.Name");
+            // Manage_Ids shows a card only for a pupil who is a 'Student' in a class, so only those are offered (not former pupils).
+            CmbStudent.DataSource = Functions.Get_the_list("SELECT pupils.Id, CONCAT(pupils.Id,' - ',pupils.Name,' ',pupils.Surname,' (',class.class_name,')') AS 'Student' FROM pupils, class WHERE pupils.Class = class.Id AND pupils.Class != 'FORMER' AND pupils.Status = 'Student' ORDER BY pupils.Name");
             CmbStudent.DisplayMember = "Student";
             CmbStudent.ValueMember = "Id";
             CmbStudent.SelectedIndex = -1;

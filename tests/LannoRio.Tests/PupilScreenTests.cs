@@ -65,10 +65,8 @@ namespace LannoRio.Tests
                     try
                     {
                         Pick(form, "CmbStudent", "P2");
-                        // as the picture button loads it, from a file
-                        var png = new MemoryStream();
-                        using (var bmp = new Bitmap(40, 50)) bmp.Save(png, System.Drawing.Imaging.ImageFormat.Png);
-                        Ui.Get<PictureBox>(form, "PicStudent").Image = Image.FromStream(png);
+                        // a picture that records no resolution, as many photos (Mono then reports 0 dpi)
+                        Ui.Get<PictureBox>(form, "PicStudent").Image = new Bitmap(40, 50);
                         Ui.Call(form, "BtnSave_Click");
                     }
                     finally { form.Close(); }

@@ -51,7 +51,9 @@ namespace LannoRio.Classes.Image_Editor
 
             Bitmap bmPhoto = new Bitmap(Width, Height,
                               PixelFormat.Format24bppRgb);
-            bmPhoto.SetResolution(imgPhoto.HorizontalResolution,
+            // Under Mono an image that records no resolution reports 0 dpi (Windows reports 96), which SetResolution refuses.
+            if (imgPhoto.HorizontalResolution > 0 && imgPhoto.VerticalResolution > 0)
+                bmPhoto.SetResolution(imgPhoto.HorizontalResolution,
                              imgPhoto.VerticalResolution);
 
             Graphics grPhoto = Graphics.FromImage(bmPhoto);
