@@ -40,9 +40,8 @@ namespace LannoRio.examsss
 
         private void LoadGrades()
         {
-            string query = "SELECT `Level`, `Subject`, `Grade`, `category` AS 'Category', `From_P` AS 'From %', `To_P` AS 'To %', `comment` AS 'Comment', `status` AS 'Status' FROM `markinggrades` WHERE `Subject` " + (subjectGrades ? "<> ''" : "= ''") + " ORDER BY `Level`, `Subject`, `From_P` DESC";
+            string query = "SELECT `Level`, " + (subjectGrades ? "`Subject`, " : "") + "`Grade`, `category` AS 'Category', `From_P` AS 'From %', `To_P` AS 'To %', `comment` AS 'Comment', `status` AS 'Status' FROM `markinggrades` WHERE `Subject` " + (subjectGrades ? "<> ''" : "= ''") + " ORDER BY `Level`, `Subject`, `From_P` DESC";
             DtGrades.DataSource = Functions.Get_the_list(query);
-            DtGrades.Columns["Subject"].Visible = subjectGrades;
             DtGrades.ColumnHeadersDefaultCellStyle.BackColor = Settings.Default.HEADER_PNL_COLOR;
             DtGrades.ThemeStyle.GridColor = Settings.Default.HEADER_PNL_COLOR;
         }
