@@ -1,7 +1,4 @@
 using System;
-using System.Drawing;
-using System.Drawing.Imaging;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using LannoRio.Classes;
@@ -44,16 +41,9 @@ namespace LannoRio.Tests
 
         static void Pick(ComboBox combo, Func<string, bool> match) => combo.SelectedItem = combo.Items.Cast<object>().First(i => match(combo.GetItemText(i)));
 
-        /// <summary>Ann's report card, opened as the report dialog opens it after sign-in has loaded the school, the grades and the pupil list.</summary>
+        /// <summary>Ann's report card, opened as the report dialog opens it after sign-in has loaded the grades and the pupil list.</summary>
         static Create_Report ReportCard(User_Dashboard dash)
         {
-            using (var logo = new Bitmap(20, 20))
-            using (var ms = new MemoryStream())
-            {
-                logo.Save(ms, ImageFormat.Png);
-                TestDb.Exec($"INSERT INTO school_tbl (name, logo) VALUES ('Hill School', X'{BitConverter.ToString(ms.ToArray()).Replace("-", "")}')");
-            }
-            Functions.GetXuDetails();
             Functions.GetStudentsGrade();
             Functions.GetClassSubjects();
             Ui.Call(dash, "FillDGV2", "");

@@ -47,18 +47,15 @@ namespace LannoRio.Tests
             return Vals.conStr;
         }
 
-        /// <summary>Records the school as the first start does (Welcome_Dialog) and loads what Login loads before a dashboard opens.</summary>
+        /// <summary>Records the school, as the first start does, and loads what Login loads before a dashboard opens.</summary>
         public static void School(string schoolId = "")
         {
-            using (new Ui.Answer())
-            using (var welcome = new Startup.Welcome_Dialog())
+            using (var logo = new System.Drawing.Bitmap(20, 20))
+            using (var png = new MemoryStream())
             {
-                Ui.Get<System.Windows.Forms.TextBox>(welcome, "TxtName").Text = "Hill School";
-                Ui.Get<System.Windows.Forms.TextBox>(welcome, "TxtPhone").Text = "0771 000";
-                Ui.Get<System.Windows.Forms.TextBox>(welcome, "TxtEmail").Text = "office@hill.example";
-                Ui.Get<System.Windows.Forms.TextBox>(welcome, "TxtAddress").Text = "1 Hill Road";
-                Ui.Get<System.Windows.Forms.TextBox>(welcome, "TxtSchoolId").Text = schoolId;
-                Ui.Call(welcome, "BtnSave_Click");
+                logo.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                Functions.ExecuteParams("INSERT INTO school_tbl (name, tel_number, email, Address, logo, school_id) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                    "Hill School", "0771 000", "office@hill.example", "1 Hill Road", png.ToArray(), schoolId);
             }
             Functions.GetXuDetails();
             Functions.GetStudentsGrade();
