@@ -115,7 +115,7 @@ namespace DGVPrinterHelper
         {
             bool footer = PrintFooter && Shows(FooterPrint, first) && !string.IsNullOrEmpty(Footer), number = PageNumbers && !PageNumberInHeader && Shows(PageNumberPrint, first);
             Font font = FooterFont ?? grid.Font;
-            float h = (footer ? Measure(g, Footer, font, b.Width).Height : 0) + (number ? grid.Font.GetHeight(g) : 0);
+            float h = (footer ? g.MeasureString(Footer, font, b.Width).Height : 0) + (number ? grid.Font.GetHeight(g) : 0);
             if (h == 0) return 0;
             float y = b.Bottom - h;
             if (footer) y = Text(g, Footer, font, Color.Black, StringAlignment.Center, 0, FooterBorder, b, y, draw);
@@ -128,7 +128,7 @@ namespace DGVPrinterHelper
             if (string.IsNullOrEmpty(s)) return y;
             using (var format = new StringFormat(flags) { Alignment = align })
             {
-                var r = new RectangleF(b.Left, y, b.Width, Measure(g, s, font, b.Width, format).Height);
+                var r = new RectangleF(b.Left, y, b.Width, g.MeasureString(s, font, b.Width, format).Height);
                 if (draw)
                 {
                     using (var brush = new SolidBrush(color)) Draw(g, s, font, brush, r, format);
@@ -150,7 +150,7 @@ namespace DGVPrinterHelper
             DataGridViewCellStyle hs = grid.ColumnHeadersDefaultCellStyle;
             Font hf = hs.Font ?? grid.Font;
             float y = top, hh = RowHeight == RowHeightSetting.CellHeight ? grid.ColumnHeadersHeight
-                : cols.Select((c, i) => Measure(g, c.HeaderText, hf, (int)w[i]).Height).DefaultIfEmpty(hf.GetHeight(g)).Max() + 4;
+                : cols.Select((c, i) => g.MeasureString(c.HeaderText, hf, (int)w[i]).Height).DefaultIfEmpty(hf.GetHeight(g)).Max() + 4;
             float x = left;
             if (draw)
                 for (int i = 0; i < cols.Count; x += w[i], i++)
@@ -163,7 +163,7 @@ namespace DGVPrinterHelper
                 DataGridViewRow row = grid.Rows[rows[n]];
                 var cells = cols.Select(c => row.Cells[c.Index]).ToList();
                 float rh = RowHeight == RowHeightSetting.CellHeight ? row.Height
-                    : cells.Select((c, i) => Measure(g, Convert.ToString(c.FormattedValue), c.InheritedStyle.Font ?? grid.Font, (int)w[i]).Height).DefaultIfEmpty(0).Max() + 4;
+                    : cells.Select((c, i) => g.MeasureString(Convert.ToString(c.FormattedValue), c.InheritedStyle.Font ?? grid.Font, (int)w[i]).Height).DefaultIfEmpty(0).Max() + 4;
                 if (y + rh > bottom && n > start) break;
                 x = left;
                 if (draw)
@@ -188,25 +188,19 @@ namespace DGVPrinterHelper
             using (var pen = new Pen(grid.GridColor)) g.DrawRectangle(pen, r.X, r.Y, r.Width, r.Height);
         }
 
-        // Mono prints through a PostScript Graphics (the one that reports no visible area) that lays out and places DrawString's text
-        // in points whatever the page unit (1/100 inch), but clips it to its rectangle converted from that unit: text inside a
-        // rectangle falls outside its clip and is lost. There the stand-in measures and draws its text in points.
-        static float Scale(Graphics g) => g.IsVisibleClipEmpty && g.PageUnit == GraphicsUnit.Display && Type.GetType("Mono.Runtime") != null ? 0.72f : 1;
-
-        static SizeF Measure(Graphics g, string s, Font font, int width, StringFormat format = null)
-        {
-            float k = Scale(g);
-            SizeF size = g.MeasureString(s, font, (int)(width * k), format);
-            return new SizeF(size.Width / k, size.Height / k);
-        }
-
+        // Mono prints through a PostScript Graphics (the one that reports no visible area) on which DrawString places and sizes its
+        // text taking the page unit (1/100 inch) for a point, but clips it to its rectangle converted from that unit: the text falls
+        // outside its clip and is lost. There the stand-in draws its text in points scaled by 0.72, where the preview has it.
         static void Draw(Graphics g, string s, Font font, Brush brush, RectangleF r, StringFormat format)
         {
-            float k = Scale(g);
-            GraphicsUnit unit = g.PageUnit;
-            if (k != 1) g.PageUnit = GraphicsUnit.Point;
-            g.DrawString(s, font, brush, new RectangleF(r.X * k, r.Y * k, r.Width * k, r.Height * k), format);
-            g.PageUnit = unit;
+            var state = g.Save();
+            if (g.IsVisibleClipEmpty && g.PageUnit == GraphicsUnit.Display && Type.GetType("Mono.Runtime") != null)
+            {
+                g.PageUnit = GraphicsUnit.Point;
+                g.ScaleTransform(0.72f, 0.72f);
+            }
+            g.DrawString(s, font, brush, r, format);
+            g.Restore(state);
         }
     }
 }
