@@ -131,7 +131,7 @@ namespace DGVPrinterHelper
                 var r = new RectangleF(b.Left, y, b.Width, g.MeasureString(s, font, b.Width, format).Height);
                 if (draw)
                 {
-                    using (var brush = new SolidBrush(color)) g.DrawString(s, font, brush, r, format);
+                    using (var brush = new SolidBrush(color)) Draw(g, s, font, brush, r, format);
                     if (border != null) g.DrawRectangle(border, r.X, r.Y, r.Width, r.Height);
                 }
                 return r.Bottom;
@@ -184,8 +184,23 @@ namespace DGVPrinterHelper
             using (var bg = new SolidBrush(back)) g.FillRectangle(bg, r);
             using (var fg = new SolidBrush(fore))
             using (var format = new StringFormat { Alignment = align, LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter })
-                g.DrawString(text, font, fg, r, format);
+                Draw(g, text, font, fg, r, format);
             using (var pen = new Pen(grid.GridColor)) g.DrawRectangle(pen, r.X, r.Y, r.Width, r.Height);
+        }
+
+        // Mono prints through a PostScript Graphics (the one that reports no visible area) on which DrawString places and sizes its
+        // text taking the page unit (1/100 inch) for a point, but clips it to its rectangle converted from that unit: the text falls
+        // outside its clip and is lost. There the stand-in draws its text in points scaled by 0.72, where the preview has it.
+        static void Draw(Graphics g, string s, Font font, Brush brush, RectangleF r, StringFormat format)
+        {
+            var state = g.Save();
+            if (g.IsVisibleClipEmpty && g.PageUnit == GraphicsUnit.Display && Type.GetType("Mono.Runtime") != null)
+            {
+                g.PageUnit = GraphicsUnit.Point;
+                g.ScaleTransform(0.72f, 0.72f);
+            }
+            g.DrawString(s, font, brush, r, format);
+            g.Restore(state);
         }
     }
 }
