@@ -12,7 +12,7 @@ namespace LannoRio.Tests
 {
     public class DashboardTests
     {
-        /// <summary>A fresh database, its tables made as at start, with a term covering today, today's school hours and the school, so no dashboard stops to ask for them.</summary>
+        /// <summary>A fresh database, its tables made as at start, with a term covering today, today's school hours and the school, loaded as sign-in and the dashboards load them, so no dashboard stops to ask for them.</summary>
         internal static string SchoolDb(string name)
         {
             string cs = TestDb.Use(name);
@@ -20,6 +20,8 @@ namespace LannoRio.Tests
             TestDb.Exec($"INSERT INTO school_business_time (Day, start_time, end_time) VALUES ('{DateTime.Now:dddd}', '07:00', '17:00');" +
                 $"INSERT INTO school_calender (Calender_Id, Item, starting_date, ending_date, Year) VALUES ('C1', 'Term 1', '{DateTime.Today.AddDays(-10):yyyy-MM-dd}', '{DateTime.Today.AddDays(30):yyyy-MM-dd}', '{DateTime.Today.Year}')");
             TestDb.School();
+            Functions.Check_other_required_thing();
+            Assert.True(Ui.Pump(() => Vals.ThisTerm == "Term 1"));
             return cs;
         }
 

@@ -61,7 +61,6 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer(DialogResult.Yes))
             using (var dash = School("e20_exam"))
             {
-                Vals.ThisTerm = "Term 1"; Vals.ThisTermYear = "2026";
                 var form = Open<frmCreateTest>(dash, "examManagementToolStripMenuItem_Click");
                 Assert.Equal("Term 1", Ui.Get<ComboBox>(form, "CmbTerm").Text);
                 Ui.Get<Control>(form, "TxtName").Text = "Midterm";
@@ -69,7 +68,7 @@ namespace LannoRio.Tests
                 Ui.Get<DateTimePicker>(form, "DtEnd").Value = new DateTime(2026, 6, 12);
                 Ui.Get<Control>(form, "TxtFreeDays").Text = "2";
                 Ui.Call(form, "BtnSave_Click");
-                Assert.Equal("Midterm 2026 Term 1 2026-06-01 2026-06-12 2 US-1 Open Internal", TestDb.Scalar("SELECT CONCAT_WS(' ', Name, Year, Term, Start_date, End_date, Free_days_number, exam_created_by, status, type) FROM exams"));
+                Assert.Equal($"Midterm {DateTime.Today.Year} Term 1 2026-06-01 2026-06-12 2 US-1 Open Internal", TestDb.Scalar("SELECT CONCAT_WS(' ', Name, Year, Term, Start_date, End_date, Free_days_number, exam_created_by, status, type) FROM exams"));
 
                 string[] Listed()
                 {
@@ -81,7 +80,7 @@ namespace LannoRio.Tests
                     }
                 }
                 Vals.UserType = "Teacher";
-                Assert.Equal(new[] { "Midterm (Term 1, 2026)" }, Listed());
+                Assert.Equal(new[] { $"Midterm (Term 1, {DateTime.Today.Year})" }, Listed());
 
                 var grid = Ui.Get<DataGridView>(form, "DtExams");
                 grid.CurrentCell = grid.Rows[0].Cells["Name"];

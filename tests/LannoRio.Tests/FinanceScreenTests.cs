@@ -14,9 +14,8 @@ namespace LannoRio.Tests
         [Fact]
         public void PaymentTypeMakesAFeeThatEnrolmentBillsAndRefusesItsDuplicate()
         {
-            TestDb.Use("m21a_feetype");
+            DashboardTests.SchoolDb("m21a_feetype");
             Vals.recby = "US-1";
-            Vals.ThisTerm = "Term 1";
             TestDb.Exec("INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZAR', 18); INSERT INTO students_level_grade (Name, status) VALUES ('Grade 1', 'Allowed'), ('Grade 2', 'Allowed')");
             using (var answer = new Ui.Answer())
             {
@@ -58,11 +57,6 @@ namespace LannoRio.Tests
             }
             Assert.Equal("Grace Ncube EC7 Bursar Employee US-1 1;Main;Bulawayo;Zimbabwe 850.50",
                 TestDb.Scalar("SELECT CONCAT_WS(' ', name, surname, ec_number, job_position, status, employed_by, address, fixed_salary) FROM `employees-infor`"));
-            using (var png = new System.IO.MemoryStream())
-            {
-                new System.Drawing.Bitmap(8, 8).Save(png, System.Drawing.Imaging.ImageFormat.Png);
-                Vals.img = png.ToArray();
-            }
             using (var payroll = new Employee.Payroll.Process_Salary())
             {
                 Ui.Call(payroll, "ConstructDtColumns");

@@ -22,7 +22,7 @@ namespace LannoRio.Tests
                 INSERT INTO exams (ID, Name, Year, Term, status, type) VALUES (1, '{exam}', '2024', 'Term 1', 'Open', 'Internal');
                 INSERT INTO exam_time_table (exam_target_code, level_grade, grade, subject, Paper, Date, start_time, end_time, Duration, exam_type, exam_admin, Invigilator, venue)
                   VALUES ('1', 'Secondary', 'Form 2', 'Maths', 'P1', '2024-06-03', '08:00', '10:30', '2:30', 'Written', 'Mr Dube', 'Mrs Ncube', 'Hall A');");
-            Vals.SchoolName = "Hill School";
+            TestDb.School();
             DateTime since = DateTime.Now.AddSeconds(-1);
             // The print dialog (Mono's own form) is answered with its OK button, as a user would.
             var ok = new Timer { Interval = 100 };
