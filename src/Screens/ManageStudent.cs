@@ -92,6 +92,8 @@ namespace LannoRio.Screens
                         cmbgrades.Items.Add(naM);
                     }
                 }
+                // The entry that opens the level editor (see cmbgrades_SelectedIndexChanged).
+                cmbgrades.Items.Add(new class_data { st_level_grade_name = "Add Class Level" });
 
                 cmbgrades.DisplayMember = ("ST_LEVEL_GRADE_DisplayName");
                 cmbgrades.SelectedValue = ("st_level_grade_name");
