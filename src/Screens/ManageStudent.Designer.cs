@@ -393,7 +393,6 @@ namespace LannoRio.Screens
             cmbgrades.DataBindings.Add(new Binding("BorderColor", Properties.Settings.Default, "HEADER_PNL_COLOR", true, DataSourceUpdateMode.OnPropertyChanged));
             cmbgrades.DrawMode = DrawMode.OwnerDrawFixed;
             cmbgrades.DropDownStyle = ComboBoxStyle.DropDownList;
-            cmbgrades.Enabled = false;
             cmbgrades.FocusedColor = Color.FromArgb(94, 148, 255);
             cmbgrades.FocusedState.BorderColor = Color.FromArgb(94, 148, 255);
             cmbgrades.FocusedState.Parent = cmbgrades;

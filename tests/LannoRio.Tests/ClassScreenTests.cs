@@ -45,6 +45,7 @@ namespace LannoRio.Tests
             {
                 form.Show();
                 var grades = Ui.Get<ComboBox>(form, "cmbgrades");
+                Assert.True(grades.Enabled);
                 timer.Start();
                 grades.Text = "Add Class Level";
                 timer.Dispose();
