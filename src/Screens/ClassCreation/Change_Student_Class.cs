@@ -27,8 +27,9 @@ namespace LannoRio.Screens.ClassCreation
                 return;
             try
             {
-                MySqlCommand cmd = new MySqlCommand("UPDATE pupils SET Class = @class WHERE Id = @id", Functions.connection);
+                MySqlCommand cmd = new MySqlCommand("UPDATE pupils SET Class = @class, grade = @grade WHERE Id = @id", Functions.connection);
                 cmd.Parameters.AddWithValue("@class", CmbClass.SelectedValue.ToString());
+                cmd.Parameters.AddWithValue("@grade", Functions.Get_class_grade(CmbClass.SelectedValue.ToString()) ?? "");
                 cmd.Parameters.AddWithValue("@id", Vals.PuStudentVARID);
                 if (Functions.connection.State == ConnectionState.Closed)
                 {

@@ -48,8 +48,9 @@ namespace LannoRio.Screens.ClassCreation
         {
             // CONCAT of both names lets one search term match either the source or the target
             // class. The term is escaped because it is placed into the SQL text directly.
-            var SQL = "SELECT `Id`, `from_name` AS 'From Class', `to_name` AS 'To Class',updateTeacher AS 'Update Teacher',`moved_by` AS 'Added By' FROM `moved_classes` WHERE CONCAT(from_name, to_name) LIKE '%" + MySqlHelper.EscapeString(ValueToSearch ?? "") + "%'";
+            var SQL = "SELECT `Id`, `class_from`, `class_to`, `from_name` AS 'From Class', `to_name` AS 'To Class',updateTeacher AS 'Update Teacher',`moved_by` AS 'Added By' FROM `moved_classes` WHERE CONCAT(from_name, to_name) LIKE '%" + MySqlHelper.EscapeString(ValueToSearch ?? "") + "%'";
             tblclassupdateData.DataSource = Functions.Get_the_list(SQL); ;
+            tblclassupdateData.Columns["class_from"].Visible = tblclassupdateData.Columns["class_to"].Visible = false;
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -128,11 +129,11 @@ namespace LannoRio.Screens.ClassCreation
                 // the loop.
                 for (int x = 0; x < tblclassupdateData.Rows.Count; x++)
                 {
-                    // Cell 0 is the Id column, and the other cells are read by the aliases set in
-                    // LoadTable. Renaming an alias there breaks these lookups.
+                    // Cell 0 is the Id column, and the other cells are read by the names set in
+                    // LoadTable. Renaming a column there breaks these lookups.
                     string gridID = tblclassupdateData.Rows[x].Cells[0].Value.ToString();
-                    string classID = tblclassupdateData.Rows[x].Cells["From Class"].Value.ToString();
-                    string oldclass = tblclassupdateData.Rows[x].Cells["To Class"].Value.ToString();
+                    string classID = tblclassupdateData.Rows[x].Cells["class_from"].Value.ToString();
+                    string oldclass = tblclassupdateData.Rows[x].Cells["class_to"].Value.ToString();
 
                     // This cast needs the "Update Teacher" column to come back as a boolean. A
                     // null value throws, and the catch below handles it.

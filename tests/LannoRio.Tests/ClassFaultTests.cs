@@ -1,0 +1,56 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using LannoRio.Classes;
+using LannoRio.Screens;
+using LannoRio.Screens.ClassCreation;
+using Xunit;
+
+namespace LannoRio.Tests
+{
+    public class ClassFaultTests
+    {
+        static void Classes(string name)
+        {
+            DashboardTests.SchoolDb(name);
+            Vals.recby = "US-1";
+            TestDb.Exec("INSERT INTO students_level_grade (Id, Name) VALUES (1, 'Grade 1'), (2, 'Grade 2');" +
+                "INSERT INTO class (Id, class_name, class_grade, state) VALUES ('C1', '1 Red', '1', 'Available'), ('C2', '2 Blue', '2', 'Available');" +
+                "INSERT INTO pupils (Id, Name, grade, Class, Status) VALUES ('P1', 'Ann', 'Grade 2', 'C2', 'Student')");
+        }
+
+        [Fact]
+        public void UndoAllClassesMovesThePupilsBackAndDropsTheHistory()
+        {
+            Classes("c18_undo");
+            TestDb.Exec("INSERT INTO moved_classes (class_from, class_to, from_name, to_name, updateTeacher) VALUES ('C1', 'C2', '1 Red', '2 Blue', 0)");
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                Ui.Call(dash, "checkUpdatedClassesToolStripMenuItem_Click");
+                var form = Application.OpenForms.OfType<Updated_Classes_History>().Single();
+                Assert.Equal("2 Blue", Ui.Get<DataGridView>(form, "tblclassupdateData").Rows[0].Cells["To Class"].Value);
+                Ui.Call(form, "BtnUndoAll_Click");
+                Assert.Equal(new[] { "SUCCESS" }, answer.Shown.Select(s => s.Split(':')[0]));
+            }
+            Assert.Equal("C1 Grade 1", TestDb.Scalar("SELECT CONCAT(Class, ' ', grade) FROM pupils"));
+            Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM moved_classes")));
+        }
+
+        [Fact]
+        public void ChangingAPupilsClassTakesTheNewClasssGrade()
+        {
+            Classes("c18_change");
+            Vals.PuStudentVARID = "P1";
+            using (var answer = new Ui.Answer())
+            using (var form = new Change_Student_Class())
+            {
+                form.Show();
+                Ui.Get<ComboBox>(form, "CmbClass").SelectedValue = "C1";
+                Ui.Call(form, "BtnSave_Click");
+                Assert.Equal(new[] { "SUCCESS" }, answer.Shown.Select(s => s.Split(':')[0]));
+            }
+            Assert.Equal("C1 Grade 1", TestDb.Scalar("SELECT CONCAT(Class, ' ', grade) FROM pupils"));
+        }
+    }
+}
