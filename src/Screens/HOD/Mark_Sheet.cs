@@ -33,7 +33,7 @@ namespace LannoRio.Screens.HOD
         {
             CmbClass.Items.Clear();
             CmbClass.Items.Add("Refresh");
-            DataTable table = Get_the_list("SELECT `Id`, `class_name`, `class_grade`, `state` FROM `class` WHERE 1");
+            DataTable table = Get_the_list("SELECT class.`Id`, `class_name`, students_level_grade.Name AS 'class_grade', `state` FROM `class`, students_level_grade WHERE class.class_grade = students_level_grade.Id");
             foreach (DataRow row in table.Rows)
             {
 

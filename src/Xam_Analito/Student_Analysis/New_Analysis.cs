@@ -83,9 +83,9 @@ namespace LannoRio.Xam_Analito.Student_Analysis
             {
                 Classes.data_holders_dll.class_data item = cmbSelectedClass.SelectedItem as Classes.data_holders_dll.class_data;
                 Var_SELECTED_CLASS_ID = item.ATCLASS_ID;
-                // This name/grade format is what GetAnalysis matches inside the "Grade & Class"
+                // This grade/name format is what GetAnalysis matches inside the "Grade & Class"
                 // column.
-                className = item.ATC_name + ", " + item.ATC_grade;
+                className = item.ATC_grade + ", " + item.ATC_name;
                 GetAnalysis(Var_selectedExam, className);
             }
         }
@@ -297,7 +297,7 @@ namespace LannoRio.Xam_Analito.Student_Analysis
             if (!string.IsNullOrEmpty(Studentclass))
             {
                // Quotes are doubled for the DataTable filter literal. The LIKE with % on both
-               // sides matches className ("Name, Grade") anywhere inside the student's class text.
+               // sides matches className ("Grade, Name") anywhere inside the student's class text.
                DataRow[] matchingRows = Vals.StudentList.Select("[Grade & Class] LIKE '%" + Studentclass.Replace("'", "''") + "%'");
                // CopyToDataTable throws on an empty array, so when no student matches an empty
                // clone with the same columns is used instead.
@@ -310,7 +310,7 @@ namespace LannoRio.Xam_Analito.Student_Analysis
 
             foreach (DataRow row in filteredResult.Rows)
             {
-                get_student_data(studentID, Exam);
+                get_student_data(row["ID #"].ToString(), Exam);
                 string studen_name = row["Full Name"].ToString();
                 string studen_class = row["Grade & Class"].ToString();
                 // Convert.ToInt32 rounds half to even, so 123.5 becomes 124 and 124.5 becomes 124.

@@ -299,7 +299,6 @@ namespace LannoRio.Xam_Analito.Student_Analysis
             {
                 try
                 {
-                    MessageBox.Show(e.Value.ToString());
                     if (e.Value.ToString().Contains("INCREASING ↑"))
                     {
                         e.CellStyle.ForeColor = System.Drawing.Color.White;
