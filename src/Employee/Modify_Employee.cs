@@ -93,6 +93,7 @@ namespace LannoRio.Employee
                     this.TxtJobPosition.Text = dtRow["job_position"].ToString();
                     this.TxtResidency.Text = dtRow["residancy"].ToString();
                     this.TxtWorkType.Text = dtRow["work_type"].ToString();
+                    this.TxtPayPeriod.Text = dtRow["pay_period"].ToString();
 
                     this.CurrentState = dtRow["status"].ToString();
                     this.TxtStatus.Text = this.CurrentState;
@@ -100,9 +101,9 @@ namespace LannoRio.Employee
                     // The combo box is locked for everyone else.
                     if (dtRow["status"].ToString() == "Employee" && Vals.UserType != "Admin") { this.TxtStatus.Enabled = false; }
 
-                    // employed_by is written on every update, so it has to be set from the current
-                    // user whenever the loaded record is already an employee.
-                    if (this.CurrentState == "Employee") { isEmployedBy = Vals.recby; }
+                    // employed_by is written on every update, so it is loaded from the record; a
+                    // status change to "Employee" sets it to the current user.
+                    isEmployedBy = dtRow["employed_by"].ToString();
 
                     dtRow["entry_date"].ToString();
                     this.TxtWorkStart.Text = dtRow["work_start"].ToString();
@@ -208,12 +209,12 @@ namespace LannoRio.Employee
             try
             {
                 OpenFileDialog opn = new OpenFileDialog();
-                this.academicFiles = "";
+                this.cvFiles = "";
                 opn.Filter = "PDF File|*.pdf|All File|*.*";
                 // An empty path after the dialog means no file is queued. UploadFiles skips empty
                 // paths.
-                if (opn.ShowDialog() == DialogResult.OK) { this.academicFiles = opn.FileName; Application.DoEvents(); }
-                if (string.IsNullOrEmpty(this.academicFiles))
+                if (opn.ShowDialog() == DialogResult.OK) { this.cvFiles = opn.FileName; Application.DoEvents(); }
+                if (string.IsNullOrEmpty(this.cvFiles))
                 {
                     this.BtnUploadEmmployeeCV.Text = "Upload CV";
                     this.BtnUploadEmmployeeCV.BorderColor = Settings.Default.HEADER_PNL_COLOR;
@@ -233,10 +234,10 @@ namespace LannoRio.Employee
             try
             {
                 OpenFileDialog opn = new OpenFileDialog();
-                this.cvFiles = "";
+                this.academicFiles = "";
                 opn.Filter = "PDF File|*.pdf|All File|*.*";
-                if (opn.ShowDialog() == DialogResult.OK) { this.cvFiles = opn.FileName; Application.DoEvents(); }
-                if (string.IsNullOrEmpty(this.cvFiles))
+                if (opn.ShowDialog() == DialogResult.OK) { this.academicFiles = opn.FileName; Application.DoEvents(); }
+                if (string.IsNullOrEmpty(this.academicFiles))
                 {
                     this.BtnUploadAcademic.Text = "Upload academic";
                     this.BtnUploadAcademic.BorderColor = Settings.Default.HEADER_PNL_COLOR;

@@ -350,6 +350,7 @@ namespace LannoRio.Screens.Teachers
 
                 cmd.Parameters.Add("@id", MySqlDbType.VarChar).Value = Id;
                 cmd.Parameters.Add("@subject", MySqlDbType.VarChar).Value = SubjectId;
+                cmd.Parameters.Add("@day", MySqlDbType.VarChar).Value = cmbDay.Text;
                 cmd.Parameters.Add("@class", MySqlDbType.VarChar).Value = ClassId;
                 cmd.Parameters.Add("@start", MySqlDbType.Time).Value = start;
                 cmd.Parameters.Add("@end", MySqlDbType.Time).Value = end;
