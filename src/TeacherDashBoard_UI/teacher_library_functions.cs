@@ -37,7 +37,7 @@ namespace LannoRio.TeacherDashBoard_UI
             else
             {
                 //teacher details
-                teacher_vals.imgDP = (byte[])dt_teacher.Rows[0]["Profile_Img"];
+                teacher_vals.imgDP = dt_teacher.Rows[0]["Profile_Img"] as byte[];
                 teacher_vals.Name = dt_teacher.Rows[0]["Name"].ToString().ToString();
                 teacher_vals.MidName = dt_teacher.Rows[0]["MidName"].ToString().ToString();
                 teacher_vals.Surname = dt_teacher.Rows[0]["Surname"].ToString();
@@ -195,7 +195,7 @@ namespace LannoRio.TeacherDashBoard_UI
         {
             try
             {
-                MySqlCommand cmd_class = new MySqlCommand("SELECT Id, class_name, class_grade, Cover_Image, SNA, Description, state FROM class WHERE Teacher = @Teacher", conn);
+                MySqlCommand cmd_class = new MySqlCommand("SELECT class.Id, class_name, students_level_grade.Name AS 'class_grade', Cover_Image, SNA, Description, state FROM class LEFT JOIN students_level_grade ON students_level_grade.Id = class.class_grade WHERE Teacher = @Teacher", conn);
                 cmd_class.Parameters.AddWithValue("@Teacher", Teacher_ID);
                 MySqlDataAdapter sda_class = new MySqlDataAdapter(cmd_class);
                 DataTable dt_class = new DataTable();
