@@ -13,6 +13,8 @@ namespace LannoRio.Classes.Automations
         internal static Timer _timerReminders;
         internal static Timer _timerGatePass;
         internal static Timer _UpdateCheck;
+        // The screen's thread, where the reminders' boxes are shown.
+        internal static System.Threading.SynchronizationContext Screen;
 
         /// <summary>
         /// Only builds the timers and wires their handlers. Nothing runs until Start is called, and
@@ -20,6 +22,7 @@ namespace LannoRio.Classes.Automations
         /// </summary>
         public static void ServiceTriggerFun()
         {
+            Screen = System.Threading.SynchronizationContext.Current ?? new System.Threading.SynchronizationContext();
             // The interval is 1.8e+6 ms, which is 30 minutes.
             _timerBackup = new Timer(1.8e+6) { AutoReset = true };
             _timerBackup.Elapsed += TimerElapsed;
