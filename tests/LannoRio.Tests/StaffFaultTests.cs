@@ -139,7 +139,7 @@ namespace LannoRio.Tests
                 {
                     foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox") && (f.Text != "Busy" || timer.IsCompleted)).ToList())
                     {
-                        shown.Add(box.Text + " " + TestDb.Scalar("SELECT status FROM user_notifications"));
+                        shown.Add(box.Text + " " + TestDb.Scalar("SELECT status FROM user_notifications") + (box.InvokeRequired ? " off the screen's thread" : ""));
                         box.Close();
                     }
                 };

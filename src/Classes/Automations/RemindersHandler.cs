@@ -84,7 +84,8 @@ namespace LannoRio.Classes.Automations
             {
                 if (r["dt_to_trigga"] is DateTime due && due.Date > DateTime.Today)
                     continue;
-                // The box is shown on the screen's thread, and the reminder is marked once it has been shown.
+                // The box is shown on the screen's thread, and the reminder is marked received once it
+                // has been shown.
                 ServiceTriggar.Screen.Send(_ => MessageBox.Show(r["message_body"].ToString(), r["subject"].ToString(), MessageBoxButtons.OK, MessageBoxIcon.Information), null);
                 MarkReminder(r["Id"].ToString());
             }
