@@ -9,8 +9,7 @@ using LannoRio.Classes;
 namespace LannoRio.Screens.Teachers
 {
     /// <summary>
-    /// Lists, adds and edits teachers rows. The teacher dashboard reads Profile_Img as bytes, so a teacher
-    /// without a photo gets an empty one rather than NULL.
+    /// Lists, adds and edits teachers rows; a teacher without a photo keeps none.
     /// </summary>
     public partial class Manage_Teachers : Form
     {
@@ -70,7 +69,7 @@ namespace LannoRio.Screens.Teachers
             try
             {
                 object[] values = { TxtName.Text.Trim(), TxtMidName.Text.Trim(), TxtSurname.Text.Trim(), TxtDob.Value.ToString("yyyy-MM-dd"), CmbGender.Text, TxtPhone.Text.Trim(), TxtEmail.Text.Trim(),
-                    TxtHouseNumber.Text.Trim(), TxtLocation.Text.Trim(), TxtCity.Text.Trim(), CmbState.Text, Photo ?? new byte[0], TxtNssa.Text.Trim(), TxtEc.Text.Trim(), TeacherId };
+                    TxtHouseNumber.Text.Trim(), TxtLocation.Text.Trim(), TxtCity.Text.Trim(), CmbState.Text, Photo, TxtNssa.Text.Trim(), TxtEc.Text.Trim(), TeacherId };
                 if (TeacherId == null)
                 {
                     Functions.ExecuteParams("INSERT INTO teachers (Name, MidName, Surname, DOB, Gender, Phone, Email, HouseNumber, Location, City, state, Profile_Img, nssa_number, ec_number) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13)", values);
