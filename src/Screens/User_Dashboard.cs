@@ -658,8 +658,7 @@ namespace LannoRio.Screens
         }
 
         /// <summary>
-        /// Vals.IsMultiCurrency decides which payment window is used: Payments when set,
-        /// Single_Payment otherwise.
+        /// Both branches open Payments, which works with one currency as well as several.
         /// </summary>
         private void OpenPayment()
         {
@@ -690,7 +689,7 @@ namespace LannoRio.Screens
             }
             else
             {
-                payments.Single_Payment openPayment = Application.OpenForms.OfType<payments.Single_Payment>().FirstOrDefault();
+                payments.Payments openPayment = Application.OpenForms.OfType<payments.Payments>().FirstOrDefault();
                 if (openPayment != null)
                 {
                     // Form is already open
@@ -705,7 +704,7 @@ namespace LannoRio.Screens
                     openPayment.BringToFront();
                     return;
                 }
-                payments.Single_Payment mg = new payments.Single_Payment(ID_Student, false);
+                payments.Payments mg = new payments.Payments(ID_Student, false);
                 mg.Show();
             }
         }
