@@ -35,8 +35,8 @@ namespace LannoRio.Dashboards
         }
 
         private void paymentToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void MakePaymentToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void makeFeesPaymentToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void MakePaymentToolStripMenuItem_Click(object sender, EventArgs e) => ShowSingle(() => new payments.Payments("", false));
+        private void makeFeesPaymentToolStripMenuItem_Click(object sender, EventArgs e) => ShowSingle(() => new payments.Payments("", false));
         private void invoicesToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void gRVHistoryToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void itemsToolStripMenuItem_Click(object sender, EventArgs e) { }
