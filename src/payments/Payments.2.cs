@@ -92,7 +92,7 @@ namespace LannoRio.payments
 
                         MySqlCommand cmdinst = new MySqlCommand(inst_mysql, connection);
                         cmdinst.Parameters.Add("@Student_Id", MySqlDbType.VarChar).Value = rdrSlt.GetString("student");
-                        cmdinst.Parameters.Add("@rate", MySqlDbType.Decimal).Value = MyRate;
+                        cmdinst.Parameters.Add("@rate", MySqlDbType.Decimal).Value = rdrSlt.GetString("payment_type") == rdrSlt.GetString("currency") ? 1 : Convert.ToDecimal(QueryScalar("SELECT Rates FROM payment_currency WHERE Name = @Name", "@Name", rdrSlt.GetString("payment_type")));
                         // The transaction id is suffixed with the currency, so one payment
                         // produces one id per currency; the same suffixing on the transaction
                         // details row keeps the two tables joinable on that value.
