@@ -18,7 +18,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.gate_pass
         string SelectedClass = ""; Image img;
         int numberOfItemsPerPage = 0;
         int toprint = 0;
-        int numberOfItemsPrintedSoFar = 0;string sides = "left";
+        int numberOfItemsPrintedSoFar = 0;string sides = "left"; string TermClosing = "";
         public Paid_Up_Students()
         {
             InitializeComponent();
@@ -233,6 +233,15 @@ namespace LannoRio.Finance_Department_Dashboard_UI.gate_pass
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
             PassDesign pass = new PassDesign();
+            // The current term (Vals.ThisTerm, Vals.ThisTermYear, read at sign-in) closes on its ending_date in school_calender.
+            using (MySqlConnection cn = new MySqlConnection(Vals.conStr))
+            using (MySqlCommand cmd = new MySqlCommand("SELECT ending_date FROM school_calender WHERE Item = @Item AND Year = @Year", cn))
+            {
+                cmd.Parameters.AddWithValue("@Item", Vals.ThisTerm);
+                cmd.Parameters.AddWithValue("@Year", Vals.ThisTermYear);
+                cn.Open();
+                TermClosing = Convert.ToDateTime(cmd.ExecuteScalar()).ToString("dd-MMM-yyyy");
+            }
 
             Image originalImage = img;
             // 45 / 100 gives an opacity of 0.45. The logo is faded once per page, before any pass
@@ -383,8 +392,8 @@ namespace LannoRio.Finance_Department_Dashboard_UI.gate_pass
             }
             DrawLabel(pass.LblNameName, pass.LblName, DtPaidStudents.Rows[i].Cells["Name"].Value.ToString(), e, pnlX, pnlY);
             DrawLabel(pass.LblClassName, pass.LblClass, DtPaidStudents.Rows[i].Cells["Class "].Value.ToString(), e, pnlX, pnlY);
-            DrawLabel(pass.LblTermName, pass.LblTerm, "Term 3", e, pnlX, pnlY);
-            DrawLabel(pass.LblExperyName, pass.LblExpiryDate, "23-Dec-2023", e, pnlX, pnlY);
+            DrawLabel(pass.LblTermName, pass.LblTerm, Vals.ThisTerm, e, pnlX, pnlY);
+            DrawLabel(pass.LblExperyName, pass.LblExpiryDate, TermClosing, e, pnlX, pnlY);
 
             // Define the text to be printed vertically
             string text = "Student Gate Pass";
