@@ -233,7 +233,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Assets_Mng
         private void clear_fields()
         {
             Ast_id = ""; txtname.Text = ""; cmbCategory.Text = "";
-            txtavailable.Text = ""; cmballocatedIn.Text = ""; cmbAllocationsInside.Text = ""; cmbstate.Text = "";
+            txtavailable.Text = "1"; cmballocatedIn.Text = ""; cmbAllocationsInside.Text = ""; cmbstate.Text = "";
           
         }
         private void btnUpdate_Click(object sender, EventArgs e)
