@@ -210,7 +210,7 @@ namespace RenbeRio.Screens.Stores
             TxtName.Text = "";
             CmbCategory.Text = "";
             SelectedSupplier = "";
-            CmbSupplier.Text = "";
+            CmbSupplier.SelectedIndex = -1;
             TxtCost.Text = "";
             TxtSellingPrice.Text = "";
             TxtQty.Text = "";
