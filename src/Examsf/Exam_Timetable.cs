@@ -275,7 +275,14 @@ namespace LannoRio.Examsf
                 Process reviewProcess = new Process();
                 // Shell execute opens the file with whatever program is registered for .xlsx.
                 reviewProcess.StartInfo = new ProcessStartInfo(filePath) { UseShellExecute = true };
-                reviewProcess.Start();
+                try
+                {
+                    reviewProcess.Start();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("The file is saved in " + filePath + " but could not be opened: " + ex.Message, "EXPORT", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
             }
         }
 

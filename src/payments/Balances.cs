@@ -548,7 +548,14 @@ namespace LannoRio.payments
             // The file name holds only the day, so a second export on the same day overwrites the
             // first.
             workbook.SaveToFile(Vals.ExportsTxtPath + @"\DebtorsList" + DateTime.Now.ToString("dd_MM_yyyy") + ".xlsx", Spire.Xls.ExcelVersion.Version2016);
-            Process.Start(Vals.ExportsTxtPath + @"\DebtorsList" + DateTime.Now.ToString("dd_MM_yyyy") + ".xlsx");
+            try
+            {
+                Process.Start(Vals.ExportsTxtPath + @"\DebtorsList" + DateTime.Now.ToString("dd_MM_yyyy") + ".xlsx");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The file is saved in " + Vals.ExportsTxtPath + @"\DebtorsList" + DateTime.Now.ToString("dd_MM_yyyy") + ".xlsx but could not be opened: " + ex.Message, "EXPORT", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
 
             table.Dispose();
             workbook.Dispose();
