@@ -104,6 +104,8 @@ class Handler(SimpleHTTPRequestHandler):
             return self.bank_fail("schoolAccountNumber is required")
         except InvalidOperation:
             return self.bank_fail("Invalid amount: " + q.get("amountToPay", ""))
+        if not os.path.exists(self.path_of(rel)):
+            return self.bank_fail("Account %s not found" % q["schoolAccountNumber"])
         if amount <= 0:
             return self.bank_fail("Invalid amount: " + q.get("amountToPay", ""))
         if kind == "Debit" and self.balance(state) < amount:
