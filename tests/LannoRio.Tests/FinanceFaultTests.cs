@@ -1,0 +1,239 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using LannoRio.Classes;
+using LannoRio.Dashboards;
+using LannoRio.Finance_Department_Dashboard_UI.Assets_Mng;
+using LannoRio.Finance_Department_Dashboard_UI.Banks;
+using LannoRio.Finance_Department_Dashboard_UI.gate_pass;
+using LannoRio.payments;
+using LannoRio.Screens;
+using RenbeRio.Screens.Stores;
+using Xunit;
+
+namespace LannoRio.Tests
+{
+    /// <summary>Faults of the fees, finance and stores screens (issue 17), each through the dashboard that opens the screen.</summary>
+    public class FinanceFaultTests
+    {
+        static T Open<T>(Form dash, string handler) where T : Form
+        {
+            Ui.Call(dash, handler);
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        static void Logo()
+        {
+            using (var logo = new Bitmap(40, 40))
+            using (var ms = new MemoryStream())
+            {
+                logo.Save(ms, ImageFormat.Png);
+                Vals.img = ms.ToArray();
+            }
+        }
+
+        [Fact]
+        public void MakePaymentWithOneCurrencyOpensPaymentsOnThePupilsFees()
+        {
+            TestDb.Use("f17_onecurrency");
+            PaymentTests.SeedInvoice();
+            var dash = new User_Dashboard();
+            Ui.Set(dash, "ID_Student", "ST-1");
+            Vals.IsMultiCurrency = false;
+            var pay = Open<Payments>(dash, "btnMakePayments_Click");
+            dash.Dispose();
+            Assert.Equal(new object[] { "Tuition" }, Ui.Get<ComboBox>(pay, "CmbItem").Items.Cast<object>());
+        }
+
+        [Fact]
+        public void FinanceMakePaymentMenusOpenPaymentsWhereThePupilIsPicked()
+        {
+            TestDb.Use("f17_finpay");
+            PaymentTests.SeedInvoice();
+            foreach (var handler in new[] { "MakePaymentToolStripMenuItem_Click", "makeFeesPaymentToolStripMenuItem_Click" })
+                using (var dash = new Finance_Dashboard())
+                using (var pay = Open<Payments>(dash, handler))
+                {
+                    Assert.True(Ui.Pump(() => Ui.Get<ComboBox>(pay, "CmbPaymentType01").Items.Count == 3));
+                    var pupil = Ui.Get<ComboBox>(pay, "cmbStudent");
+                    Assert.Equal(-1, pupil.SelectedIndex);
+                    pupil.SelectedIndex = 0;
+                    Assert.Equal(new object[] { "Tuition" }, Ui.Get<ComboBox>(pay, "CmbItem").Items.Cast<object>());
+                }
+        }
+
+        [Fact]
+        public void EachPaymentsRowOfOneSaveTakesItsOwnPayingCurrencysRate()
+        {
+            TestDb.Use("f17_rates");
+            PaymentTests.SeedInvoice();
+            TestDb.Exec("INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal, Type) VALUES ('ST-1', 'Bus', 'ZAR', '2025', 'Term 1', 360, 0, 360, 'Fees')");
+            using (var answer = new Ui.Answer())
+            {
+                var pay = PaymentTests.OpenAndStage("Cash");
+                Ui.Get<ComboBox>(pay, "CmbItem").SelectedItem = "Bus";
+                Ui.Get<ComboBox>(pay, "CmbTerm").SelectedItem = "Term 1";
+                Ui.Get<ComboBox>(pay, "CmbYear").SelectedItem = "2025";
+                Ui.Get<ComboBox>(pay, "CmbPaymentType").SelectedItem = "ZAR";
+                var paying = Ui.Get<ComboBox>(pay, "CmbPaymentType01");
+                paying.SelectedIndex = paying.FindStringExact("USD");
+                Ui.Get<TextBox>(pay, "TxtAmountPaidWithRate").Text = "20";
+                Ui.Call(pay, "BtnAdd_Click");
+                Ui.Call(pay, "BtnSavePayment_Click");
+                pay.Dispose();
+                Assert.Equal(new[] { "SUCCESS: Payment is done. OK" }, answer.Shown);
+            }
+            Assert.Equal("USD ZAR 18.0000000000, ZAR USD 1.0000000000",
+                TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', currency, payment_type, rate) ORDER BY currency SEPARATOR ', ') FROM payments"));
+        }
+
+        [Fact]
+        public void GatePassesPrintTheCurrentTermAndItsClosingDate()
+        {
+            TestDb.Use("f17_gatepass");
+            Logo();
+            TestDb.Exec("INSERT INTO students_level_grade (Name, status) VALUES ('Grade 1', 'Allowed'); INSERT INTO class (Id, class_name, class_grade, state) VALUES ('CL-1', '1A', 'Grade 1', 'Available');" +
+                        "INSERT INTO pupils (Id, Name, Surname, Class, grade, Status) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1', 'Grade 1', 'Student');" +
+                        "INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal) VALUES ('ST-1', 'Tuition', 'USD', '2026', 'Term 2', 100, 100, 0);" +
+                        "INSERT INTO school_calender (Item, starting_date, ending_date, Year) VALUES ('Term 2', '2099-05-04', '2099-08-07', '2099'), ('Term 2', '2026-05-04', '2026-08-07', '2026')");
+            Vals.ThisTerm = "Term 2";
+            Vals.ThisTermYear = "2026";
+            string ps = Path.Combine(Path.GetTempPath(), "f17_gatepass.ps");
+            using (var dash = new Finance_Dashboard())
+            using (var passes = Open<Paid_Up_Students>(dash, "paidUpStudentsToolStripMenuItem_Click"))
+            {
+                Ui.Call(passes, "BtnGenerate_Click");
+                var doc = Ui.Get<PrintDocument>(passes, "printDocument1");
+                doc.PrinterSettings.PrintToFile = true;
+                doc.PrinterSettings.PrintFileName = ps;
+                doc.PrintController = new StandardPrintController();
+                doc.Print();
+            }
+            var gs = Process.Start(new ProcessStartInfo("gs", $"-q -sDEVICE=txtwrite -o - \"{ps}\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            string text = gs.StandardOutput.ReadToEnd();
+            gs.WaitForExit();
+            File.Delete(ps);
+            Assert.Contains("Term 2", text);
+            Assert.Contains("07-Aug-2026", text);
+        }
+
+        [Fact]
+        public void NewAssetAddsASecondAssetInTheSameWindow()
+        {
+            TestDb.Use("f17_asset");
+            Vals.recby = "US-1";
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            using (var asset = Open<New_Asset>(dash, "newAssetToolStripMenuItem_Click"))
+            {
+                foreach (var name in new[] { "Desk", "Chair" })
+                {
+                    Ui.Get<TextBox>(asset, "txtname").Text = name;
+                    Ui.Get<ComboBox>(asset, "cmbCategory").Text = "Furniture";
+                    Ui.Get<ComboBox>(asset, "cmbstate").Text = "Working";
+                    Ui.Get<TextBox>(asset, "txtBcost").Text = "50";
+                    Ui.Get<TextBox>(asset, "txtDepletionPerc").Text = "10";
+                    Ui.Call(asset, "btnAdd_Click");
+                }
+                Assert.Equal(new[] { "SUCCESS: Asset Added Successfully. OK", "SUCCESS: Asset Added Successfully. OK" }, answer.Shown);
+            }
+            Assert.Equal("Chair 1, Desk 1", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(name, ' ', qty) ORDER BY name SEPARATOR ', ') FROM assets"));
+        }
+
+        [Fact]
+        public void AddProductsSavesTheSupplierOfTheNextProduct()
+        {
+            TestDb.Use("f17_products");
+            Vals.recby = "US-1";
+            Ui.Call(new SqlHelper(), "AddAllTBLs", true);
+            TestDb.Exec("INSERT INTO dealers_suppliers (name, status, state) VALUES ('Stationers', 'Approved', 'Contracted')");
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            using (var products = Open<Add_Products>(dash, "productManagementToolStripMenuItem_Click"))
+            {
+                foreach (var name in new[] { "Pens", "Paper" })
+                {
+                    Ui.Get<TextBox>(products, "TxtName").Text = name;
+                    Ui.Get<ComboBox>(products, "CmbCategory").Text = "Stationery";
+                    Ui.Get<ComboBox>(products, "CmbSupplier").SelectedIndex = 0;
+                    foreach (var box in new[] { "TxtCost", "TxtSellingPrice", "TxtQty" }) Ui.Get<TextBox>(products, box).Text = "2";
+                    foreach (var box in new[] { "CmbStatus", "CmbType" }) Ui.Get<ComboBox>(products, box).SelectedIndex = 0;
+                    Ui.Get<ComboBox>(products, "CmbMeasureType").Text = "Unit(s)";
+                    Ui.Call(products, "BtnInsert_Click");
+                }
+                Assert.Equal(2, answer.Shown.Count(s => s.StartsWith("SUCCESS")));
+            }
+            var supplier = TestDb.Scalar("SELECT id FROM dealers_suppliers");
+            Assert.Equal($"Paper {supplier}, Pens {supplier}", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(name, ' ', supplier) ORDER BY name SEPARATOR ', ') FROM products"));
+        }
+
+        [Fact]
+        public void DebtorsListExportThatCannotOpenItsFileSaysWhereItIsSaved()
+        {
+            TestDb.Use("f17_debtors");
+            Logo();
+            string dir = Path.Combine(Path.GetTempPath(), "f17_exports"), exports = Vals.ExportsTxtPath;
+            Directory.CreateDirectory(dir);
+            Vals.ExportsTxtPath = dir;
+            try
+            {
+                using (var answer = new Ui.Answer())
+                using (var dash = new Finance_Dashboard())
+                using (var debtors = Open<Balances>(dash, "datersListToolStripMenuItem_Click"))
+                {
+                    Ui.Call(debtors, "guna2Button1_Click");
+                    string file = dir + @"\DebtorsList" + DateTime.Now.ToString("dd_MM_yyyy") + ".xlsx";
+                    Assert.StartsWith("EXPORT: The file is saved in " + file + " but could not be opened", answer.Shown.Last());
+                    Assert.True(File.Exists(file));
+                }
+            }
+            finally
+            {
+                Vals.ExportsTxtPath = exports;
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void BankRefusesAFeePaymentIntoAnAccountItNeverSaw()
+        {
+            TestDb.Use("f17_bank");
+            Vals.recby = "US-1";
+            TestDb.Exec("INSERT INTO class (Id, class_name) VALUES ('CL-1', '1A'); INSERT INTO pupils (Id, Name, Surname, Class) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1');" +
+                        "INSERT INTO payment_category (Name, Amount, currency, status) VALUES ('Tuition', 100, '1', 'Active');" +
+                        "INSERT INTO banking_details (bank_name, acc_name, account_number, Acc_currency, status) VALUES ('Stanbic', 'Fees', '5500', 'USD', 'Approved')");
+            var dir = Path.Combine(Path.GetTempPath(), "f17_standin");
+            Directory.CreateDirectory(dir);
+            var standin = Process.Start(new ProcessStartInfo("python3", $"\"{TestDb.RepoFile("stubs/servers/standin.py")}\" \"{dir}\" --http 0 --bank 11045") { UseShellExecute = false, RedirectStandardOutput = true });
+            try
+            {
+                standin.StandardOutput.ReadLine();
+                Properties.Settings.Default.BankApiBaseAddress = "http://127.0.0.1:11045/";
+                using (var answer = new Ui.Answer())
+                using (var dash = new Finance_Dashboard())
+                using (var pay = Open<Make_Fees_Payment__Demo_>(dash, "makeFeesPaymentDemoToolStripMenuItem_Click"))
+                {
+                    Ui.Get<ComboBox>(pay, "CmbStudent").SelectedIndex = 1;
+                    var banks = Ui.Get<ComboBox>(pay, "CmbBanks");
+                    banks.SelectedIndex = banks.FindStringExact("Stanbic Fees");
+                    Ui.Get<ComboBox>(pay, "CmbPaymentAccount").SelectedItem = "Tuition";
+                    Ui.Get<TextBox>(pay, "TxtPaid").Text = "250";
+                    Ui.Call(pay, "BtnFetchInfo_Click");
+                    Assert.True(Ui.Pump(() => answer.Shown.Count == 1));
+                    Assert.Equal("ERROR: Account 5500 not found OK", answer.Shown[0]);
+                }
+                Assert.False(Directory.Exists(Path.Combine(dir, "bank")) && Directory.EnumerateFiles(Path.Combine(dir, "bank")).Any());
+            }
+            finally
+            {
+                standin.Kill();
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
