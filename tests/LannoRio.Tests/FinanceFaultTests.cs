@@ -173,10 +173,11 @@ namespace LannoRio.Tests
         }
 
         [Fact]
-        public void DebtorsListExportThatCannotOpenItsFileSaysWhereItIsSaved()
+        public void ExportsThatCannotOpenTheirFileSayWhereItIsSaved()
         {
-            TestDb.Use("f17_debtors");
+            TestDb.Use("f17_exports");
             Logo();
+            TestDb.Exec("INSERT INTO exams (ID, Name, Year, Term, status, type) VALUES (1, 'Midterm', '2024', 'Term 1', 'Open', 'Internal')");
             string dir = Path.Combine(Path.GetTempPath(), "f17_exports"), exports = Vals.ExportsTxtPath;
             Directory.CreateDirectory(dir);
             Vals.ExportsTxtPath = dir;
@@ -185,11 +186,16 @@ namespace LannoRio.Tests
                 using (var answer = new Ui.Answer())
                 using (var dash = new Finance_Dashboard())
                 using (var debtors = Open<Balances>(dash, "datersListToolStripMenuItem_Click"))
+                using (var user = new User_Dashboard())
+                using (var exams = Open<Examsf.Exam_Timetable>(user, "examTimetableToolStripMenuItem_Click"))
                 {
                     Ui.Call(debtors, "guna2Button1_Click");
-                    string file = dir + @"\DebtorsList" + DateTime.Now.ToString("dd_MM_yyyy") + ".xlsx";
-                    Assert.StartsWith("EXPORT: The file is saved in " + file + " but could not be opened", answer.Shown.Last());
-                    Assert.True(File.Exists(file));
+                    Ui.Get<ComboBox>(exams, "cmbExams").SelectedIndex = 0;
+                    Ui.Call(exams, "BtnFilter_Click");
+                    Ui.Call(exams, "btnExportExcell_Click");
+                    var files = new[] { dir + @"\DebtorsList" + DateTime.Now.ToString("dd_MM_yyyy") + ".xlsx", dir + @"\ExamTimeTable\" + Ui.Get<Label>(exams, "label2").Text + ".xlsx" };
+                    Assert.Equal(files.Select(f => "EXPORT: The file is saved in " + f + " but could not be opened: Access denied OK"), answer.Shown.Where(m => m.StartsWith("EXPORT")));
+                    Assert.All(files, f => Assert.True(File.Exists(f)));
                 }
             }
             finally
