@@ -1,12 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using LannoRio.Classes;
 using LannoRio.Classes.Automations;
@@ -35,7 +33,7 @@ namespace LannoRio.Tests
             Vals.ExportsTxtPath = dir;
             TestDb.Exec(@"INSERT INTO school_level_grade (Id, Name) VALUES (1, 'Secondary');
                 INSERT INTO students_level_grade (Name, Category, status) VALUES ('Form 2', '1', 'Allowed');
-                INSERT INTO class (Id, class_name, class_grade) VALUES ('C1', 'East', 'Form 2');
+                INSERT INTO class (Id, class_name, class_grade) VALUES ('C1', 'East', '1');
                 INSERT INTO pupils (Id, Name, Surname, Gender, dob, grade, Class, Status, State) VALUES ('ST-1', 'Ann', 'Moyo', 'Female', '2010-04-02', 'Form 2', 'C1', 'Student', 'Active');
                 INSERT INTO exams (ID, Name, Year, Term, status, type) VALUES (1, 'Midterm', '2024', 'Term 1', 'Open', 'Internal');
                 INSERT INTO exam_time_table (exam_target_code, level_grade, grade, subject, Paper, subject_marks, Date, start_time, end_time, Duration, exam_type, exam_admin, Invigilator, venue) VALUES
@@ -59,9 +57,8 @@ namespace LannoRio.Tests
             {
                 Ui.Get<ComboBox>(form, "cmbExams").SelectedIndex = 0;
                 Ui.Call(form, "BtnFilter_Click");
-                // The handler then opens the file with the desktop's program for .xlsx; there is none here.
-                try { Ui.Call(form, "btnExportExcell_Click"); }
-                catch (TargetInvocationException e) when (e.InnerException is Win32Exception) { }
+                // The handler then opens the file with the desktop's program for .xlsx; where there is none, it says where the file is.
+                using (new Ui.Answer()) Ui.Call(form, "btnExportExcell_Click");
             }
             ISheet sheet = Sheet("*.xlsx");
             Assert.Equal(new[] { "Date", "Form", "Subject", "Start Time", "End Time", "Duration", "Invigilator", "Venue", "Admin" }, Row(sheet, 0));

@@ -1,7 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Drawing;
-using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
@@ -27,24 +25,13 @@ namespace LannoRio.Tests
             return Application.OpenForms.OfType<T>().Single();
         }
 
-        static void Logo()
-        {
-            using (var logo = new Bitmap(40, 40))
-            using (var ms = new MemoryStream())
-            {
-                logo.Save(ms, ImageFormat.Png);
-                Vals.img = ms.ToArray();
-            }
-        }
-
         [Fact]
         public void MakePaymentWithOneCurrencyOpensPaymentsOnThePupilsFees()
         {
             TestDb.Use("f17_onecurrency");
-            PaymentTests.SeedInvoice();
+            PaymentTests.SeedInvoice(multiCurrency: false);
             var dash = new User_Dashboard();
             Ui.Set(dash, "ID_Student", "ST-1");
-            Vals.IsMultiCurrency = false;
             var pay = Open<Payments>(dash, "btnMakePayments_Click");
             dash.Dispose();
             Assert.Equal(new object[] { "Tuition" }, Ui.Get<ComboBox>(pay, "CmbItem").Items.Cast<object>());
@@ -96,13 +83,13 @@ namespace LannoRio.Tests
         public void GatePassesPrintTheCurrentTermAndItsClosingDate()
         {
             TestDb.Use("f17_gatepass");
-            Logo();
             TestDb.Exec("INSERT INTO students_level_grade (Name, status) VALUES ('Grade 1', 'Allowed'); INSERT INTO class (Id, class_name, class_grade, state) VALUES ('CL-1', '1A', 'Grade 1', 'Available');" +
                         "INSERT INTO pupils (Id, Name, Surname, Class, grade, Status) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1', 'Grade 1', 'Student');" +
-                        "INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal) VALUES ('ST-1', 'Tuition', 'USD', '2026', 'Term 2', 100, 100, 0);" +
-                        "INSERT INTO school_calender (Item, starting_date, ending_date, Year) VALUES ('Term 2', '2099-05-04', '2099-08-07', '2099'), ('Term 2', '2026-05-04', '2026-08-07', '2026')");
-            Vals.ThisTerm = "Term 2";
-            Vals.ThisTermYear = "2026";
+                        "INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal) VALUES ('ST-1', 'Tuition', 'USD', YEAR(CURDATE()), 'Term 2', 100, 100, 0);" +
+                        "INSERT INTO school_calender (Item, starting_date, ending_date, Year) VALUES ('Term 2', '2099-05-04', '2099-08-07', '2099'), ('Term 2', CURDATE() - INTERVAL 9 DAY, CURDATE() + INTERVAL 9 DAY, YEAR(CURDATE()))");
+            TestDb.School();
+            Functions.Check_other_required_thing();
+            Assert.True(Ui.Pump(() => Vals.ThisTerm == "Term 2"));
             string ps = Path.Combine(Path.GetTempPath(), "f17_gatepass.ps");
             using (var dash = new Finance_Dashboard())
             using (var passes = Open<Paid_Up_Students>(dash, "paidUpStudentsToolStripMenuItem_Click"))
@@ -119,7 +106,7 @@ namespace LannoRio.Tests
             gs.WaitForExit();
             File.Delete(ps);
             Assert.Contains("Term 2", text);
-            Assert.Contains("07-Aug-2026", text);
+            Assert.Contains(DateTime.Today.AddDays(9).ToString("dd-MMM-yyyy"), text);
         }
 
         [Fact]
@@ -176,7 +163,7 @@ namespace LannoRio.Tests
         public void ExportsThatCannotOpenTheirFileSayWhereItIsSaved()
         {
             TestDb.Use("f17_exports");
-            Logo();
+            TestDb.School();
             TestDb.Exec("INSERT INTO exams (ID, Name, Year, Term, status, type) VALUES (1, 'Midterm', '2024', 'Term 1', 'Open', 'Internal')");
             string dir = Path.Combine(Path.GetTempPath(), "f17_exports"), exports = Vals.ExportsTxtPath;
             Directory.CreateDirectory(dir);

@@ -10,12 +10,12 @@ namespace LannoRio.Tests
 {
     public class PaymentTests
     {
-        internal static void SeedInvoice()
+        internal static void SeedInvoice(bool multiCurrency = true)
         {
             TestDb.Exec("INSERT INTO class (Id, class_name, class_grade) VALUES ('CL-1', '1A', 'Grade 1');" +
                         "INSERT INTO pupils (Id, Name, Surname, Class, Status) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1', 'Student');" +
                         "INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZAR', 18);" +
-                        "INSERT INTO payment_category (Name, Amount, currency, status) VALUES ('Tuition', 100, '1', 'Active'), ('Tuition', 1800, '2', 'Active');" +
+                        "INSERT INTO payment_category (Name, Amount, currency, status) VALUES ('Tuition', 100, '1', 'Active'), ('Tuition', 1800, '2', '" + (multiCurrency ? "Active" : "Inactive") + "');" +
                         "INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal, Type) VALUES ('ST-1', 'Tuition', 'USD', '2025', 'Term 1', 100, 0, 100, 'Fees')");
             TestDb.School();
             Vals.recby = "US-1";
