@@ -1,42 +1,10 @@
-using System;
-using System.Windows.Forms;
-using LannoRio.Classes;
-
 namespace LannoRio.Finance_Department_Dashboard_UI
 {
-    /// <summary>
-    /// Records money paid in as a cash_movement row of type 'Payin' through CashManagement.SaveCashMovement.
-    /// The Admin dashboard's expense chart sums completed 'Payout' rows as amount * rate by category.
-    /// </summary>
-    public partial class Payin : Form
+    /// <summary>Records money paid in as a cash_movement row of type 'Payin'.</summary>
+    public class Payin : Cash_Movement
     {
-        public Payin()
+        public Payin() : base("Payin", "Pay In")
         {
-            InitializeComponent();
-        }
-
-        private void Payin_Load(object sender, EventArgs e)
-        {
-            // Each currency keeps its rate as the value, which is saved with the movement.
-            CmbCurrency.DataSource = Functions.Get_the_list("SELECT `Name`, `Rates` FROM `payment_currency`");
-            CmbCurrency.DisplayMember = "Name";
-            CmbCurrency.ValueMember = "Rates";
-            DtDate.Value = DateTime.Now;
-        }
-
-        private void BtnSave_Click(object sender, EventArgs e)
-        {
-            if (string.IsNullOrWhiteSpace(TxtCategory.Text) || !decimal.TryParse(TxtAmount.Text, out decimal amount) || amount <= 0 || CmbCurrency.SelectedIndex == -1)
-            {
-                MessageBox.Show("Enter the category, an amount above zero and the currency.", "PAY IN", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-            if (CashManagement.SaveCashMovement("", amount.ToString(), CmbCurrency.Text, Convert.ToDecimal(CmbCurrency.SelectedValue), TxtCategory.Text, "", "Completed", Vals.recby, DtDate.Value, "Payin", "", ""))
-            {
-                MessageBox.Show("Pay in was saved.", "SUCCESS", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                TxtCategory.Text = "";
-                TxtAmount.Text = "";
-            }
         }
     }
 }
