@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using LannoRio.Classes;
 using LannoRio.Screens;
 using LannoRio.TeacherDashBoard_UI;
-using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace LannoRio.Tests
@@ -109,7 +108,6 @@ namespace LannoRio.Tests
             Assert.Equal("Grace Ncube Female 0772 Harare EC9 Active", TestDb.Scalar("SELECT CONCAT_WS(' ', Name, Surname, Gender, Phone, City, ec_number, state) FROM teachers"));
             TestDb.Exec("INSERT INTO class (Id, class_name, Teacher, state) VALUES ('CL-1', '1 Blue', '" + teacher + "', 'Available')");
             Vals.recby = teacher;
-            teacher_library_functions.conn = new MySqlConnection(Vals.conStr);
             using (var answer = new Ui.Answer())
             {
                 teacher_library_functions.Get_Teacher_Details();

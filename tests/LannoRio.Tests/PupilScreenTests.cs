@@ -13,7 +13,6 @@ using LannoRio.Screens.Archive;
 using LannoRio.Screens.TextBooks;
 using LannoRio.Student_ID_making;
 using LannoRio.TeacherDashBoard_UI;
-using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace LannoRio.Tests
@@ -151,8 +150,6 @@ namespace LannoRio.Tests
             using (var dash = Dashboard("s19b_dispatch"))
             {
                 TestDb.Exec("INSERT INTO textbook (id, Name, Subject) VALUES (7, 'New General Maths 1', 'Maths')");
-                // Add_book's connection, made at its first use, is to be this test's database
-                teacher_library_functions.conn = new MySqlConnection(Vals.conStr);
                 var form = Open<balk_dispatch>(dash, "dispatchBooksToolStripMenuItem1_Click");
                 Pick(form, "CmbTextBook", 7);
                 Pick(form, "CmbClass", "CL1");
@@ -160,7 +157,6 @@ namespace LannoRio.Tests
                 Ui.Call(form, "BtnDispatch_Click");
                 Assert.Contains(answer.Shown, s => s.Contains("handed out to 2 of 2 pupil(s)"));
             }
-            typeof(DocsFinder).GetField("connection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, new MySqlConnection(Vals.conStr));
             DocsFinder.get_students("P1");
             var book = Vals.DocBooksResults.Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "7", "US-1", 2, "Distrubuted" }, new[] { book["Textbook"], book["From"], book["Qty"], book["Status"] });

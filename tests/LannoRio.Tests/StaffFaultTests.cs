@@ -23,11 +23,9 @@ namespace LannoRio.Tests
         static string TeacherWithClass(string name)
         {
             string cs = DashboardTests.SchoolDb(name);
-            TestDb.Exec("INSERT INTO school_tbl (name, logo) VALUES ('Hill School', X'89504E470D0A1A0A0000000D4948445200000001000000010802000000907753DE0000000C49444154789C63F8FFFF3F0005FE02FE0DEF46B80000000049454E44AE426082');" +
-                $"INSERT INTO users (id, username, password, status, usertype, acc_level) VALUES ('7', 'tina', '{ReturnHash.ComputeHash("pwTina", "SHA512", null)}', 'Active', 'Teacher', 1);" +
+            TestDb.Exec($"INSERT INTO users (id, username, password, status, usertype, acc_level) VALUES ('7', 'tina', '{ReturnHash.ComputeHash("pwTina", "SHA512", null)}', 'Active', 'Teacher', 1);" +
                 "INSERT INTO teachers (Id, Name, Surname, Gender) VALUES (7, 'Tina', 'Moyo', 'Female'); INSERT INTO students_level_grade (Id, Name) VALUES (2, 'Form 2');" +
                 "INSERT INTO subjects (Id, Name, state) VALUES (1, 'Maths', 'Allowed'); INSERT INTO class (Id, class_name, class_grade, Teacher, state) VALUES ('C1', 'East', '2', '7', 'Available')");
-            Functions.GetXuDetails();
             return cs;
         }
 

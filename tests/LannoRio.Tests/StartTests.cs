@@ -288,8 +288,6 @@ namespace LannoRio.Tests
         {
             TestDb.Use("ts_licence");
             TestDb.School();
-            // Licenses_mng takes Functions.connection once, when the class is first used (after Login's Get_connections).
-            typeof(Licenses_mng).GetField("lclcon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, Functions.connection);
             using (var answer = new Ui.Answer(DialogResult.Cancel))
             {
                 DataRow row = Licenses_mng.Check_local_license();

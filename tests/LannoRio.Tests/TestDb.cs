@@ -38,13 +38,23 @@ namespace LannoRio.Tests
                 new MySqlCommand($"DROP DATABASE IF EXISTS `{name}`; CREATE DATABASE `{name}`; USE `{name}`;", cn).ExecuteNonQuery();
                 new MySqlScript(cn, File.ReadAllText(RepoFile("db/schema.sql"))).Execute();
             }
-            // Vals as the program has it when it starts: nothing an earlier test loaded or set is left.
-            foreach (var f in typeof(Vals).GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Where(f => !f.IsLiteral))
-                f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
-            typeof(Vals).TypeInitializer?.Invoke(null, null);
+            // The program's shared state as it has it when it starts: nothing an earlier test loaded or set is left, and the
+            // classes that take their connection from Vals.conStr when first used take this database's.
+            Restart(typeof(Vals));
             Vals.conStr = Server + ";database=" + name;
             Functions.connection = new MySqlConnection(Vals.conStr);
+            foreach (var type in new[] { typeof(TeacherDashBoard_UI.teacher_vals), typeof(TeacherDashBoard_UI.teacher_library_functions), typeof(DocsFinder),
+                typeof(Finance_Department_Dashboard_UI.Operations), typeof(StudentScreening), typeof(Licenses_mng) })
+                Restart(type);
             return Vals.conStr;
+        }
+
+        /// <summary>Every static field of the type back to its declared value.</summary>
+        static void Restart(Type type)
+        {
+            foreach (var f in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Where(f => !f.IsLiteral))
+                f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
+            type.TypeInitializer?.Invoke(null, null);
         }
 
         /// <summary>Records the school, as the first start does, and loads what Login loads before a dashboard opens.</summary>
