@@ -100,6 +100,8 @@ namespace LannoRio.Tests
         {
             string file = Path.Combine(Path.GetTempPath(), "c18_cv.pdf");
             File.WriteAllText(file, "%PDF-1.4");
+            // Mono's file dialog opens in the folder it kept from its last use, and takes no typed path where that folder is gone.
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".mono", "mwf_config"));
             using (new Ui.Answer())
             using (var form = Employee("c18_emp_files"))
             {
