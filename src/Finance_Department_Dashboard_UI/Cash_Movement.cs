@@ -5,8 +5,8 @@ using LannoRio.Classes;
 namespace LannoRio.Finance_Department_Dashboard_UI
 {
     /// <summary>
-    /// Records money moved as a cash_movement row of its type through CashManagement.SaveCashMovement:
-    /// Payin saves 'Payin', Payout and CashOut save 'Payout'.
+    /// Records money moved, by category, amount, currency and date: as a cash_movement row of its type through
+    /// CashManagement.SaveCashMovement (Payin saves 'Payin', Payout and CashOut save 'Payout'), or as New_Espenses' expense.
     /// The Admin dashboard's expense chart sums completed 'Payout' rows as amount * rate by category.
     /// </summary>
     public partial class Cash_Movement : Form
@@ -36,12 +36,15 @@ namespace LannoRio.Finance_Department_Dashboard_UI
                 MessageBox.Show("Enter the category, an amount above zero and the currency.", Text.ToUpper(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            if (CashManagement.SaveCashMovement("", amount.ToString(), CmbCurrency.Text, Convert.ToDecimal(CmbCurrency.SelectedValue), TxtCategory.Text, "", "Completed", Vals.recby, DtDate.Value, MovementType, "", ""))
+            if (Save(amount))
             {
                 MessageBox.Show(Text + " was saved.", "SUCCESS", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 TxtCategory.Text = "";
                 TxtAmount.Text = "";
             }
         }
+
+        protected virtual bool Save(decimal amount) =>
+            CashManagement.SaveCashMovement("", amount.ToString(), CmbCurrency.Text, Convert.ToDecimal(CmbCurrency.SelectedValue), TxtCategory.Text, "", "Completed", Vals.recby, DtDate.Value, MovementType, "", "");
     }
 }
