@@ -652,7 +652,7 @@ namespace LannoRio.Screens
         private void examTimetableManagementToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Check if the form is already open
-            Exam_Timetable Bank = Application.OpenForms.OfType<Exam_Timetable>().FirstOrDefault();
+            Exam_Time_Table Bank = Application.OpenForms.OfType<Exam_Time_Table>().FirstOrDefault();
 
             // If the form is already open, bring it to the front
             if (Bank != null)
@@ -670,7 +670,7 @@ namespace LannoRio.Screens
             else
             {
                 // Create a new instance of the form if it's not already open
-                new Exam_Timetable().Show();
+                new Exam_Time_Table().Show();
             }
         }
 

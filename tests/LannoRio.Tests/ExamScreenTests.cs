@@ -11,7 +11,7 @@ using Xunit;
 
 namespace LannoRio.Tests
 {
-    /// <summary>The screens that make exams, marking grades, marks and head comments, opened from User_Dashboard's menu, and the first-commit readers of their rows.</summary>
+    /// <summary>The screens that make exams, exam timetables, marking grades, marks and head comments, opened from User_Dashboard's menu, and the first-commit readers of their rows.</summary>
     public class ExamScreenTests
     {
         /// <summary>A school with a level, a grade, class C1 (East, Form 2) taking Maths and English, and its pupils Ann and Ben.</summary>
@@ -177,6 +177,52 @@ namespace LannoRio.Tests
                     Assert.Equal("1 Ann  Moyo 48.00; 2 Ben  Dube 45.00", Rows(Ui.Get<DataGridView>(ranking, "DtAnaly"), "No.", "Student", "Scored"));
                 }
                 Assert.Equal(2, answer.Shown.Count);
+            }
+        }
+
+        [Fact]
+        public void ExamTimetableManagementSetsThePapersThatTheTimetableAndTheReportCardRead()
+        {
+            using (var answer = new Ui.Answer(DialogResult.Yes))
+            using (var dash = School("e20_timetable"))
+            {
+                TestDb.Exec(@"INSERT INTO exams (ID, Name, Year, Term, status, type) VALUES (1, 'Midterm', '2026', 'Term 1', 'Open', 'Internal');
+                    INSERT INTO examsres (Exam, Student_id, class_level, Subject_, Total_Marks, Scored_, Percentage_) VALUES ('1', 'P1', 'C1', 'Maths', 50, 36, 72), ('1', 'P1', 'C1', 'English', 80, 48, 60);
+                    INSERT INTO markinggrades (Grade, Subject, category, From_P, To_P, status, Level) VALUES ('A', '', 'Pass', 100, 50, 'Active', 'Secondary');
+                    INSERT INTO head_comment (grade, from_subs, to_subs, comment, status, added_by) VALUES ('1', 0, 9, 'Fine', 'Active', 'US-1')");
+                var form = Open<Exam_Time_Table>(dash, "examTimetableManagementToolStripMenuItem_Click");
+                Pick(Ui.Get<ComboBox>(form, "CmbExam"), t => t.StartsWith("Midterm"));
+                foreach (var (subject, marks, start, end) in new[] { ("Maths", "40", "08:00", "10:30"), ("English", "80", "11:00", "12:00"), ("Maths", "50", "08:00", "10:30") })
+                {
+                    Pick(Ui.Get<ComboBox>(form, "CmbGrade"), t => t == "Form 2");
+                    Pick(Ui.Get<ComboBox>(form, "CmbSubject"), t => t == subject);
+                    Ui.Get<Control>(form, "TxtPaper").Text = "Paper 1";
+                    Ui.Get<Control>(form, "TxtType").Text = "Theory";
+                    Ui.Get<Control>(form, "TxtMarks").Text = marks;
+                    Ui.Get<DateTimePicker>(form, "DtDate").Value = new DateTime(2026, 6, subject == "Maths" ? 2 : 3);
+                    Ui.Get<Control>(form, "TxtStart").Text = start;
+                    Ui.Get<Control>(form, "TxtEnd").Text = end;
+                    Ui.Get<Control>(form, "TxtVenue").Text = "Hall";
+                    Ui.Call(form, "BtnSave_Click");
+                }
+                Assert.Equal("1 Secondary Form 2 Maths Paper 1 50 2026-06-02 08:00:00 10:30:00 2:30 Theory US-1 Hall; 1 Secondary Form 2 English Paper 1 80 2026-06-03 11:00:00 12:00:00 1:00 Theory US-1 Hall",
+                    TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', exam_target_code, level_grade, grade, subject, Paper, subject_marks, Date, start_time, end_time, Duration, exam_type, exam_admin, venue) ORDER BY Date SEPARATOR '; ') FROM exam_time_table"));
+
+                using (var viewer = new Exam_Timetable())
+                {
+                    viewer.Show();
+                    Pick(Ui.Get<ComboBox>(viewer, "cmbExams"), t => t.StartsWith("Midterm"));
+                    Pick(Ui.Get<ComboBox>(viewer, "CmdForm"), t => t == "Form 2");
+                    Assert.Equal("Maths Paper 1 Theory 2 Hrs 30 Min; English Paper 1 Theory 1Hr", Rows(Ui.Get<DataGridView>(viewer, "TimeTable"), "Subject", "Duration").Trim());
+                }
+                using (var card = ReportCard(dash))
+                    Assert.Equal("Maths 72%; English 60%", Rows(Ui.Get<DataGridView>(card, "ResultsTable"), "subjects", "Column14"));
+
+                var grid = Ui.Get<DataGridView>(form, "DtTimeTable");
+                grid.CurrentCell = grid.Rows[1].Cells["Subject"];
+                Ui.Call(form, "BtnDelete_Click");
+                Assert.Equal("Maths", TestDb.Scalar("SELECT GROUP_CONCAT(subject) FROM exam_time_table"));
+                Assert.Equal(new[] { "SUCCESS", "SUCCESS", "SUCCESS", "CONFIRM" }, answer.Shown.Select(s => s.Split(':')[0]));
             }
         }
 
