@@ -52,7 +52,6 @@ namespace LannoRio.Tests
                 Assert.Equal(new[] { "Grade 1", "Add Class Level" }, grades.Items.Cast<object>().Select(grades.GetItemText));
             }
             Assert.Equal("Grade 1 Allowed US-1", TestDb.Scalar("SELECT CONCAT(g.Name, ' ', g.status, ' ', g.Added_by) FROM students_level_grade g JOIN school_level_grade l ON g.Category = l.Id WHERE l.Name = 'Primary'"));
-            Functions.GetStudentsGrade();
             Assert.Equal("Primary", Assert.Single(Vals.StudentGrades.Rows.Cast<DataRow>())["Level"]);
         }
 

@@ -86,6 +86,8 @@ namespace LannoRio.Screens.Students_grading_classes
                     Functions.ExecuteParams("UPDATE pupils SET grade = @p0 WHERE grade = @p1", grade, GradeName);
                 }
                 MessageBox.Show("The grade is saved.", "SUCCESS", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                // Marking and class positions take a grade's level from the list sign-in loads.
+                Functions.GetStudentsGrade();
                 LoadLevels();
                 LoadGrades();
                 ClearFields();
@@ -109,6 +111,7 @@ namespace LannoRio.Screens.Students_grading_classes
                 try
                 {
                     Functions.ExecuteParams("DELETE FROM students_level_grade WHERE Id = @p0", GradeId);
+                    Functions.GetStudentsGrade();
                     LoadGrades();
                     ClearFields();
                 }
