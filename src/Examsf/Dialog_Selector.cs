@@ -29,10 +29,7 @@ namespace LannoRio.Examsf
         {
             // Marks are captured for open exams only; a closed exam's marks stay as they are.
             CmbExam.Items.Clear();
-            foreach (DataRow row in Functions.Get_the_list("SELECT `ID`, `Name`, `Year`, `Term` FROM `exams` WHERE `status` = 'Open' AND `type` = 'Internal'").Rows)
-            {
-                CmbExam.Items.Add(new AvailableExams { id = row["ID"].ToString(), name = row["Name"].ToString(), year = row["Year"].ToString(), term = row["Term"].ToString() });
-            }
+            CmbExam.Items.AddRange(AvailableExams.OpenInternal());
             CmbExam.DisplayMember = "DISPLAY";
 
             CmbClass.Items.Clear();

@@ -14,31 +14,19 @@ namespace LannoRio.Examsf
             InitializeComponent();
         }
 
-        /// <summary>
-        /// Combo item for a grade; a timetable row keeps the grade's name and its school level's
-        /// name, which the report card and the timetable viewer match on.
-        /// </summary>
-        private class MyGrades
-        {
-            public string grade { get; internal set; }
-            public string Level { get; internal set; }
-            public string DisplayMember => grade;
-        }
-
         private void Exam_Time_Table_Load(object sender, EventArgs e)
         {
             // Papers are set for open exams only, as marks are captured for them.
             CmbExam.Items.Clear();
-            foreach (DataRow row in Functions.Get_the_list("SELECT `ID`, `Name`, `Year`, `Term` FROM `exams` WHERE `status` = 'Open' AND `type` = 'Internal'").Rows)
-            {
-                CmbExam.Items.Add(new AvailableExams { id = row["ID"].ToString(), name = row["Name"].ToString(), year = row["Year"].ToString(), term = row["Term"].ToString() });
-            }
+            CmbExam.Items.AddRange(AvailableExams.OpenInternal());
             CmbExam.DisplayMember = "DISPLAY";
 
+            // A timetable row keeps the grade's name and its school level's name, which the
+            // report card and the timetable viewer match on.
             CmbGrade.Items.Clear();
             foreach (DataRow row in Functions.Get_the_list("SELECT students_level_grade.Name AS 'Grade', school_level_grade.Name AS 'Level' FROM `students_level_grade`, `school_level_grade` WHERE students_level_grade.Category = school_level_grade.Id AND students_level_grade.status = 'Allowed' ORDER BY students_level_grade.Name").Rows)
             {
-                CmbGrade.Items.Add(new MyGrades { grade = row["Grade"].ToString(), Level = row["Level"].ToString() });
+                CmbGrade.Items.Add(new Exam_Timetable.MyGrades { grade = row["Grade"].ToString(), Level = row["Level"].ToString() });
             }
             CmbGrade.DisplayMember = "DisplayMember";
 
@@ -76,7 +64,7 @@ namespace LannoRio.Examsf
                 return;
             }
             DataGridViewCellCollection cells = DtTimeTable.CurrentRow.Cells;
-            CmbGrade.SelectedItem = CmbGrade.Items.OfType<MyGrades>().FirstOrDefault(g => g.grade == cells["Grade"].Value.ToString());
+            CmbGrade.SelectedItem = CmbGrade.Items.OfType<Exam_Timetable.MyGrades>().FirstOrDefault(g => g.grade == cells["Grade"].Value.ToString());
             CmbSubject.SelectedItem = cells["Subject"].Value.ToString();
             TxtPaper.Text = cells["Paper"].Value.ToString();
             TxtType.Text = cells["Type"].Value.ToString();
@@ -97,7 +85,7 @@ namespace LannoRio.Examsf
         /// </summary>
         private void BtnSave_Click(object sender, EventArgs e)
         {
-            if (!(CmbExam.SelectedItem is AvailableExams exam) || !(CmbGrade.SelectedItem is MyGrades grade) || CmbSubject.SelectedIndex == -1 || !int.TryParse(TxtMarks.Text, out int marks) || marks <= 0
+            if (!(CmbExam.SelectedItem is AvailableExams exam) || !(CmbGrade.SelectedItem is Exam_Timetable.MyGrades grade) || CmbSubject.SelectedIndex == -1 || !int.TryParse(TxtMarks.Text, out int marks) || marks <= 0
                 || !TimeSpan.TryParse(TxtStart.Text, out TimeSpan start) || !TimeSpan.TryParse(TxtEnd.Text, out TimeSpan end) || end <= start)
             {
                 MessageBox.Show("Please choose the exam, grade and subject, and enter the total marks and the start and end times (hh:mm, the end after the start).", "WARNING", MessageBoxButtons.OK, MessageBoxIcon.Information);

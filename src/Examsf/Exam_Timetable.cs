@@ -20,7 +20,7 @@ namespace LannoRio.Examsf
         /// One combo item per grade name. Level is copied into TxtLevel when the grade is picked,
         /// and DisplayMember exposes the grade so the combo shows the name.
         /// </summary>
-        private class MyGrades
+        internal class MyGrades
         {
             public string grade { get; internal set; }
             public string Level { get; internal set; }
