@@ -42,6 +42,7 @@ namespace LannoRio.Tests
                 using (var answer = new Ui.Answer(DialogResult.OK, "System_Change_Logs"))
                 {
                     new AppSetting().SaveConnectionStrings("cn", cs);
+                    Vals.ThisTerm = null;
                     var login = new Login();
                     Ui.Get<Control>(login, "TxtUsername").Text = role;
                     Ui.Get<Control>(login, "TxtPassword").Text = "pw" + role;
@@ -50,6 +51,9 @@ namespace LannoRio.Tests
                     Ui.Pump(() => false, 1500);
                     Assert.All(answer.Shown, s => Assert.StartsWith("System Change Logs", s));
                     Assert.Equal(role, Vals.UserType);
+                    // Each dashboard loads the current term, which enrolment bills with, and marks its user online.
+                    Assert.Equal("Term 1", Vals.ThisTerm);
+                    Assert.Equal("Online", TestDb.Scalar($"SELECT status_activities FROM users WHERE id = 'US-{role}'"));
                     CloseAll();
                 }
             }
