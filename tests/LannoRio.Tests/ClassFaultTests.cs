@@ -20,37 +20,43 @@ namespace LannoRio.Tests
         }
 
         [Fact]
-        public void UndoAllClassesMovesThePupilsBackAndDropsTheHistory()
+        public void UndoAllClassesMovesThePupilsBackNewestMoveFirstAndDropsTheHistory()
         {
             Classes("c18_undo");
-            TestDb.Exec("INSERT INTO moved_classes (class_from, class_to, from_name, to_name, updateTeacher) VALUES ('C1', 'C2', '1 Red', '2 Blue', 0)");
+            // 2 Blue moved up to 3 Blue (Ann), then 1 Red moved up to 2 Blue (Ben).
+            TestDb.Exec("INSERT INTO students_level_grade (Id, Name) VALUES (3, 'Grade 3'); INSERT INTO class (Id, class_name, class_grade, state) VALUES ('C3', '3 Blue', '3', 'Available');" +
+                "UPDATE pupils SET Class = 'C3', grade = 'Grade 3'; INSERT INTO pupils (Id, Name, grade, Class, Status) VALUES ('P2', 'Ben', 'Grade 2', 'C2', 'Student');" +
+                "INSERT INTO moved_classes (class_from, class_to, from_name, to_name, updateTeacher) VALUES ('C2', 'C3', '2 Blue', '3 Blue', 0), ('C1', 'C2', '1 Red', '2 Blue', 0)");
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {
                 Ui.Call(dash, "checkUpdatedClassesToolStripMenuItem_Click");
                 var form = Application.OpenForms.OfType<Updated_Classes_History>().Single();
-                Assert.Equal("2 Blue", Ui.Get<DataGridView>(form, "tblclassupdateData").Rows[0].Cells["To Class"].Value);
+                Assert.Equal("3 Blue", Ui.Get<DataGridView>(form, "tblclassupdateData").Rows[0].Cells["To Class"].Value);
                 Ui.Call(form, "BtnUndoAll_Click");
                 Assert.Equal(new[] { "SUCCESS" }, answer.Shown.Select(s => s.Split(':')[0]));
             }
-            Assert.Equal("C1 Grade 1", TestDb.Scalar("SELECT CONCAT(Class, ' ', grade) FROM pupils"));
+            Assert.Equal("P1 C2 Grade 2, P2 C1 Grade 1", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', Id, Class, grade) ORDER BY Id SEPARATOR ', ') FROM pupils"));
             Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM moved_classes")));
         }
 
         [Fact]
-        public void ChangingAPupilsClassTakesTheNewClasssGrade()
+        public void ChangingAPupilsClassTakesTheNewClasssGradeAndFormerKeepsTheLastGrade()
         {
             Classes("c18_change");
             Vals.PuStudentVARID = "P1";
-            using (var answer = new Ui.Answer())
-            using (var form = new Change_Student_Class())
+            foreach (var (to, expected) in new[] { ("C1", "C1 Grade 1"), ("FORMER", "FORMER Grade 1") })
             {
-                form.Show();
-                Ui.Get<ComboBox>(form, "CmbClass").SelectedValue = "C1";
-                Ui.Call(form, "BtnSave_Click");
-                Assert.Equal(new[] { "SUCCESS" }, answer.Shown.Select(s => s.Split(':')[0]));
+                using (var answer = new Ui.Answer())
+                using (var form = new Change_Student_Class())
+                {
+                    form.Show();
+                    Ui.Get<ComboBox>(form, "CmbClass").SelectedValue = to;
+                    Ui.Call(form, "BtnSave_Click");
+                    Assert.Equal(new[] { "SUCCESS" }, answer.Shown.Select(s => s.Split(':')[0]));
+                }
+                Assert.Equal(expected, TestDb.Scalar("SELECT CONCAT(Class, ' ', grade) FROM pupils"));
             }
-            Assert.Equal("C1 Grade 1", TestDb.Scalar("SELECT CONCAT(Class, ' ', grade) FROM pupils"));
         }
     }
 }

@@ -27,9 +27,10 @@ namespace LannoRio.Screens.ClassCreation
                 return;
             try
             {
-                MySqlCommand cmd = new MySqlCommand("UPDATE pupils SET Class = @class, grade = @grade WHERE Id = @id", Functions.connection);
+                MySqlCommand cmd = new MySqlCommand("UPDATE pupils SET Class = @class, grade = COALESCE(@grade, grade) WHERE Id = @id", Functions.connection);
                 cmd.Parameters.AddWithValue("@class", CmbClass.SelectedValue.ToString());
-                cmd.Parameters.AddWithValue("@grade", Functions.Get_class_grade(CmbClass.SelectedValue.ToString()) ?? "");
+                // A class with no grade (FORMER) leaves the pupil's grade as it is: the archive shows it as the last grade.
+                cmd.Parameters.AddWithValue("@grade", Functions.Get_class_grade(CmbClass.SelectedValue.ToString()));
                 cmd.Parameters.AddWithValue("@id", Vals.PuStudentVARID);
                 if (Functions.connection.State == ConnectionState.Closed)
                 {

@@ -126,8 +126,9 @@ namespace LannoRio.Screens.ClassCreation
             {
                 // The grid is not reloaded inside the loop, so row indices stay stable while
                 // history entries are deleted from the database. The reload happens once, after
-                // the loop.
-                for (int x = 0; x < tblclassupdateData.Rows.Count; x++)
+                // the loop. The newest move (the last row) is undone first: a class emptied by a
+                // later move is the one an earlier move filled.
+                for (int x = tblclassupdateData.Rows.Count - 1; x >= 0; x--)
                 {
                     // Cell 0 is the Id column, and the other cells are read by the names set in
                     // LoadTable. Renaming a column there breaks these lookups.
