@@ -55,7 +55,11 @@ namespace LannoRio.Tests
                 var form = Application.OpenForms.OfType<Single_Student_Analysis>().Single();
                 Ui.Get<ComboBox>(form, "cmbStudent").SelectedIndex = 0;
                 Ui.Get<ComboBox>(form, "cmbExam").SelectedIndex = 0;
-                Ui.Get<ComboBox>(form, "cmbexamCompare").SelectedIndex = 1;
+                var compare = Ui.Get<ComboBox>(form, "cmbexamCompare");
+                compare.SelectedIndex = 0;
+                compare.SelectedIndex = 1;
+                // Each comparison replaces the rows: exam 2 has Maths alone.
+                Assert.Equal("1 Maths", string.Join("; ", Ui.Get<DataGridView>(form, "studentSubs").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[1].Value)));
                 var tracker = Ui.Get<DataGridView>(form, "studentSubs").Rows[0].Cells[4];
                 Assert.Equal("INCREASING ↑", tracker.FormattedValue);
                 Ui.Pump(() => false, 500);

@@ -187,6 +187,7 @@ namespace LannoRio.Xam_Analito.Student_Analysis
                 MySqlDataAdapter sda = new MySqlDataAdapter(dn);
                 DataSet dt = new DataSet();
                 sda.Fill(dt, "Subjects");
+                studentSubs.Rows.Clear();
                 foreach (DataRow dataRows in dt.Tables["Subjects"].Rows)
                 {
                     // "now" is the exam from the compare box (toExam) and "compared" is the exam
