@@ -1695,6 +1695,14 @@ namespace LannoRio.Classes
                     Vals.Xuaddress = dt.Rows[0]["Address"].ToString();
                     Vals.img = (byte[])(dt.Rows[0]["logo"]);
                     Vals.XuOnlineID = dt.Rows[0]["school_id"].ToString();
+                    // The bank lines of invoices and receipts: the approved bank, from the table Payments and Balances read for theirs.
+                    DataTable bank = Get_the_list("SELECT bank_name, acc_name, account_number FROM banking_details WHERE status = 'Approved' LIMIT 1");
+                    if (bank.Rows.Count > 0)
+                    {
+                        Vals.BankName = bank.Rows[0]["bank_name"].ToString();
+                        Vals.BankAccName = bank.Rows[0]["acc_name"].ToString();
+                        Vals.AccNumber = bank.Rows[0]["account_number"].ToString();
+                    }
                 }
                 cmd.Dispose();
                 da.Dispose();

@@ -82,6 +82,26 @@ namespace LannoRio.Tests
         }
 
         [Fact]
+        public void TheReceiptShowsTheApprovedBankThatSignInLoads()
+        {
+            TestDb.Use("tf_bank_lines");
+            TestDb.Exec("INSERT INTO banking_details (bank_name, acc_name, account_number, status) VALUES ('Old Bank', 'Closed', '1', 'Pending'), ('Stanbic', 'School Fees', '4400-1234', 'Approved')");
+            SeedInvoice();
+            using (var answer = new Ui.Answer())
+            {
+                var pay = OpenAndStage("Cash");
+                Ui.Call(pay, "BtnSavePayment_Click");
+                pay.Dispose();
+                var history = new All_Payment_History();
+                history.Show();
+                Ui.Call(history, "BtnReceipt_Click");
+                var receipt = Application.OpenForms.OfType<payment_history>().Single();
+                Assert.Equal("Bank name : Stanbic Acc name : School Fees Acc No. : 4400-1234",
+                    string.Join(" ", new[] { "lblXulBank", "lblXuAccName", "lblXulBankNumber" }.Select(l => Ui.Get<Control>(receipt, l).Text)));
+            }
+        }
+
+        [Fact]
         public void AddNewOnPaymentsAddsACurrencyThatGetCurrencyListsWithItsRate()
         {
             TestDb.Use("tf_currency");
