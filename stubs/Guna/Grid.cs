@@ -17,6 +17,16 @@ namespace Guna.UI2.WinForms
 
         public DataGridViewThemeStyle ThemeStyle { get; }
 
+        // Mono's DataGridView leaves a row at its template's height when its cells are given values, whatever AutoSizeRowsMode asks
+        // (.NET sizes the row to its cells), and it draws no text in a cell shorter than a line of it: a row of multi-line cells
+        // under a divider showed blank. Its text cell measures the text alone and draws it within the cell less its border and margins (4 pixels).
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            if (AutoSizeRowsMode != DataGridViewAutoSizeRowsMode.None && e.RowIndex >= 0 && e.RowIndex < Rows.Count)
+                Rows[e.RowIndex].Height = Rows[e.RowIndex].GetPreferredHeight(e.RowIndex, DataGridViewAutoSizeRowMode.AllCells, true) + Rows[e.RowIndex].DividerHeight + 4;
+        }
+
         public DataGridViewPresetThemes Theme
         {
             get => theme;

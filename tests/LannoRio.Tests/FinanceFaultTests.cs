@@ -160,6 +160,30 @@ namespace LannoRio.Tests
         }
 
         [Fact]
+        public void DebtorsListRowsAreTallEnoughToShowTheirLines()
+        {
+            TestDb.Use("f27_debtors");
+            TestDb.School();
+            TestDb.Exec("INSERT INTO students_level_grade (Id, Name) VALUES (1, 'Grade 1'); INSERT INTO class (Id, class_name, class_grade) VALUES ('CL-1', '1A', '1');" +
+                "INSERT INTO pupils (Id, Name, Surname, Class, grade, Status, Pname, Psurname, Pphone, House_number, Location, city, country) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1', 'Grade 1', 'Student', 'Tino', 'Moyo', '0771', '12', 'Avondale', 'Harare', 'Zimbabwe');" +
+                "INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal, Type) VALUES ('ST-1', 'Tuition', 'USD', '2025', 'Term 1', 100, 0, 100, 'Fees')");
+            Classes.Automations.ServiceTriggar.ServiceTriggerFun();
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            using (var debtors = Open<Balances>(dash, "datersListToolStripMenuItem_Click"))
+            {
+                var grid = Ui.Get<DataGridView>(debtors, "TblStudent_Tbl");
+                Assert.True(Ui.Pump(() => grid.Rows.Count == 1));
+                Classes.Automations.ServiceTriggar.Stop();
+                // Mono draws no text in a cell shorter than its lines: the address takes three, under the row's divider.
+                var row = grid.Rows[0];
+                var address = row.Cells["AddressS"];
+                Assert.Equal("12\nAvondale\nHarare, Zimbabwe", address.Value);
+                Assert.True(row.Height - row.DividerHeight > TextRenderer.MeasureText(address.Value.ToString(), address.InheritedStyle.Font).Height, "row height " + row.Height);
+            }
+        }
+
+        [Fact]
         public void ExportsThatCannotOpenTheirFileSayWhereItIsSaved()
         {
             TestDb.Use("f17_exports");
