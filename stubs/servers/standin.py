@@ -48,6 +48,20 @@ class Handler(SimpleHTTPRequestHandler):
         os.makedirs(os.path.dirname(full), exist_ok=True)
         open(full, "wb").write(raw)
 
+    def record(self, sql, *values):
+        """Writes to the program's database, as the web API on the database host does. DATA_DIR/database.txt holds its
+        connection string as the program keeps it (server=...;port=...;user=...;password=...;database=...); without
+        that file nothing is recorded. Needs PyMySQL (Debian's python3-pymysql)."""
+        p = os.path.join(self.data, "database.txt")
+        if not os.path.exists(p):
+            return
+        import pymysql
+        cs = {k.strip().lower(): v.strip() for k, _, v in (x.partition("=") for x in open(p, encoding="utf-8").read().split(";"))}
+        cn = pymysql.connect(host=cs.get("server", "127.0.0.1"), port=int(cs.get("port", 3306)), user=cs.get("user id", cs.get("user", "")),
+                             password=cs.get("password", ""), database=cs["database"], autocommit=True)
+        with cn:
+            cn.cursor().execute(sql, values)
+
     def reply(self, obj):
         body = json.dumps(obj).encode()
         self.send_response(200)
@@ -169,6 +183,7 @@ class Handler(SimpleHTTPRequestHandler):
         link = q.get(cmd) or "Suppliers/%s_%s.%s" % (safe(q.get("Id")), cmd, "png" if cmd == "img" else "pdf")
         self.store("API/" + link, data)
         self.append("supplier_uploads.jsonl", {"Id": q.get("Id", ""), "cmd": cmd, "file": link, "user": q.get("user", ""), "time": now()})
+        self.record("UPDATE dealers_suppliers SET %s = %%s WHERE id = %%s" % {"img": "logo"}.get(cmd, cmd), link, q.get("Id", ""))
         return {"success": 1, "message": "%s of %s saved" % (cmd, q.get("name", "")), "file": link}
 
     def quotation(self, q, raw):

@@ -34,7 +34,7 @@ namespace LannoRio.Tests
         public Standin()
         {
             if (CiData != null || NoApi != null) return;
-            own = Process.Start(new ProcessStartInfo("python3", $"\"{TestDb.RepoFile("stubs/servers/standin.py")}\" \"{Data}\" --http 80 --bank 0 --https 0")
+            own = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"\"{TestDb.RepoFile("stubs/servers/standin.py")}\" \"{Data}\" --http 80 --bank 0 --https 0")
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
             own.BeginOutputReadLine();
             own.BeginErrorReadLine();
@@ -111,6 +111,37 @@ namespace LannoRio.Tests
             var upload = System.IO.File.ReadLines(Standin.File("employee_uploads.jsonl")).Select(l => JsonNode.Parse(l)).Last(j => (string)j["id"] == "EMP-" + tag);
             Assert.Equal("CV Files", (string)upload["Name"]);
             Assert.Equal(cv, new WebClient().DownloadData($"http://{Functions.connection.DataSource}/dorvitor/{upload["file"]}"));
+        }
+
+        [StandinFact("api")]
+        public void DealerDocumentUploadIsRecordedOnTheDealersRowSoItCanBeViewed()
+        {
+            // The web API records the link in the program's database: the stand-in is told which one.
+            System.IO.File.WriteAllText(Standin.File("database.txt"), Vals.conStr);
+            TestDb.Exec("INSERT INTO dealers_suppliers (name, status) VALUES ('Paper Co', 'Approved')");
+            byte[] pdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 dealer profile " + tag);
+            string file = Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(file, pdf);
+            Control ViewProfile()
+            {
+                var dealers = new Finance_Department_Dashboard_UI.dealers.Dealers();
+                dealers.Show();
+                Ui.Call(dealers, "BtnDocuments_Click");
+                return Ui.Get<Control>(Application.OpenForms.OfType<Finance_Department_Dashboard_UI.dealers.Manage_Documents>().Last(), "BtnLoadProfie");
+            }
+            using (var answer = new Ui.Answer())
+            {
+                var view = ViewProfile();
+                Assert.False(view.Enabled);
+                Ui.Call(view.FindForm(), "UploadFile", file, "profile");
+                Assert.True(Ui.Pump(() => answer.Shown.Count > 0));
+                Assert.StartsWith("SUCCESS", answer.Shown[0]);
+                Dispose();
+                Assert.True(ViewProfile().Enabled);
+            }
+            System.IO.File.Delete(file);
+            System.IO.File.Delete(Standin.File("database.txt"));
+            Assert.Equal(pdf, new WebClient().DownloadData($"http://{Functions.connection.DataSource}/dorvitor/API/{TestDb.Scalar("SELECT profile FROM dealers_suppliers")}"));
         }
 
         [StandinFact("https")]
