@@ -57,9 +57,9 @@ namespace LannoRio.Tests
             }
             Assert.Equal("Grace Ncube EC7 Bursar Employee US-1 1;Main;Bulawayo;Zimbabwe 850.50",
                 TestDb.Scalar("SELECT CONCAT_WS(' ', name, surname, ec_number, job_position, status, employed_by, address, fixed_salary) FROM `employees-infor`"));
-            using (var payroll = new Employee.Payroll.Process_Salary())
+            using (var payroll = new Employee.Payroll.Request_Salaries())
             {
-                Ui.Call(payroll, "ConstructDtColumns");
+                payroll.Show();
                 var row = Ui.Get<DataGridView>(payroll, "DtSalary").Rows[0];
                 Assert.Equal("Grace Ncube Bursar 850.50", string.Join(" ", row.Cells["Employee"].Value, row.Cells["Job Position"].Value, row.Cells["Basic Salary"].Value));
             }

@@ -18,10 +18,6 @@ namespace LannoRio.Employee.Payroll
         int numberOfItemsPerPage = 0;
         int numberOfItemsPrintedSoFar = 0;
         readonly PictureBox Lgo = new PictureBox();
-        /// <summary>
-        /// Backing table for ConstructDtColumns. Its columns are rebuilt on each run.
-        /// </summary>
-        readonly DataTable tblSalaries = new DataTable();
         public Process_Salary()
         {
             InitializeComponent();
@@ -35,7 +31,7 @@ namespace LannoRio.Employee.Payroll
         {
             // Months must be filled and defaulted before the first query, because that query
             // filters on the combo text.
-            GetMonths();
+            GetMonths(CmBMonth, CmbYear);
             GetSalaries("");
         }
         /// <summary>
@@ -57,7 +53,11 @@ namespace LannoRio.Employee.Payroll
                 DtSalary.PerformLayout();
             }
         }
-        void GetMonths()
+        /// <summary>
+        /// Also fills Request_Salaries' month and year, so the month it saves is the text this
+        /// screen filters on.
+        /// </summary>
+        internal static void GetMonths(Guna2ComboBox CmBMonth, Guna2ComboBox CmbYear)
         {
             CmBMonth.SuspendLayout();
             // MonthGenitiveNames has 13 entries, the last being empty, so an empty item is added
@@ -77,9 +77,10 @@ namespace LannoRio.Employee.Payroll
         /// <summary>
         /// Builds the grid with one column per distinct addition name and one per deduction name.
         /// The order is EmpId, Employee, Job Position, Basic Salary, the additions, Gross Salary,
-        /// the deductions, then Net Salary.
+        /// the deductions, then Net Salary. Request_Salaries shows it in its grid, with tblSalaries
+        /// as the backing table, and saves its rows.
         /// </summary>
-        void ConstructDtColumns() //Dynamically generating tax columns
+        internal static void ConstructDtColumns(Guna2DataGridView DtSalary, DataTable tblSalaries) //Dynamically generating tax columns
         {
             try
             {
@@ -126,8 +127,8 @@ namespace LannoRio.Employee.Payroll
                     basicSalary = Convert.ToDecimal(DtSalary.Rows[i].Cells["Basic Salary"].Value);
                     totalAdditions = 0;
                     totalDeductions = 0;
-                    // If there are no addition names, gross stays equal to basic and no gross cell
-                    // is written.
+                    // If there are no addition names gross stays equal to basic, and with no
+                    // deduction names net equals gross.
                     grossSalary = basicSalary;
 
                     //--------------- ADDITIONS INFORMATION
@@ -139,11 +140,11 @@ namespace LannoRio.Employee.Payroll
                             totalAdditions += salaryAddition;
                             DtSalary.Rows[i].Cells[DrTax["name"].ToString()].Value = salaryAddition.ToString("N2");
                         }
-                        grossSalary = totalAdditions + basicSalary;
-                        // The Gross Salary column sits after the 4 fixed columns and the n
-                        // addition columns, so its index is n + 4. With 2 additions it is index 6.
-                        DtSalary.Rows[i].Cells[tblAdditions.Rows.Count + 4].Value = grossSalary.ToString("N2");
                     }
+                    grossSalary = totalAdditions + basicSalary;
+                    // The Gross Salary column sits after the 4 fixed columns and the n
+                    // addition columns, so its index is n + 4. With 2 additions it is index 6.
+                    DtSalary.Rows[i].Cells[tblAdditions.Rows.Count + 4].Value = grossSalary.ToString("N2");
 
                     //---------------DEDUCTIONS INFORMATION
                     if (tblDeductions.Rows.Count >= 1)
@@ -154,11 +155,11 @@ namespace LannoRio.Employee.Payroll
                             totalDeductions += salarydeduction;
                             DtSalary.Rows[i].Cells[DrTax["name"].ToString()].Value = salarydeduction.ToString("N2");
                         }
-                        netSalary = grossSalary - totalDeductions;
-                        // The Net Salary index is n + m + 5. With 2 additions and 3 deductions it
-                        // is 10.
-                        DtSalary.Rows[i].Cells[tblDeductions.Rows.Count + tblAdditions.Rows.Count + 5].Value = netSalary.ToString("N2");
                     }
+                    netSalary = grossSalary - totalDeductions;
+                    // The Net Salary index is n + m + 5. With 2 additions and 3 deductions it
+                    // is 10.
+                    DtSalary.Rows[i].Cells[tblDeductions.Rows.Count + tblAdditions.Rows.Count + 5].Value = netSalary.ToString("N2");
                 }
                 DtSalary.ResumeLayout();
             }
@@ -167,7 +168,7 @@ namespace LannoRio.Employee.Payroll
                 // Retry re-runs the whole build from the start, including every query.
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    ConstructDtColumns();
+                    ConstructDtColumns(DtSalary, tblSalaries);
                 }
             }
         }
@@ -177,7 +178,7 @@ namespace LannoRio.Employee.Payroll
         /// example, 15 on a basic of 1,000.00 adds 150.00, while a percentage of 0 with an amount
         /// of 40 adds 40.
         /// </summary>
-        decimal GetDeductions(string name, decimal basicSalary, string EmpId) //Specifies whether taxes are none or all
+        static decimal GetDeductions(string name, decimal basicSalary, string EmpId) //Specifies whether taxes are none or all
         {
             decimal totalValue = 0;
             DataTable tbl = Functions.Get_the_list("SELECT DISTINCT `percentage`, `amount` " +
@@ -206,7 +207,7 @@ namespace LannoRio.Employee.Payroll
         /// Same rule as GetDeductions but for entries of type 'Additions'. SELECT DISTINCT
         /// collapses identical percentage and amount pairs, so two equal entries count once.
         /// </summary>
-        decimal GetAdditional(string name, decimal basicSalary, string EmpId) //Specifies whether additions are none or all
+        static decimal GetAdditional(string name, decimal basicSalary, string EmpId) //Specifies whether additions are none or all
         {
             decimal totalValue = 0;
             DataTable tbl = Functions.Get_the_list("SELECT DISTINCT `percentage`, `amount` " +
