@@ -17,5 +17,8 @@ namespace LannoRio.POS
             get { return Name + " " + Category; }
         }
         public string Type { get; internal set; }
+        /// <summary>Selling price and quantity in stock (products.price and qty), which Make_Sale sells from.</summary>
+        public decimal Price { get; internal set; }
+        public decimal Qty { get; internal set; }
     }
 }
