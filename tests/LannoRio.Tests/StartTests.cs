@@ -19,7 +19,7 @@ namespace LannoRio.Tests
         {
             string cs = TestDb.Use("ts_start");
             new AppSetting().SaveConnectionStrings("cn", cs);
-            TestDb.Exec($"INSERT INTO school_business_time (Day, start_time, end_time) VALUES ('{DateTime.Now:dddd}', '07:00', '17:00')");
+            SchoolDay();
 
             using (var answer = new Ui.Answer())
             {
@@ -41,6 +41,10 @@ namespace LannoRio.Tests
             }
             Assert.Equal("User", Vals.UserType);
         }
+
+        /// <summary>What an Admin records before a User can sign in: today's school hours, and the calendar the dashboard takes the term from.</summary>
+        static void SchoolDay() => TestDb.Exec($"INSERT INTO school_business_time (Day, start_time, end_time) VALUES ('{DateTime.Now:dddd}', '07:00', '17:00');" +
+            "INSERT INTO school_calender (Item, starting_date, ending_date, Year) VALUES ('Term 1', CURDATE() - INTERVAL 9 DAY, CURDATE() + INTERVAL 9 DAY, YEAR(CURDATE()))");
 
         static void MakeAccount(string name, string password, string status)
         {
@@ -170,7 +174,7 @@ namespace LannoRio.Tests
         public void NewUserChangesTheDefaultPasswordAndSignsInWithTheNewOne()
         {
             string cs = TestDb.Use("ts_newuser");
-            TestDb.Exec($"INSERT INTO school_business_time (Day, start_time, end_time) VALUES ('{DateTime.Now:dddd}', '07:00', '17:00')");
+            SchoolDay();
             using (var answer = new Ui.Answer())
             {
                 MakeAccount("ann", "12345", "New User");
@@ -207,7 +211,7 @@ namespace LannoRio.Tests
         public void AUserWhosePasswordWasResetToTheDefaultIsOfferedChangePasswordAtSignIn()
         {
             string cs = TestDb.Use("ts_reset12345");
-            TestDb.Exec($"INSERT INTO school_business_time (Day, start_time, end_time) VALUES ('{DateTime.Now:dddd}', '07:00', '17:00')");
+            SchoolDay();
             var drive = new Timer { Interval = 100 };
             drive.Tick += (s, e) =>
             {
