@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using LannoRio.Classes;
-using MySql.Data.MySqlClient;
 
 namespace LannoRio.POS
 {
@@ -128,27 +127,13 @@ namespace LannoRio.POS
                 // The amounts are in the paying currency the row names. rate is DECIMAL(10,10) NOT NULL in the table as
                 // SqlHelper creates it, which holds rates below 1 only: a rate of 1 or more is saved as 0.
                 decimal rate = Convert.ToDecimal(CmbCurrency.SelectedValue);
-                MySqlCommand cmd = new MySqlCommand("INSERT INTO `pos_payment_details`(`amount_paid`, `buyer_change`, `added_by`, `reference`, `currency`, `rate`) VALUES (@amount_paid, @buyer_change, @added_by, @reference, @currency, @rate)", Functions.connection);
-                cmd.Parameters.Add("@amount_paid", MySqlDbType.Decimal).Value = paid;
-                cmd.Parameters.Add("@buyer_change", MySqlDbType.Decimal).Value = change;
-                cmd.Parameters.Add("@added_by", MySqlDbType.VarChar).Value = Vals.recby;
-                cmd.Parameters.Add("@reference", MySqlDbType.VarChar).Value = Functions.ID_Generator("pos_payment_details", "reference", "POS");
-                cmd.Parameters.Add("@currency", MySqlDbType.VarChar).Value = CmbCurrency.Text;
-                cmd.Parameters.Add("@rate", MySqlDbType.Decimal).Value = rate < 1 ? rate : 0;
-                if (Functions.connection.State == ConnectionState.Closed)
-                {
-                    Functions.connection.Open();
-                }
-                return cmd.ExecuteNonQuery() == 1;
+                return Functions.ExecuteParams("INSERT INTO `pos_payment_details`(`amount_paid`, `buyer_change`, `added_by`, `reference`, `currency`, `rate`) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                    paid, change, Vals.recby, Functions.ID_Generator("pos_payment_details", "reference", "POS"), CmbCurrency.Text, rate < 1 ? rate : 0) == 1;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
-            }
-            finally
-            {
-                Functions.connection.Close();
             }
         }
     }
