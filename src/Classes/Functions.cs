@@ -285,12 +285,12 @@ namespace LannoRio.Classes
 
             return value;
         }
-        internal static object CALCULATEPAID(string cmd, DateTime fromDATE, DateTime toDATE)
+        internal static object CALCULATEPAID(string cmd, DateTime fromDATE, DateTime toDATE, params object[] values)
         {
             string value = "";
             try
             {
-                MySqlCommand cmdd = new MySqlCommand(cmd, connection);
+                MySqlCommand cmdd = BindParams(cmd, values);
                 cmdd.Parameters.Add("@start_date", MySqlDbType.Date).Value = fromDATE.ToString("yyyy-MM-dd");
                 cmdd.Parameters.Add("@end_date", MySqlDbType.Date).Value = toDATE.ToString("yyyy-MM-dd");
                 MySqlDataAdapter da = new MySqlDataAdapter(cmdd);
@@ -309,7 +309,7 @@ namespace LannoRio.Classes
             {
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    CALCULATEPAID(cmd, fromDATE, toDATE);
+                    CALCULATEPAID(cmd, fromDATE, toDATE, values);
                 }
             }
             finally { connection.Close(); }
@@ -318,12 +318,12 @@ namespace LannoRio.Classes
             return value;
         }
 
-        internal static object CALCULATEPAID(string cmd, DateTime fromDATE, DateTime toDATE, string Adavance)
+        internal static object CALCULATEPAID(string cmd, DateTime fromDATE, DateTime toDATE, string Adavance, params object[] values)
         {
             string value = "";
             try
             {
-                MySqlCommand cmdd = new MySqlCommand(cmd, connection);
+                MySqlCommand cmdd = BindParams(cmd, values);
                 cmdd.Parameters.Add("@start_date", MySqlDbType.Year).Value = fromDATE.ToString("yyyy");
                 cmdd.Parameters.Add("@end_date", MySqlDbType.Year).Value = toDATE.ToString("yyyy");
                 MySqlDataAdapter da = new MySqlDataAdapter(cmdd);
@@ -342,7 +342,7 @@ namespace LannoRio.Classes
             {
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    CALCULATEPAID(cmd, fromDATE, toDATE, "");
+                    CALCULATEPAID(cmd, fromDATE, toDATE, "", values);
                 }
             }
             finally { connection.Close(); }
@@ -784,12 +784,12 @@ namespace LannoRio.Classes
             }
             return results;
         }
-        internal static bool deleteRow(string command)
+        internal static bool deleteRow(string command, params object[] values)
         {
             results = false;
             try
             {
-                MySqlCommand cmd = new MySqlCommand(command, connection);
+                MySqlCommand cmd = BindParams(command, values);
 
                 connection.Open();
                 if (cmd.ExecuteNonQuery() == 1)
@@ -806,7 +806,7 @@ namespace LannoRio.Classes
                 SaveErrorMessage("ERROR_MESSAGE : " + ex + " AT LINE " + ex.StackTrace);
                 if (MessageBox.Show("ERROR: '" + ex.Message + "'", "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    deleteRow(command);
+                    deleteRow(command, values);
                 }
             }
             finally
@@ -2324,12 +2324,12 @@ namespace LannoRio.Classes
             }
             return dt;
         }
-        internal static bool UpdateDealerState(string cmd)
+        internal static bool UpdateDealerState(string cmd, params object[] values)
         {
             results = false;
             try
             {
-                MySqlCommand cmd1 = new MySqlCommand(cmd, connection);
+                MySqlCommand cmd1 = BindParams(cmd, values);
                 if (connection.State == ConnectionState.Closed)
                 {
                     connection.Open();
@@ -2343,7 +2343,7 @@ namespace LannoRio.Classes
             {
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    UpdateDealerState(cmd);
+                    UpdateDealerState(cmd, values);
                 }
             }
             return results;
@@ -2438,12 +2438,12 @@ namespace LannoRio.Classes
             }
         }
 
-        internal static bool UpdatePurchaseOrder(string cmd)
+        internal static bool UpdatePurchaseOrder(string cmd, params object[] values)
         {
             try
             {
                 results = false;
-                MySqlCommand cmd1 = new MySqlCommand(cmd, connection);
+                MySqlCommand cmd1 = BindParams(cmd, values);
                 if (connection.State == ConnectionState.Closed)
                 {
                     connection.Open();
@@ -2457,7 +2457,7 @@ namespace LannoRio.Classes
             {
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    UpdatePurchaseOrder(cmd);
+                    UpdatePurchaseOrder(cmd, values);
                 }
             }
             finally
