@@ -432,6 +432,21 @@ CREATE TABLE expenses (
   due_date DATE DEFAULT CURRENT_TIMESTAMP
 );
 
+-- AddAllTBLs makes po_tbl with NOT NULL columns and no defaults; Requestion writes a new order before it is checked or fulfilled.
+CREATE TABLE po_tbl (
+  Id VARCHAR(20) NOT NULL PRIMARY KEY,
+  added_by VARCHAR(20) DEFAULT '',
+  date_added DATE DEFAULT NULL,
+  fulfilled_dt DATE DEFAULT NULL,
+  checked_by VARCHAR(20) DEFAULT '',
+  acc_approval VARCHAR(20) DEFAULT '',
+  admin_aproval VARCHAR(20) DEFAULT '',
+  admin_02 VARCHAR(20) DEFAULT '',
+  interactions LONGTEXT DEFAULT '',
+  status VARCHAR(20) DEFAULT '',
+  po_name VARCHAR(150) DEFAULT ''
+);
+
 -- Created by AddAllTBLs too; made here first so that the code's INSERTs that leave columns out work.
 -- marvis also: AddAllTBLs alters marvis.id to AUTO_INCREMENT (SqlHelper.cs:232) before it creates the table (:293).
 CREATE TABLE marvis (

@@ -422,9 +422,9 @@ namespace LannoRio.Dashboards
 
         private void requestToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Single instance: a second click on the request item brings the existing New_Request
+            // Single instance: a second click on the request item brings the existing Requestion
             // window forward instead of opening a new one.
-            Finance_Department_Dashboard_UI.Bills.New_Request frm = Application.OpenForms.OfType<Finance_Department_Dashboard_UI.Bills.New_Request>().FirstOrDefault();
+            Finance_Department_Dashboard_UI.Expense.Requestion frm = Application.OpenForms.OfType<Finance_Department_Dashboard_UI.Expense.Requestion>().FirstOrDefault();
 
             if (frm != null)
             {
@@ -440,7 +440,7 @@ namespace LannoRio.Dashboards
             }
             else
             {
-                Finance_Department_Dashboard_UI.Bills.New_Request frmx = new Finance_Department_Dashboard_UI.Bills.New_Request();
+                Finance_Department_Dashboard_UI.Expense.Requestion frmx = new Finance_Department_Dashboard_UI.Expense.Requestion();
                 frmx.Show();
             }
 
@@ -448,7 +448,7 @@ namespace LannoRio.Dashboards
 
         private void newPurchaseListToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Finance_Department_Dashboard_UI.Bills.Create_Bill frm = Application.OpenForms.OfType<Finance_Department_Dashboard_UI.Bills.Create_Bill>().FirstOrDefault();
+            Finance_Department_Dashboard_UI.Expense.Requestion frm = Application.OpenForms.OfType<Finance_Department_Dashboard_UI.Expense.Requestion>().FirstOrDefault();
 
             if (frm != null)
             {
@@ -464,7 +464,7 @@ namespace LannoRio.Dashboards
             }
             else
             {
-                Finance_Department_Dashboard_UI.Bills.Create_Bill frmx = new Finance_Department_Dashboard_UI.Bills.Create_Bill();
+                Finance_Department_Dashboard_UI.Expense.Requestion frmx = new Finance_Department_Dashboard_UI.Expense.Requestion();
                 frmx.Show();
             }
         }
