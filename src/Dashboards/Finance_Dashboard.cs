@@ -513,7 +513,7 @@ namespace LannoRio.Dashboards
 
         private void endOfTermInvoiceToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Advanced_Searching openForm = Application.OpenForms.OfType<Advanced_Searching>().FirstOrDefault();
+            Finance_Department_Dashboard_UI.Invoice.End_Of_Term_Invoice openForm = Application.OpenForms.OfType<Finance_Department_Dashboard_UI.Invoice.End_Of_Term_Invoice>().FirstOrDefault();
             if (openForm != null)
             {
                 if (openForm.WindowState == FormWindowState.Minimized)
@@ -522,7 +522,7 @@ namespace LannoRio.Dashboards
                     openForm.Activate();
             }
             else
-                new Advanced_Searching().Show();
+                new Finance_Department_Dashboard_UI.Invoice.End_Of_Term_Invoice().Show();
         }
 
         private void updateBalancesToolStripMenuItem_Click(object sender, EventArgs e)

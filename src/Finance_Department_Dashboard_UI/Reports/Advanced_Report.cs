@@ -1,12 +1,14 @@
-using System.Windows.Forms;
-
 namespace LannoRio.Finance_Department_Dashboard_UI.Reports
 {
-    public partial class Advanced_Report : Form
+    /// <summary>The End_Of_Day figures over whole months or years (CALCULATEPAID's year variant) that the user chooses, with an export.</summary>
+    public class Advanced_Report : End_Of_Day
     {
-        public Advanced_Report()
+        public Advanced_Report() : base("Advanced Report", true, false)
         {
-            InitializeComponent();
+            CmbPeriod.Visible = true;
+            CmbPeriod.SelectedIndex = 0;
+            BtnPrint.Visible = false;
+            BtnExport.Visible = true;
         }
     }
 }

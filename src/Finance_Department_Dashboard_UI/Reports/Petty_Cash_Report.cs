@@ -1,12 +1,10 @@
-using System.Windows.Forms;
-
 namespace LannoRio.Finance_Department_Dashboard_UI.Reports
 {
-    public partial class Petty_Cash_Report : Form
+    /// <summary>The Cash_Flow of the money moved under the category "Petty Cash".</summary>
+    public class Petty_Cash_Report : Cash_Flow
     {
-        public Petty_Cash_Report()
+        public Petty_Cash_Report() : base("Petty Cash Report", "Petty Cash")
         {
-            InitializeComponent();
         }
     }
 }
