@@ -303,6 +303,7 @@ namespace LannoRio.Employee.Payroll
             this.guna2Button1.Size = new System.Drawing.Size(124, 30);
             this.guna2Button1.TabIndex = 42;
             this.guna2Button1.Text = "Export Excel";
+            this.guna2Button1.Click += new System.EventHandler(this.guna2Button1_Click);
             // 
             // Process_Salary
             // 

@@ -244,6 +244,12 @@ namespace LannoRio.Employee.Payroll
         {
             printPreviewDialog1.ShowDialog();
         }
+
+        /// <summary>Export Excel: the month's salaries as listed, to an .xlsx file as the other grid exports write it.</summary>
+        private void guna2Button1_Click(object sender, EventArgs e)
+        {
+            Functions.ExportGrid(DtSalary, "Salaries" + CmBMonth.Text + CmbYear.Text);
+        }
         private void printDocument1_EndPrint(object sender, PrintEventArgs e)
         {
             // Clears the pagination state so the next preview or print starts again from the first
