@@ -21,7 +21,7 @@ namespace LannoRio.Tests
         }
 
         /// <summary>Fills New Employee's fields as a user would and saves.</summary>
-        static void Save(New_Employee employee, string name, string pay)
+        internal static void Save(New_Employee employee, string name, string pay)
         {
             foreach (var (field, text) in new[] { ("TxtName", name), ("TxtSurname", "Ncube"), ("TxtEcNumber", "EC-" + name), ("TxtNationalId", "63"), ("TxtPhone", "0771"),
                 ("TxtEmail", "staff@hill.example"), ("TxtJobPosition", "Bursar"), ("TxtHouseNumber", "1"), ("TxtLocation", "Main"), ("TxtCity", "Bulawayo"), ("TxtPay", pay) })
