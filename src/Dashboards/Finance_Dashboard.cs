@@ -210,8 +210,7 @@ namespace LannoRio.Dashboards
             Functions.Check_other_required_thing();
             Functions.Update_User_Activity(Vals.recby, "Online");
 
-            // The change-log window opens on every load while this setting stays true. Nothing
-            // here sets it back to false.
+            // The change-log window opens on every load while this setting stays true; closing it sets it false.
             if (Settings.Default.Changelogs)
             {
                 System_Change_Logs form = new System_Change_Logs();

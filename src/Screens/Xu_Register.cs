@@ -1,12 +1,12 @@
-using System.Windows.Forms;
+using LannoRio.Classes;
 
 namespace LannoRio.Screens
 {
-    public partial class Xu_Register : Form
+    /// <summary>Edit School Data: the first start's school dialog, filled from school_tbl and saving over its row.</summary>
+    public class Xu_Register : Startup.Welcome_Dialog
     {
-        public Xu_Register()
+        public Xu_Register() : base(Functions.ListParams("SELECT * FROM school_tbl").Rows[0])
         {
-            InitializeComponent();
         }
     }
 }

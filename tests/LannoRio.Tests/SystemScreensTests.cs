@@ -1,0 +1,191 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using LannoRio.AdminDashboard_UI.UserManagement;
+using LannoRio.Classes;
+using LannoRio.Dashboards;
+using LannoRio.Logins;
+using LannoRio.Screens;
+using LannoRio.Startup;
+using Xunit;
+
+namespace LannoRio.Tests
+{
+    /// <summary>Users, school data, services, change logs, the Security and Maintenance dashboards and the licence screens (issue 35).</summary>
+    public class SystemScreensTests
+    {
+        static T Open<T>(Form dash, string handler) where T : Form
+        {
+            Ui.Call(dash, handler);
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        /// <summary>Runs open, which shows a modal T; act runs on the shown form, which is then closed.</summary>
+        static void WhileOpen<T>(Action open, Action<T> act) where T : Form
+        {
+            Exception error = null;
+            bool seen = false;
+            var driver = new Timer { Interval = 200 };
+            driver.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                driver.Stop();
+                seen = true;
+                try { act(form); } catch (Exception ex) { error = ex; } finally { form.Close(); }
+            };
+            driver.Start();
+            open();
+            driver.Dispose();
+            Assert.True(seen, typeof(T).Name + " did not open");
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        static string Rows(DataGridView grid, params string[] columns) =>
+            string.Join("; ", grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", columns.Select(c => r.Cells[c].FormattedValue))));
+
+        /// <summary>Creates accounts with the Admin dashboard's "Add New" (Account).</summary>
+        static void AddUsers(Admin_dashboard dash, params (string name, string type)[] users)
+        {
+            foreach (var (name, type) in users)
+                using (var account = Open<Account>(dash, "addNewToolStripMenuItem_Click"))
+                {
+                    account.Show();
+                    Ui.Get<TextBox>(account, "TxtUsername").Text = name;
+                    Ui.Get<TextBox>(account, "TxtSurname").Text = "Ncube";
+                    Ui.Get<ComboBox>(account, "CmbUserType").Text = type;
+                    Ui.Get<ComboBox>(account, "CmbStatus").Text = "Active";
+                    Ui.Call(account, "BtnSave_Click");
+                }
+        }
+
+        [Fact]
+        public void ChangeLogsOpenAtFinanceLoadNewestFirstUntilRead()
+        {
+            DashboardTests.SchoolDb("f_logs");
+            Vals.recby = "US-1";
+            // No screen writes system_updates.
+            TestDb.Exec("INSERT INTO system_updates (update_version, link, whats_new, date_added) VALUES ('1.0.1', 'http://portal.example/1', 'Fees report', '2026-01-05'), ('1.0.2', 'http://portal.example/2', 'Gate passes', '2026-03-01')");
+            try
+            {
+                using (new Ui.Answer())
+                {
+                    string listed = null;
+                    using (var dash = new Finance_Dashboard())
+                        WhileOpen<System_Change_Logs>(dash.Show, logs => listed = Rows(Ui.Get<DataGridView>(logs, "DtLogs"), "Version", "What's New"));
+                    Assert.Equal("1.0.2 Gate passes; 1.0.1 Fees report", listed);
+                    Assert.False(Properties.Settings.Default.Changelogs);
+                    using (var dash = new Finance_Dashboard())
+                    {
+                        dash.Show();
+                        Ui.Pump(() => false, 500);
+                        Assert.Empty(Application.OpenForms.OfType<System_Change_Logs>());
+                    }
+                }
+            }
+            finally
+            {
+                Properties.Settings.Default.Changelogs = true;
+                Properties.Settings.Default.Save();
+            }
+        }
+
+        [Fact]
+        public void UserActivitiesShowsWhoIsOnline()
+        {
+            DashboardTests.SchoolDb("f_online");
+            Vals.UserLevel = 5;
+            using (var answer = new Ui.Answer())
+            using (var dash = new Admin_dashboard())
+            {
+                AddUsers(dash, ("Grace", "Admin"), ("Tino", "Security"));
+                Vals.recby = TestDb.Scalar("SELECT id FROM users WHERE username = 'Grace'").ToString();
+                dash.Show();
+                Ui.Get<Timer>(dash, "SyncUpdates").Stop();
+                using (var status = Open<Users_Status>(dash, "userActivitiesToolStripMenuItem_Click"))
+                    Assert.True(Ui.Pump(() => Rows(Ui.Get<DataGridView>(status, "DtUsers"), "Username", "User Type", "Activity") == "Grace Admin Online; Tino Security Offline"), string.Join("\n", answer.Shown));
+            }
+        }
+
+        [Fact]
+        public void ManageUsersEditsAnAccountAndResetsARequestedPassword()
+        {
+            DashboardTests.SchoolDb("f_manage");
+            Vals.UserLevel = 5;
+            using (var answer = new Ui.Answer(DialogResult.Yes))
+            using (var dash = new Admin_dashboard())
+            {
+                AddUsers(dash, ("Grace", "User"), ("Tino", "User"));
+                using (var reset = new DialogResetPassword())
+                {
+                    Ui.Get<TextBox>(reset, "TxtUsername").Text = "Tino";
+                    Ui.Call(reset, "BtnRequest_Click");
+                }
+                answer.Shown.Clear();
+                using (var users = Open<addNewUser>(dash, "manageUsersToolStripMenuItem_Click"))
+                {
+                    var grid = Ui.Get<DataGridView>(users, "DtUsers");
+                    Assert.Equal("Grace User Active; Tino User Pass reset", Rows(grid, "Username", "User Type", "Status"));
+                    grid.CurrentCell = grid.Rows[0].Cells["Username"];
+                    Ui.Get<TextBox>(users, "TxtUsername").Text = " ";
+                    Ui.Call(users, "BtnSave_Click");
+                    Ui.Get<TextBox>(users, "TxtUsername").Text = "Grace";
+                    Ui.Get<ComboBox>(users, "CmbUserType").Text = "Accountant";
+                    Ui.Get<NumericUpDown>(users, "NumLevel").Value = 3;
+                    Ui.Call(users, "BtnSave_Click");
+                    grid.CurrentCell = grid.Rows[1].Cells["Username"];
+                    Ui.Call(users, "BtnResetPassword_Click");
+                    Assert.Equal("Grace Accountant Active 3; Tino User Active 5", Rows(grid, "Username", "User Type", "Status", "Level"));
+                }
+                Assert.Equal(new[] { "ACCOUNT: Username is required. OK", "ACCOUNT: The account 'Grace' is updated. OK", "RESET: Reset the password of 'Tino' to 12345? Yes No",
+                    "RESET: The password of 'Tino' is reset to 12345. OK" }, answer.Shown);
+                Assert.Equal(ReturnHash.ComputeHash("12345", "SHA512", null), TestDb.Scalar("SELECT password FROM users WHERE username = 'Tino'"));
+            }
+        }
+
+        [Fact]
+        public void EditSchoolDataSavesOverTheSchoolsRow()
+        {
+            DashboardTests.SchoolDb("f_school");
+            using (var answer = new Ui.Answer())
+            using (var dash = new Admin_dashboard())
+            {
+                using (var school = Open<Xu_Register>(dash, "editSchoolDataToolStripMenuItem_Click"))
+                {
+                    Assert.Equal("Hill School 0771 000 office@hill.example", string.Join(" ", new[] { "TxtName", "TxtPhone", "TxtEmail" }.Select(t => Ui.Get<TextBox>(school, t).Text)));
+                    Ui.Get<TextBox>(school, "TxtName").Text = "";
+                    Ui.Get<Button>(school, "BtnSave").PerformClick();
+                    Ui.Get<TextBox>(school, "TxtName").Text = "Hill College";
+                    Ui.Get<TextBox>(school, "TxtDistrict").Text = "Gwanda";
+                    Ui.Get<Button>(school, "BtnSave").PerformClick();
+                }
+                Assert.Equal(new[] { "SCHOOL: Please enter at least the school name and phone number. OK", "SCHOOL: The school details are saved. OK" }, answer.Shown);
+                Assert.Equal("1 Hill College 0771 000 Gwanda", TestDb.Scalar("SELECT CONCAT_WS(' ', COUNT(*), name, tel_number, District) FROM school_tbl"));
+                Assert.Equal("Hill College", Vals.SchoolName);
+            }
+        }
+
+        [Fact]
+        public void NgrokConfigSavesTheAuthToken()
+        {
+            DashboardTests.SchoolDb("f_ngrok");
+            using (var answer = new Ui.Answer())
+            using (var dash = new Admin_dashboard())
+            {
+                using (var ngrok = Open<Ngrok_Key>(dash, "ngrokConfigToolStripMenuItem_Click"))
+                {
+                    ngrok.Show();
+                    Ui.Call(ngrok, "BtnSave_Click");
+                    Ui.Get<TextBox>(ngrok, "TxtAuthToken").Text = "2abcToken";
+                    Ui.Call(ngrok, "BtnSave_Click");
+                }
+                using (var ngrok = Open<Ngrok_Key>(dash, "ngrokConfigToolStripMenuItem_Click"))
+                {
+                    ngrok.Show();
+                    Assert.Equal("2abcToken", Ui.Get<TextBox>(ngrok, "TxtAuthToken").Text);
+                }
+                Assert.Equal(new[] { "NGROK: Please enter the ngrok auth token. OK", "NGROK: The ngrok auth token is saved. OK" }, answer.Shown);
+            }
+        }
+    }
+}
