@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using LannoRio.AdminDashboard_UI.UserManagement;
 using LannoRio.Classes;
+using LannoRio.Classes.Automations;
 using LannoRio.Dashboards;
 using LannoRio.Logins;
 using LannoRio.Screens;
@@ -185,6 +186,37 @@ namespace LannoRio.Tests
                     Assert.Equal("2abcToken", Ui.Get<TextBox>(ngrok, "TxtAuthToken").Text);
                 }
                 Assert.Equal(new[] { "NGROK: Please enter the ngrok auth token. OK", "NGROK: The ngrok auth token is saved. OK" }, answer.Shown);
+            }
+        }
+
+        [Fact]
+        public void InstallServicesStartsTheTimersThatRunServicesStopsAndStarts()
+        {
+            DashboardTests.SchoolDb("f_services");
+            string Status(Form form) => Ui.Get<Label>(form, "LblStatus").Text;
+            using (var answer = new Ui.Answer())
+            using (var dash = new Admin_dashboard())
+            {
+                try
+                {
+                    WhileOpen<Install_Services>(() => Ui.Call(dash, "installServicesToolStripMenuItem_Click"), install =>
+                    {
+                        Ui.Call(install, "BtnInstall_Click");
+                        Assert.Equal("Backup (every 00:30:00): Running\nReminders (every 00:00:06): Running\nGate passes (every 00:00:06): Running\nController (every 00:00:03): Running\n" +
+                            "Tasks (every 00:01:15): Running\nUpdate check (every 00:15:00): Running", Status(install));
+                    });
+                    Assert.Equal(new[] { "SERVICES: The background services are installed and started. OK" }, answer.Shown);
+                    WhileOpen<Run_Services>(() => Ui.Call(dash, "runServicesToolStripMenuItem_Click"), run =>
+                    {
+                        Ui.Call(run, "BtnStop_Click");
+                        Assert.Equal(6, Status(run).Split('\n').Count(l => l.EndsWith(": Stopped")));
+                        Assert.False(ServiceTriggar._timerGatePass.Enabled);
+                        Ui.Call(run, "BtnStart_Click");
+                        Assert.Contains("Backup (every 00:30:00): Running", Status(run));
+                        Assert.True(ServiceTriggar._timerGatePass.Enabled);
+                    });
+                }
+                finally { ServiceTriggar.Stop(); }
             }
         }
     }
