@@ -15,14 +15,26 @@ namespace LannoRio.Screens
 
         private void InitializeComponent()
         {
+            this.TxtOnlineId = new System.Windows.Forms.TextBox { Location = new System.Drawing.Point(20, 40), Width = 360 };
+            this.BtnSave = new System.Windows.Forms.Button { Text = "Save", Location = new System.Drawing.Point(270, 75), Size = new System.Drawing.Size(110, 30) };
             this.SuspendLayout();
+            this.BtnSave.Click += new System.EventHandler(this.BtnSave_Click);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(800, 450);
+            this.ClientSize = new System.Drawing.Size(400, 120);
+            this.Controls.Add(new System.Windows.Forms.Label { Text = "School online id", AutoSize = true, Location = new System.Drawing.Point(20, 18) });
+            this.Controls.Add(this.TxtOnlineId);
+            this.Controls.Add(this.BtnSave);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
             this.Name = "Online_Site_Configurations";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Online Site Configurations";
+            this.Text = "Update Online Link";
+            this.Load += new System.EventHandler(this.Online_Site_Configurations_Load);
             this.ResumeLayout(false);
         }
+
+        private System.Windows.Forms.TextBox TxtOnlineId;
+        private System.Windows.Forms.Button BtnSave;
     }
 }

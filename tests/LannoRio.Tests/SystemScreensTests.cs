@@ -219,5 +219,24 @@ namespace LannoRio.Tests
                 finally { ServiceTriggar.Stop(); }
             }
         }
+
+        [Fact]
+        public void UpdateOnlineLinkSavesTheSchoolsOnlineId()
+        {
+            DashboardTests.SchoolDb("f_online_id");
+            using (var answer = new Ui.Answer())
+            using (var dash = new Admin_dashboard())
+            {
+                using (var online = Open<Online_Site_Configurations>(dash, "updateDorvitorOnlineLinkToolStripMenuItem_Click"))
+                {
+                    Ui.Call(online, "BtnSave_Click");
+                    Ui.Get<TextBox>(online, "TxtOnlineId").Text = "HILL-77";
+                    Ui.Call(online, "BtnSave_Click");
+                }
+                Assert.Equal(new[] { "ONLINE: Please enter the school's online id. OK", "ONLINE: The school's online id is saved. OK" }, answer.Shown);
+                Assert.Equal("HILL-77", TestDb.Scalar("SELECT school_id FROM school_tbl"));
+                Assert.Equal("HILL-77", Vals.XuOnlineID);
+            }
+        }
     }
 }
