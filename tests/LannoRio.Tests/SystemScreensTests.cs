@@ -6,6 +6,7 @@ using LannoRio.Classes;
 using LannoRio.Classes.Automations;
 using LannoRio.Dashboards;
 using LannoRio.Logins;
+using LannoRio.OblaVel;
 using LannoRio.Screens;
 using LannoRio.Startup;
 using Xunit;
@@ -59,6 +60,10 @@ namespace LannoRio.Tests
                     Ui.Call(account, "BtnSave_Click");
                 }
         }
+
+        /// <summary>What the licence check reads: the local licence row and the registry values.</summary>
+        static string LicenceState() => TestDb.Scalar("SELECT COUNT(*) FROM marvis") + " " +
+            string.Join("|", new[] { "code", "licensetype", "reg_code", "status" }.Select(k => new AppSetting().GetConnectionStrings(k)));
 
         [Fact]
         public void ChangeLogsOpenAtFinanceLoadNewestFirstUntilRead()
@@ -237,6 +242,86 @@ namespace LannoRio.Tests
                 Assert.Equal("HILL-77", TestDb.Scalar("SELECT school_id FROM school_tbl"));
                 Assert.Equal("HILL-77", Vals.XuOnlineID);
             }
+        }
+
+        [Fact]
+        public void IHaveACodeShowsTheLicenceServersRefusalAndWritesNothing()
+        {
+            DashboardTests.SchoolDb("f_code");
+            string before = LicenceState();
+            var shown = new System.Collections.Generic.List<string>();
+            using (var answer = new Ui.Answer())
+            using (var dash = new Admin_dashboard())
+            using (var packages = Open<Software_Packages>(dash, "BtnUpgradeSystem_Click"))
+            {
+                WhileOpen<Offline_Register>(() => Ui.Call(packages, "BtnIHaveACode_Click"), register =>
+                {
+                    var message = Ui.Get<Label>(register, "LblMessage");
+                    foreach (var code in new[] { "", "LC1226N1", "LC-1226" })
+                    {
+                        Ui.Get<TextBox>(register, "TxtCode").Text = code;
+                        Ui.Call(register, "BtnSubmit_Click");
+                        Assert.True(Ui.Pump(() => Ui.Get<Button>(register, "BtnSubmit").Enabled));
+                        shown.Add(message.Text);
+                    }
+                });
+                Assert.Empty(answer.Shown);
+            }
+            Assert.Equal(new[] { "Please enter your license code.", "Failed to verify the license code: could not reach the licence server. Check your internet connection and try again.",
+                "Your license code is not valid." }, shown);
+            Assert.Equal(before, LicenceState());
+        }
+
+        [Fact]
+        public void RegisterShowsTheLicenceServersRefusalAndWritesNothing()
+        {
+            DashboardTests.SchoolDb("f_register");
+            string before = LicenceState(), shown = null;
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                WhileOpen<Register>(() => Ui.Call(dash, "registerToolStripMenuItem_Click"), register =>
+                {
+                    Assert.Equal("Hill School 0771 000", Ui.Get<TextBox>(register, "TxtSchool").Text + " " + Ui.Get<TextBox>(register, "TxtPhone").Text);
+                    Ui.Call(register, "BtnRegister_Click");
+                    Ui.Get<TextBox>(register, "TxtHead").Text = "Mrs Dube";
+                    Ui.Call(register, "BtnRegister_Click");
+                    shown = Ui.Get<Label>(register, "LblMessage").Text;
+                });
+                Assert.Equal("REGISTER: Please enter the school's name, head and phone number. OK", answer.Shown[0]);
+                Assert.Contains("Unable to connect", answer.Shown[1]);
+            }
+            Assert.Equal("Could not reach the licence server, or it holds no price for this billing and school type. The school is not registered.", shown);
+            Assert.Equal(before, LicenceState());
+        }
+
+        [Fact]
+        public void SubscriptionInvoiceShowsTheInvoiceAndTheLicenceServersRefusalToConfirmItsPayment()
+        {
+            DashboardTests.SchoolDb("f_invoice");
+            // No screen here writes a subscription invoice.
+            TestDb.Exec("INSERT INTO marvis (reg_date, license, licensetype, status, school_name, package, charged, discount, inv) VALUES " +
+                "('2026-01-01', 'LC0126N1', 'Monthly', 'Applied', 'Hill School', 'Gold', 40, 0, 'INV-1'), ('2026-02-01', 'LC0226N2', 'Annually', 'Pending', 'Hill School', 'Platinum', 400, 25, 'INV-2')");
+            string before = LicenceState(), details = null, shown = null;
+            using (var answer = new Ui.Answer(DialogResult.Yes))
+            using (var dash = new Admin_dashboard())
+            using (var invoices = Open<Subscription_Invoices>(dash, "BtnSubInvoices_Click"))
+            {
+                var grid = Ui.Get<DataGridView>(invoices, "DGInvoices");
+                Assert.True(Ui.Pump(() => grid.Rows.Count == 2));
+                grid.CurrentCell = grid.Rows[1].Cells["INV No."];
+                WhileOpen<LicensePaymentForm>(() => Ui.Call(invoices, "DGInvoices_CellContentClick", null, new DataGridViewCellEventArgs(1, 1)), pay =>
+                {
+                    details = Ui.Get<Label>(pay, "LblDetails").Text;
+                    Ui.Call(pay, "BtnPay_Click");
+                    Assert.True(Ui.Pump(() => Ui.Get<Label>(pay, "LblMessage").Text != ""));
+                    shown = Ui.Get<Label>(pay, "LblMessage").Text;
+                });
+                Assert.Equal("CONFIRM: Do you wish to view the invoice for 'INV-2' Yes No", answer.Shown[0]);
+            }
+            Assert.Equal("Invoice: INV-2\nLicense type: Annually\nPackage: Platinum\nCharged: 400.00\nDiscount: 25.00", details);
+            Assert.Equal("The payment cannot be confirmed: the licence server did not confirm this license.", shown);
+            Assert.Equal(before, LicenceState());
         }
     }
 }
