@@ -323,5 +323,44 @@ namespace LannoRio.Tests
             Assert.Equal("The payment cannot be confirmed: the licence server did not confirm this license.", shown);
             Assert.Equal(before, LicenceState());
         }
+
+        [Fact]
+        public void MaintenanceDashboardSendsRepairRequestsForTheAssets()
+        {
+            DashboardTests.SchoolDb("f_repairs");
+            Vals.recby = "US-1";
+            Vals.UserType = "Admin";
+            using (var answer = new Ui.Answer())
+            {
+                using (var finance = new Finance_Dashboard())
+                    foreach (var (name, state) in new[] { ("Mower", "Broken"), ("Projector", "Working") })
+                        using (var asset = Open<Finance_Department_Dashboard_UI.Assets_Mng.New_Asset>(finance, "newAssetToolStripMenuItem_Click"))
+                        {
+                            foreach (var (field, text) in new[] { ("txtname", name), ("cmbCategory", "Equipment"), ("cmbstate", state), ("txtavailable", "1"), ("txtBcost", "300"), ("txtDepletionPerc", "10") })
+                                Ui.Get<Control>(asset, field).Text = text;
+                            Ui.Call(asset, "btnAdd_Click");
+                        }
+                answer.Shown.Clear();
+                using (var admin = new Admin_dashboard())
+                using (var dash = Open<Maintenance_Dashboard>(admin, "guna2Button1_Click"))
+                {
+                    Assert.Equal("Mower Broken; Projector Working", Rows(Ui.Get<DataGridView>(dash, "DtAssets"), "name", "state"));
+                    var asset = Ui.Get<ComboBox>(dash, "CmbAsset");
+                    foreach (var (name, price, reason) in new[] { ("Mower", "", "Blade"), ("Mower", "45.50", "Blade broken"), ("Projector", "120", "Lamp out") })
+                    {
+                        asset.Text = name;
+                        Ui.Get<TextBox>(dash, "TxtPrice").Text = price;
+                        Ui.Get<TextBox>(dash, "TxtReason").Text = reason;
+                        Ui.Call(dash, "BtnRequestRepair_Click");
+                    }
+                    Assert.Equal("Mower 45.50 Blade broken Pending; Projector 120.00 Lamp out Pending", Rows(Ui.Get<DataGridView>(dash, "DtRequests"), "name", "price", "req_reason", "req_state"));
+                }
+                Assert.Equal(new[] { "WARNING: Please select the asset and enter the repair's price and reason. OK", "SUCCESS: The repair request is sent. OK", "SUCCESS: The repair request is sent. OK" }, answer.Shown);
+            }
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            Assert.Equal($"Mower {today} US-1; Projector {today} US-1", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', a.name, DATE_FORMAT(r.req_date, '%Y-%m-%d'), r.req_by) ORDER BY r.id SEPARATOR '; ') FROM repair_req_assets r JOIN assets a ON a.id = r.asset"));
+            Assert.Equal("Mower Blade broken Broken 1 Repair requested; Projector Lamp out Broken 1 Repair requested",
+                TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', a.name, i.interaction, i.status_report, i.Qty, i.measures_taken) ORDER BY i.Id SEPARATOR '; ') FROM asset_interactions i JOIN assets a ON a.id = i.asset"));
+        }
     }
 }
