@@ -67,8 +67,13 @@ namespace LannoRio.Dashboards
             new Maintenance.Assets_Report().Show();
         }
 
-        /// <summary>Signs the user out as the other dashboards do; an Admin who opened it from the Admin dashboard only closes it.</summary>
         private void Maintenance_Dashboard_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            SignOut();
+        }
+
+        /// <summary>Signs the user out as the other dashboards do; an Admin who opened a role's dashboard from the Admin dashboard only closes it.</summary>
+        internal static void SignOut()
         {
             if (Vals.UserType == "Admin")
                 return;

@@ -362,5 +362,41 @@ namespace LannoRio.Tests
             Assert.Equal("Mower Blade broken Broken 1 Repair requested; Projector Lamp out Broken 1 Repair requested",
                 TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', a.name, i.interaction, i.status_report, i.Qty, i.measures_taken) ORDER BY i.Id SEPARATOR '; ') FROM asset_interactions i JOIN assets a ON a.id = i.asset"));
         }
+
+        [Fact]
+        public void SecuritySignsInToTheGateDashboardWhichApprovesAndRefusesItsGatePassRequests()
+        {
+            string cs = DashboardTests.SchoolDb("f_gate");
+            TestDb.Exec($"INSERT INTO users (id, username, password, status, usertype, acc_level) VALUES ('US-7', 'Guard', '{ReturnHash.ComputeHash("pwGuard", "SHA512", null)}', 'Active', 'Security', 1);" +
+                // No screen writes a gate-pass request.
+                "INSERT INTO user_notifications (Id, sender, reciever, subject, message_body, status, route) VALUES ('AN1', 'US-2', 'Security', 'Gate pass: Tendai Moyo', 'Sick, going home', 'Gate Pass Request', 'Student Gate Pass')," +
+                "('AN2', 'US-2', 'Security', 'Gate pass: Rudo Dube', 'Dentist', 'Gate Pass Request', 'Student Gate Pass'), ('AN3', 'US-2', 'Accountant', 'Gate pass: Old Boy', 'Visit', 'Gate Pass Request', 'Student Gate Pass')");
+            using (var answer = new Ui.Answer())
+            {
+                new AppSetting().SaveConnectionStrings("cn", cs);
+                Vals.ThisTerm = null;
+                var login = new Login();
+                Ui.Get<Control>(login, "TxtUsername").Text = "Guard";
+                Ui.Get<Control>(login, "TxtPassword").Text = "pwGuard";
+                Ui.Call(login, "BtnLogin_Click");
+                Assert.True(Ui.Pump(() => Application.OpenForms.OfType<Security>().Any(f => f.Visible)), string.Join("\n", answer.Shown));
+                ServiceTriggar.Stop();
+                var dash = Application.OpenForms.OfType<Security>().Single();
+                Assert.Equal("Online", TestDb.Scalar("SELECT status_activities FROM users WHERE id = 'US-7'"));
+                var grid = Ui.Get<DataGridView>(dash, "DtRequests");
+                Assert.Equal("AN1 Gate pass: Tendai Moyo; AN2 Gate pass: Rudo Dube", Rows(grid, "ID", "subject"));
+                grid.CurrentCell = null;
+                Ui.Call(dash, "BtnReview_Click");
+                foreach (var (row, button) in new[] { (1, "BtnDecline_Click"), (0, "BtnApprove_Click") })
+                {
+                    grid.CurrentCell = grid.Rows[row].Cells["ID"];
+                    WhileOpen<Dialogs.GatePassApproval>(() => Ui.Call(dash, "BtnReview_Click"), approval => Ui.Call(approval, button));
+                }
+                Assert.Equal(0, grid.Rows.Count);
+                Assert.Equal(new[] { "GATE PASS: Please select a gate pass request. OK" }, answer.Shown);
+                DashboardTests.CloseAll();
+            }
+            Assert.Equal("AN1 Approved; AN2 Declined; AN3 Gate Pass Request", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(Id, ' ', status) ORDER BY Id SEPARATOR '; ') FROM user_notifications"));
+        }
     }
 }
