@@ -2234,13 +2234,13 @@ namespace LannoRio.Classes
             }
         }
 
-        internal static bool UpdateGatePass(string query)
+        internal static bool UpdateGatePass(string query, params object[] values)
         {
             bool results = false;
 
             try
             {
-                MySqlCommand cmd = new MySqlCommand(query, connection);
+                MySqlCommand cmd = BindParams(query, values);
                 if (connection.State == ConnectionState.Closed)
                 {
                     connection.Open();

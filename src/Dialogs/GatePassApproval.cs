@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using LannoRio.Classes;
-using MySql.Data.MySqlClient;
 
 namespace LannoRio.Dialogs
 {
@@ -32,23 +31,10 @@ namespace LannoRio.Dialogs
 
         private void SetStatus(string status, bool approved)
         {
-            try
+            if (Functions.UpdateGatePass("UPDATE user_notifications SET `status` = @p0 WHERE ID = @p1", status, request["ID"].ToString()))
             {
-                using (MySqlConnection cn = new MySqlConnection(Vals.conStr))
-                using (MySqlCommand cmd = new MySqlCommand("UPDATE user_notifications SET `status` = @p0 WHERE ID = @p1", cn))
-                {
-                    cmd.Parameters.AddWithValue("@p0", status);
-                    cmd.Parameters.AddWithValue("@p1", request["ID"].ToString());
-                    cn.Open();
-                    cmd.ExecuteNonQuery();
-                }
                 Vals.isApprovedPass = approved;
                 Close();
-            }
-            catch (Exception ex)
-            {
-                Functions.SaveErrorMessage(ex.ToString());
-                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
