@@ -504,3 +504,17 @@ CREATE TABLE banking_details (
   status VARCHAR(30) DEFAULT '',
   title VARCHAR(50) DEFAULT ''
 );
+
+-- visitors: the visitors' book of Screens.Visitors (New_Visitor, All_Visitors), with the fields of New_Visitor_data.
+CREATE TABLE visitors (
+  id INT(11) NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  name VARCHAR(100) DEFAULT '',
+  gender VARCHAR(10) DEFAULT '',
+  idNo VARCHAR(50) DEFAULT '',
+  phone VARCHAR(50) DEFAULT '',
+  address TEXT DEFAULT '',
+  reason TEXT DEFAULT '',
+  time_in DATETIME DEFAULT NULL,
+  time_out DATETIME DEFAULT NULL,
+  added_by VARCHAR(30) DEFAULT ''
+);
