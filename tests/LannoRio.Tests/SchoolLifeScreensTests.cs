@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using LannoRio.Classes;
 using LannoRio.Screens;
 using LannoRio.Screens.Reminders;
+using LannoRio.Screens.Visitors;
 using Xunit;
 
 namespace LannoRio.Tests
@@ -73,6 +74,70 @@ namespace LannoRio.Tests
                 Assert.Equal(new[] { "Call Parents" }, Column(manage, "DtTasks", "Task"));
                 Assert.Equal("Call Parents, Not mine", TestDb.Scalar("SELECT GROUP_CONCAT(name ORDER BY id SEPARATOR ', ') FROM task"));
             }
+        }
+
+        /// <summary>Two visitors signed in with New Visitor, from the User dashboard, after one refused without its fields.</summary>
+        static New_Visitor TwoVisitors(User_Dashboard dash, Ui.Answer answer)
+        {
+            var visitor = Open<New_Visitor>(dash, "newVisitorToolStripMenuItem_Click");
+            Ui.Call(visitor, "BtnSave_Click");
+            foreach (var (name, idNo) in new[] { ("ruth banda", "63-1"), ("Joe Phiri", "63-2") })
+            {
+                foreach (var (field, text) in new[] { ("TxtName", name), ("TxtIdNo", idNo), ("TxtPhone", "0771"), ("TxtAddress", "2 Low Road"), ("TxtReason", "Meeting") })
+                    Ui.Get<TextBox>(visitor, field).Text = text;
+                Ui.Get<ComboBox>(visitor, "CmbGender").SelectedIndex = 1;
+                Ui.Call(visitor, "BtnSave_Click");
+            }
+            Assert.True(Ui.Pump(() => answer.Shown.Count == 3));
+            Assert.Equal(new[] { "ERROR: Please make sure all fields are filled correctly. OK", "SUCCESS: Ruth Banda is signed in. OK", "SUCCESS: Joe Phiri is signed in. OK" }, answer.Shown);
+            return visitor;
+        }
+
+        [Fact]
+        public void NewVisitorSignsVisitorsInAndOut()
+        {
+            DashboardTests.SchoolDb("e2_newvisitor");
+            Vals.recby = "US-1";
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                var visitor = TwoVisitors(dash, answer);
+                Assert.Equal(new[] { "Ruth Banda", "Joe Phiri" }, Column(visitor, "DtVisitors", "Name"));
+                Select(visitor, "DtVisitors", "Name", "Ruth Banda");
+                Ui.Call(visitor, "BtnSignOut_Click");
+                Assert.Equal(new[] { "Joe Phiri" }, Column(visitor, "DtVisitors", "Name"));
+                Assert.Equal("Ruth Banda Female 63-1 2 Low Road Meeting US-1 1", TestDb.Scalar("SELECT CONCAT_WS(' ', name, gender, idNo, address, reason, added_by, time_out IS NOT NULL) FROM visitors WHERE id = 1"));
+            }
+        }
+
+        [Fact]
+        public void AllVisitorsListsTheDaysVisitorsSignsOneOutAndExports()
+        {
+            DashboardTests.SchoolDb("e2_allvisitors");
+            Vals.recby = "US-1";
+            string exports = Vals.ExportsTxtPath;
+            Vals.ExportsTxtPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "e2_visitors_" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(Vals.ExportsTxtPath);
+            try
+            {
+                using (var answer = new Ui.Answer())
+                using (var dash = new User_Dashboard())
+                {
+                    TwoVisitors(dash, answer).Dispose();
+                    TestDb.Exec("UPDATE visitors SET time_in = time_in - INTERVAL 1 DAY WHERE name = 'Joe Phiri'");
+                    var all = Open<All_Visitors>(dash, "allVisitorsToolStripMenuItem_Click");
+                    Assert.Equal(new[] { "Ruth Banda" }, Column(all, "DtVisitors", "Name"));
+                    Ui.Get<DateTimePicker>(all, "DtpDate").Value = DateTime.Today.AddDays(-1);
+                    Assert.Equal(new[] { "Joe Phiri" }, Column(all, "DtVisitors", "Name"));
+                    Select(all, "DtVisitors", "Name", "Joe Phiri");
+                    Ui.Call(all, "BtnSignOut_Click");
+                    Assert.NotEqual("", Column(all, "DtVisitors", "Time Out")[0]);
+                    Ui.Call(all, "BtnExport_Click");
+                    var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(System.IO.File.OpenRead(System.IO.Directory.GetFiles(Vals.ExportsTxtPath).Single())).GetSheetAt(0);
+                    Assert.Equal("Joe Phiri", sheet.GetRow(2).GetCell(1).StringCellValue);
+                }
+            }
+            finally { System.IO.Directory.Delete(Vals.ExportsTxtPath, true); Vals.ExportsTxtPath = exports; }
         }
     }
 }
