@@ -843,9 +843,19 @@ namespace LannoRio.Classes
             return value;
         }
         
-        internal static void Update_Hestels(string FRM, string cmd)
+        /// <summary>Runs the hostel statement cmd with its values bound to @p0, @p1, ... and tells the result under the caller's title FRM.</summary>
+        internal static void Update_Hestels(string FRM, string cmd, params object[] values)
         {
-            
+            try
+            {
+                ExecuteParams(cmd, values);
+                MessageBox.Show("Bed is saved.", FRM, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                SaveErrorMessage(ex.ToString());
+                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         
         internal static string Get_student_balance(string cmd)

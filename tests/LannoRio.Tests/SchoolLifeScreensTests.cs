@@ -139,5 +139,27 @@ namespace LannoRio.Tests
             }
             finally { System.IO.Directory.Delete(Vals.ExportsTxtPath, true); Vals.ExportsTxtPath = exports; }
         }
+
+        [Fact]
+        public void HostelsManagementGivesPupilsBedsAndRefusesATakenBed()
+        {
+            DashboardTests.SchoolDb("e2_hostels");
+            TestDb.Exec("INSERT INTO pupils (Id, Name, Surname, grade, Status) VALUES ('P1', 'Ann', 'Moyo', 'Grade 1', 'Student'), ('P2', 'Ben', 'Dube', 'Grade 2', 'Student')");
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                var hostels = Open<Hostels_Management>(dash, "hostelsManagementToolStripMenuItem_Click");
+                foreach (var (pupil, bed) in new[] { ("Ann Moyo", ""), ("Ann Moyo", "B1"), ("Ben Dube", "B1"), ("Ben Dube", "B2"), ("Ann Moyo", "B3") })
+                {
+                    Select(hostels, "DtBoarders", "Full Name", pupil);
+                    Ui.Get<TextBox>(hostels, "TxtBed").Text = bed;
+                    Ui.Call(hostels, "BtnSave_Click");
+                }
+                Assert.Equal(new[] { "B3", "B2" }, Column(hostels, "DtBoarders", "Bed"));
+                Assert.Equal("P1 B3, P2 B2", TestDb.Scalar("SELECT GROUP_CONCAT(pupilID, ' ', bed ORDER BY pupilID SEPARATOR ', ') FROM studentsrooms"));
+                Assert.True(Ui.Pump(() => answer.Shown.Count == 5));
+                Assert.Equal(new[] { "HOSTELS: Select a pupil and enter the bed. OK", "HOSTELS: Bed is saved. OK", "HOSTELS: Bed B1 is already given to another pupil. OK", "HOSTELS: Bed is saved. OK", "HOSTELS: Bed is saved. OK" }, answer.Shown);
+            }
+        }
     }
 }
