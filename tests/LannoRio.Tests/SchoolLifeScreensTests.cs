@@ -161,5 +161,35 @@ namespace LannoRio.Tests
                 Assert.Equal(new[] { "HOSTELS: Select a pupil and enter the bed. OK", "HOSTELS: Bed is saved. OK", "HOSTELS: Bed B1 is already given to another pupil. OK", "HOSTELS: Bed is saved. OK", "HOSTELS: Bed is saved. OK" }, answer.Shown);
             }
         }
+
+        [Fact]
+        public void NewsLettersSavesLettersForAGradeOrClassAndRemindsTheirWriter()
+        {
+            DashboardTests.SchoolDb("e2_newsletters");
+            Vals.recby = "US-1";
+            TestDb.Exec("INSERT INTO school_level_grade (Id, Name) VALUES (1, 'Primary'), (2, 'Secondary'); INSERT INTO students_level_grade (Name, Category) VALUES ('Grade 1', '1'), ('Form 1', '2');" +
+                "INSERT INTO class (Id, class_name, class_grade) VALUES ('CL1', 'Blue', 'Grade 1'), ('CL2', 'East', 'Form 1')");
+            Functions.GetStudentsGrade();
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                var letters = Open<News_Letters>(dash, "newsLettersToolStripMenuItem_Click");
+                Ui.Call(letters, "BtnSave_Click");
+                foreach (var (title, grade, cls) in new[] { ("Sports Day", "Grade 1", "Blue"), ("Exams", "Form 1", "All") })
+                {
+                    Ui.Get<TextBox>(letters, "TxtTitle").Text = title;
+                    Ui.Get<TextBox>(letters, "TxtDetails").Text = title + " is on Friday.";
+                    Ui.Get<ComboBox>(letters, "CmbGrade").Text = grade;
+                    Ui.Get<ComboBox>(letters, "CmbClass").Text = cls;
+                    Ui.Get<DateTimePicker>(letters, "DtTrigger").Value = DateTime.Today.AddDays(3);
+                    Ui.Call(letters, "BtnSave_Click");
+                }
+                Assert.True(Ui.Pump(() => answer.Shown.Count == 3), string.Join("\n", answer.Shown));
+                Assert.Equal(new[] { "Sports Day", "Exams" }, Column(letters, "DtLetters", "Title"));
+                Assert.Equal("Sports Day CL1 Grade 1 Primary Pending Active; Exams All Form 1 Secondary Pending Active", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', title, target_class, grade, level, progress, status) ORDER BY Id SEPARATOR '; ') FROM newsletter"));
+                Assert.Equal(2L, TestDb.Scalar($"SELECT COUNT(*) FROM user_notifications WHERE reciever = 'US-1' AND type = 'Reminder' AND dt_to_trigga = '{DateTime.Today.AddDays(3):yyyy-MM-dd}'"));
+                Assert.Equal("ERROR: Please make sure all fields are filled correctly. OK", answer.Shown[0]);
+            }
+        }
     }
 }
