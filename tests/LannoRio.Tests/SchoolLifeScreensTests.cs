@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using LannoRio.Classes;
+using LannoRio.E_Learning;
 using LannoRio.Screens;
 using LannoRio.Screens.Reminders;
 using LannoRio.Screens.Visitors;
@@ -189,6 +190,41 @@ namespace LannoRio.Tests
                 Assert.Equal("Sports Day CL1 Grade 1 Primary Pending Active; Exams All Form 1 Secondary Pending Active", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', title, target_class, grade, level, progress, status) ORDER BY Id SEPARATOR '; ') FROM newsletter"));
                 Assert.Equal(2L, TestDb.Scalar($"SELECT COUNT(*) FROM user_notifications WHERE reciever = 'US-1' AND type = 'Reminder' AND dt_to_trigga = '{DateTime.Today.AddDays(3):yyyy-MM-dd}'"));
                 Assert.Equal("ERROR: Please make sure all fields are filled correctly. OK", answer.Shown[0]);
+            }
+        }
+
+        [Fact]
+        public void QuizQuestionsMakesQuizzesAndSavesTheirQuestionsWithAnswers()
+        {
+            DashboardTests.SchoolDb("e2_quiz");
+            Vals.recby = "US-1";
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                var quiz = Open<Quiz_Questions>(dash, "quizManagementToolStripMenuItem_Click");
+                foreach (var (title, time) in new[] { ("Maths", "x"), ("Maths", "30"), ("Science", "20") })
+                {
+                    Ui.Get<TextBox>(quiz, "TxtTitle").Text = title;
+                    Ui.Get<TextBox>(quiz, "TxtQuizTime").Text = time;
+                    Ui.Call(quiz, "BtnNewQuiz_Click");
+                }
+                var quizzes = Ui.Get<ComboBox>(quiz, "CmbQuiz");
+                Assert.Equal(new[] { "Maths", "Science" }, quizzes.Items.Cast<MyQuiz>().Select(q => q.Title));
+                foreach (var (pick, question, correct) in new[] { ("Maths", "2 + 2?", -1), ("Maths", "2 + 2?", 1), ("Science", "Water boils at?", 0) })
+                {
+                    quizzes.SelectedIndex = quizzes.FindStringExact(pick);
+                    Ui.Get<TextBox>(quiz, "TxtQuestion").Text = question;
+                    Ui.Get<TextBox>(quiz, "TxtPoints").Text = "5";
+                    var answers = Ui.Get<DataGridView>(quiz, "DtAnswers");
+                    answers.Rows.Clear();
+                    foreach (var (text, i) in new[] { ("100", 0), ("4", 1) })
+                        answers.Rows.Add(text, i == correct);
+                    Ui.Call(quiz, "BtnSave_Click");
+                }
+                Assert.Equal("Maths 30 US-1: 2 + 2? 5 [{\"Answer\":\"100\",\"Correct\":false},{\"Answer\":\"4\",\"Correct\":true}]; Science 20 US-1: Water boils at? 5 [{\"Answer\":\"100\",\"Correct\":true},{\"Answer\":\"4\",\"Correct\":false}]",
+                    TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(z.Title, ' ', z.quiz_time, ' ', z.addedBy, ': ', q.QuestionText, ' ', q.Points, ' ', q.Question_Answers) ORDER BY q.Id SEPARATOR '; ') FROM quiz_questions q JOIN Quizzes z ON z.QuizID = q.QuizId"));
+                Assert.True(Ui.Pump(() => answer.Shown.Count == 4), string.Join("\n", answer.Shown));
+                Assert.Equal(new[] { "ERROR: Please make sure all fields are filled correctly. OK", "ERROR: Please make sure all fields are filled correctly. OK", "SUCCESS: Question is saved to Maths. OK", "SUCCESS: Question is saved to Science. OK" }, answer.Shown);
             }
         }
     }
