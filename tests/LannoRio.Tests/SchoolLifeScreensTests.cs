@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using LannoRio.Classes;
+using LannoRio.Dashboards;
 using LannoRio.E_Learning;
 using LannoRio.Screens;
 using LannoRio.Screens.Reminders;
@@ -225,6 +226,61 @@ namespace LannoRio.Tests
                     TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(z.Title, ' ', z.quiz_time, ' ', z.addedBy, ': ', q.QuestionText, ' ', q.Points, ' ', q.Question_Answers) ORDER BY q.Id SEPARATOR '; ') FROM quiz_questions q JOIN Quizzes z ON z.QuizID = q.QuizId"));
                 Assert.True(Ui.Pump(() => answer.Shown.Count == 4), string.Join("\n", answer.Shown));
                 Assert.Equal(new[] { "ERROR: Please make sure all fields are filled correctly. OK", "ERROR: Please make sure all fields are filled correctly. OK", "SUCCESS: Question is saved to Maths. OK", "SUCCESS: Question is saved to Science. OK" }, answer.Shown);
+            }
+        }
+
+        [Fact]
+        public void LibraryDashboardOpensForALibraryUserAndIssuesAndReturnsBooks()
+        {
+            string cs = DashboardTests.SchoolDb("e2_library");
+            TestDb.Exec($"INSERT INTO users (id, username, password, status, usertype, acc_level) VALUES ('US-9', 'Lib', '{ReturnHash.ComputeHash("pwLib", "SHA512", null)}', 'Active', 'Library', 5)");
+            using (var answer = new Ui.Answer(DialogResult.OK, "System_Change_Logs"))
+            {
+                new AppSetting().SaveConnectionStrings("cn", cs);
+                var login = new Login();
+                Ui.Get<Control>(login, "TxtUsername").Text = "Lib";
+                Ui.Get<Control>(login, "TxtPassword").Text = "pwLib";
+                Ui.Call(login, "BtnLogin_Click");
+                Assert.True(Ui.Pump(() => Application.OpenForms.OfType<Library>().Any(f => f.Visible)), string.Join("\n", answer.Shown));
+                var library = Application.OpenForms.OfType<Library>().Single();
+                Assert.Equal("Online", TestDb.Scalar("SELECT status_activities FROM users WHERE id = 'US-9'"));
+                foreach (var (title, qty) in new[] { ("Oliver Twist", "x"), ("oliver twist", "2"), ("Atlas", "1") })
+                {
+                    Ui.Get<TextBox>(library, "TxtBookName").Text = title;
+                    Ui.Get<ComboBox>(library, "CmbCategory").Text = "Reading";
+                    Ui.Get<TextBox>(library, "TxtQty").Text = qty;
+                    Ui.Call(library, "BtnSaveBook_Click");
+                }
+                foreach (var name in new[] { "Ann Moyo", "Ben Dube" })
+                {
+                    Ui.Get<TextBox>(library, "TxtMemberName").Text = name;
+                    Ui.Get<ComboBox>(library, "CmbMemberCategory").Text = "Student";
+                    Ui.Call(library, "BtnSaveMember_Click");
+                }
+                Assert.Equal(new[] { "Atlas", "Oliver Twist" }, Column(library, "DtBooks", "Name"));
+                Assert.Equal(new[] { "Ann Moyo", "Ben Dube" }, Column(library, "DtMembers", "Full Name"));
+                foreach (var (book, member) in new[] { ("Atlas", "Ann Moyo"), ("Oliver Twist", "Ben Dube") })
+                {
+                    Ui.Get<ComboBox>(library, "CmbBook").Text = book;
+                    Ui.Get<ComboBox>(library, "CmbMember").Text = member;
+                    Ui.Get<DateTimePicker>(library, "DtpDue").Value = DateTime.Today.AddDays(7);
+                    Ui.Call(library, "BtnIssue_Click");
+                }
+                // Atlas had one copy: it can no longer be issued.
+                Assert.Equal(new[] { "Oliver Twist" }, Ui.Get<ComboBox>(library, "CmbBook").Items.Cast<System.Data.DataRowView>().Select(r => r["name"].ToString()));
+                TestDb.Exec("UPDATE book_movement SET date_to_return = CURDATE() - INTERVAL 1 DAY WHERE borrowed_by = (SELECT Id FROM lib_members WHERE full_name = 'Ann Moyo')");
+                Ui.Call(library, "LoadLibrary");
+                Assert.Equal(new[] { "Atlas Ann Moyo Overdue", "Oliver Twist Ben Dube " }, Ui.Get<DataGridView>(library, "DtIssues").Rows.Cast<DataGridViewRow>().Select(r => $"{r.Cells["Book"].Value} {r.Cells["Member"].Value} {r.Cells["State"].Value}"));
+                Assert.Equal("Books: 1 Members: 2 Issued: 2 Overdue: 1", string.Join(" ", new[] { "LblBooks", "LblMembers", "LblIssued", "LblOverdue" }.Select(l => Ui.Get<Label>(library, l).Text)));
+                Select(library, "DtIssues", "Book", "Atlas");
+                Ui.Call(library, "BtnReturn_Click");
+                Assert.Equal(new[] { "Oliver Twist" }, Column(library, "DtIssues", "Book"));
+                Assert.Equal("Atlas 1, Oliver Twist 1", TestDb.Scalar("SELECT GROUP_CONCAT(name, ' ', Qty ORDER BY name SEPARATOR ', ') FROM lib_book"));
+                Assert.Equal("Reading", TestDb.Scalar("SELECT GROUP_CONCAT(name) FROM bk_category"));
+                Assert.Equal(new[] { "ERROR: Please make sure all fields are filled correctly. OK" }, answer.Shown.Where(m => !m.StartsWith("System Change Logs")));
+                Ui.Call(library, "BtnSignOut_Click");
+                Assert.Equal("Offline", TestDb.Scalar("SELECT status_activities FROM users WHERE id = 'US-9'"));
+                DashboardTests.CloseAll();
             }
         }
     }
