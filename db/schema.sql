@@ -478,6 +478,20 @@ CREATE TABLE products (
   interactions LONGTEXT DEFAULT ''
 );
 
+-- pos_payment_details.rate: DECIMAL(10,10) in AddAllTBLs, which holds no rate of 1 or more; as wide as payment_currency.Rates here.
+CREATE TABLE pos_payment_details (
+  Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  amount_paid DECIMAL(32,2) NOT NULL,
+  buyer_change DECIMAL(32,2) NOT NULL,
+  date_entry DATE NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  status VARCHAR(30) NOT NULL DEFAULT 'Var',
+  added_by VARCHAR(20) NOT NULL,
+  time TIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  reference VARCHAR(20) NOT NULL,
+  currency VARCHAR(20) NOT NULL,
+  rate DECIMAL(32,10) NOT NULL
+);
+
 CREATE TABLE suppliers_invoice (
   id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   supplier VARCHAR(15) DEFAULT '',

@@ -124,11 +124,9 @@ namespace LannoRio.POS
         {
             try
             {
-                // The amounts are in the paying currency the row names. rate is DECIMAL(10,10) NOT NULL in the table as
-                // SqlHelper creates it, which holds rates below 1 only: a rate of 1 or more is saved as 0.
-                decimal rate = Convert.ToDecimal(CmbCurrency.SelectedValue);
+                // The amounts are in the paying currency the row names.
                 return Functions.ExecuteParams("INSERT INTO `pos_payment_details`(`amount_paid`, `buyer_change`, `added_by`, `reference`, `currency`, `rate`) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
-                    paid, change, Vals.recby, Functions.ID_Generator("pos_payment_details", "reference", "POS"), CmbCurrency.Text, rate < 1 ? rate : 0) == 1;
+                    paid, change, Vals.recby, Functions.ID_Generator("pos_payment_details", "reference", "POS"), CmbCurrency.Text, Convert.ToDecimal(CmbCurrency.SelectedValue)) == 1;
             }
             catch (Exception ex)
             {

@@ -78,7 +78,7 @@ namespace LannoRio.Tests
                 };
                 pending.Start();
                 Ui.Call(sale, "BtnPendingSales_Click");
-                Assert.Equal("350.00 8.00 ZAR 0.0000000000", listed);
+                Assert.Equal("350.00 8.00 ZAR 18.0000000000", listed);
             }
         }
     }
