@@ -282,7 +282,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Assets_Mng
 
         private void button1_Click(object sender, EventArgs e)
         {
-            new Assets().Show();
+            new Maintenance.All_Assets("teacher").Show();
         }
 
         private void button2_Click(object sender, EventArgs e)
