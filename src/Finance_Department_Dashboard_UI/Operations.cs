@@ -45,7 +45,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI
 
         public static void get_broken_assets()
         {
-            MySqlDataAdapter adapter = new MySqlDataAdapter(new MySqlCommand("", conn));
+            MySqlDataAdapter adapter = new MySqlDataAdapter(new MySqlCommand("SELECT `id`, `name`, `category`, `qty`, `allocated`, `sub_allocated`, `state`, `asset_condition` FROM `assets` WHERE `state` = 'Broken'", conn));
             DataTable table = new DataTable();
             adapter.Fill(table);
 

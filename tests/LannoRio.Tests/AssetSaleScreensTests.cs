@@ -1,9 +1,13 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using LannoRio.Classes;
 using LannoRio.Dashboards;
+using LannoRio.Finance_Department_Dashboard_UI.Assets_Mng;
+using LannoRio.Maintenance;
 using LannoRio.POS;
+using LannoRio.Screens.Student_FRM.S.T.R;
 using RenbeRio.Screens.Stores;
 using Xunit;
 
@@ -157,6 +161,108 @@ namespace LannoRio.Tests
                 report = Open<POS_Profit_or_Loss>(dash, "profitOrLossToolStripMenuItem_Click");
                 Assert.Equal("Sales: 19.00, Cost of goods received: 25.00, Loss: 6.00", Shown());
                 Assert.Empty(answer.Shown.Where(s => !s.StartsWith("SUCCESS")));
+            }
+        }
+    
+        static readonly string yy = DateTime.Now.ToString("yy");
+
+        /// <summary>A Projector (2, working) and Desks (10, broken), added with New Asset as AST-yy and AST-1yy, and three repair
+        /// requests for them, which the Maintenance dashboard writes.</summary>
+        static void AddAssetsAndRepairRequests(Form dash)
+        {
+            using (var asset = Open<New_Asset>(dash, "newAssetToolStripMenuItem_Click"))
+                foreach (var (name, category, qty, state, place) in new[] { ("Projector", "Electronics", "2", "Working", "Admin Office"), ("Desk", "Furniture", "10", "Broken", "Staff Room") })
+                {
+                    Ui.Get<TextBox>(asset, "txtname").Text = name;
+                    Ui.Get<ComboBox>(asset, "cmbCategory").Text = category;
+                    Ui.Get<TextBox>(asset, "txtavailable").Text = qty;
+                    Ui.Get<TextBox>(asset, "txtBcost").Text = "100";
+                    Ui.Get<TextBox>(asset, "txtDepletionPerc").Text = "10";
+                    Ui.Get<ComboBox>(asset, "cmballocatedIn").Text = place;
+                    Ui.Get<ComboBox>(asset, "cmbstate").Text = state;
+                    Ui.Call(asset, "btnAdd_Click");
+                }
+            TestDb.Exec($"INSERT INTO repair_req_assets (asset, price, req_reason, req_date, req_by, req_state) VALUES ('AST-{yy}', 40, 'Lamp gone', CURDATE(), 'US-2', 'Pending'), " +
+                $"('AST-1{yy}', 15, 'Broken leg', CURDATE(), 'US-2', 'Pending'), ('AST-1{yy}', 5, 'Scratches', CURDATE(), 'US-2', 'Refused')");
+        }
+
+        static string[] Rows(DataGridView grid, params string[] columns) =>
+            grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", columns.Select(c => r.Cells[c].Value))).ToArray();
+
+        [Fact]
+        public void RepairsRequestReportListsTheRequestsOfAStateAndExportsThem()
+        {
+            DashboardTests.SchoolDb("c_repair_report");
+            Vals.recby = "US-1";
+            Vals.ExportsTxtPath = Path.Combine(Path.GetTempPath(), "c_repair_report");
+            if (Directory.Exists(Vals.ExportsTxtPath)) Directory.Delete(Vals.ExportsTxtPath, true);
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                AddAssetsAndRepairRequests(dash);
+                var report = Open<Asset_Rapair_Report>(dash, "repairsRequestReportToolStripMenuItem_Click");
+                var grid = Ui.Get<DataGridView>(report, "DtRepairRequests");
+                Assert.Equal(new[] { "Projector Lamp gone 40.00 Pending", "Desk Broken leg 15.00 Pending", "Desk Scratches 5.00 Refused" }, Rows(grid, "name", "req_reason", "price", "req_state"));
+                Ui.Get<ComboBox>(report, "CmbState").Text = "Refused";
+                Assert.Equal(new[] { "Desk Scratches 5.00 Refused" }, Rows(grid, "name", "req_reason", "price", "req_state"));
+                Ui.Call(report, "BtnExport_Click");
+                Assert.StartsWith("EXPORT: The file is saved in ", answer.Shown.Last());
+            }
+            string file = Directory.GetFiles(Vals.ExportsTxtPath).Single();
+            using (var s = File.OpenRead(file))
+            {
+                var sheet = NPOI.SS.UserModel.WorkbookFactory.Create(s).GetSheetAt(0);
+                Assert.Equal(1, sheet.LastRowNum);
+                Assert.Equal("Scratches", sheet.GetRow(1).Cells.Select(c => c.ToString()).ElementAt(6));
+            }
+            Directory.Delete(Vals.ExportsTxtPath, true);
+        }
+
+        [Fact]
+        public void ApproveRepairRequestApprovesOneAtItsPriceAndRefusesAnother()
+        {
+            DashboardTests.SchoolDb("c_repair_approve");
+            Vals.recby = "US-1";
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                AddAssetsAndRepairRequests(dash);
+                var approve = Open<Approve_Repair_Request>(dash, "approveRepairRequestToolStripMenuItem_Click");
+                var grid = Ui.Get<DataGridView>(approve, "DtRepairRequests");
+                Assert.Equal(new[] { "Projector Lamp gone", "Desk Broken leg" }, Rows(grid, "name", "req_reason"));
+                Ui.Call(approve, "BtnApprove_Click");
+                grid.CurrentCell = grid.Rows[0].Cells["name"];
+                Ui.Get<TextBox>(approve, "TxtPrice").Text = "35";
+                Ui.Call(approve, "BtnApprove_Click");
+                Assert.Equal(new[] { "Desk Broken leg" }, Rows(grid, "name", "req_reason"));
+                Ui.Call(approve, "BtnRefuse_Click");
+                Assert.Empty(Rows(grid, "name"));
+                Assert.Equal(new[] { "APPROVE REPAIR: Enter the price approved for the repair. OK", "SUCCESS: Repair request is approved. OK", "SUCCESS: Repair request is refused. OK" },
+                    answer.Shown.Where(s => !s.StartsWith("SUCCESS: Asset")));
+            }
+            Assert.Equal($"AST-{yy} 35.00 Approved; AST-1{yy} 15.00 Refused; AST-1{yy} 5.00 Refused", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', asset, price, req_state) ORDER BY id SEPARATOR '; ') FROM repair_req_assets"));
+        }
+
+        [Fact]
+        public void AssetsReportListsTheAssetsOrTheBrokenOnesAndTheMovementsOfOne()
+        {
+            DashboardTests.SchoolDb("c_assets_report");
+            Vals.recby = "US-1";
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                AddAssetsAndRepairRequests(dash);
+                // What the Maintenance dashboard reports on an asset, and a delivery of it, which no screen writes.
+                TestDb.Exec($"INSERT INTO asset_interactions (asset, interaction, status_report, Qty, date_reported, added_by, measures_taken, status_to_admin) VALUES ('AST-1{yy}', 'Legs broken', 'Broken', 2, CURDATE(), 'US-2', 'Sent for repair', 'Pending');" +
+                    $"INSERT INTO asset_grv (asset, qty_received, date_received, added_by, status, asset_condition) VALUES ('AST-1{yy}', 10, '{DateTime.Today.AddDays(-5):yyyy-MM-dd}', 'US-1', 'Received', 100)");
+                var report = Open<Assets_Report>(dash, "assetMovementToolStripMenuItem_Click");
+                var assets = Ui.Get<DataGridView>(report, "DtAssets");
+                Assert.Equal(new[] { "Projector 2 Working Admin Office", "Desk 10 Broken Staff Room" }, Rows(assets, "name", "qty", "state", "allocated"));
+                Ui.Get<ComboBox>(report, "CmbState").Text = "Broken";
+                Assert.Equal(new[] { "Desk 10 Broken Staff Room" }, Rows(assets, "name", "qty", "state", "allocated"));
+                Ui.Call(report, "DtAssets_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal(new[] { "Received Received 10 ", "Legs broken Broken 2 Sent for repair" }, Rows(Ui.Get<DataGridView>(report, "DtMovements"), "Movement", "Status", "Qty", "Measures Taken"));
+                Assert.Empty(answer.Shown.Where(s => !s.StartsWith("SUCCESS: Asset")));
             }
         }
     }
