@@ -8,7 +8,6 @@ using LannoRio.Finance_Department_Dashboard_UI.Assets_Mng;
 using LannoRio.Maintenance;
 using LannoRio.POS;
 using LannoRio.Screens.Student_FRM.S.T.R;
-using RenbeRio.Screens.Stores;
 using Xunit;
 
 namespace LannoRio.Tests
@@ -16,31 +15,7 @@ namespace LannoRio.Tests
     /// <summary>Assets, repairs, goods received and the sales reports (issue 32), opened from the Finance dashboard.</summary>
     public class AssetSaleScreensTests
     {
-        static T Open<T>(Form dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
-        /// <summary>Pens (cost 1, price 5) and Paper (cost 1, price 2), 20 of each, added with Add Products from an approved supplier.</summary>
-        static void AddProducts(Form dash)
-        {
-            TestDb.Exec("INSERT INTO dealers_suppliers (name, status, state) VALUES ('Stationers', 'Approved', 'Contracted'); INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZAR', 18)");
-            using (var products = Open<Add_Products>(dash, "productManagementToolStripMenuItem_Click"))
-                foreach (var (name, price) in new[] { ("Pens", "5.00"), ("Paper", "2.00") })
-                {
-                    Ui.Get<TextBox>(products, "TxtName").Text = name;
-                    Ui.Get<ComboBox>(products, "CmbCategory").Text = "Stationery";
-                    Ui.Get<ComboBox>(products, "CmbSupplier").SelectedIndex = 0;
-                    Ui.Get<TextBox>(products, "TxtCost").Text = "1";
-                    Ui.Get<TextBox>(products, "TxtSellingPrice").Text = price;
-                    Ui.Get<TextBox>(products, "TxtQty").Text = "20";
-                    Ui.Get<ComboBox>(products, "CmbStatus").Text = "Active";
-                    Ui.Get<ComboBox>(products, "CmbType").Text = "Product";
-                    Ui.Get<ComboBox>(products, "CmbMeasureType").Text = "Unit(s)";
-                    Ui.Call(products, "BtnInsert_Click");
-                }
-        }
+        static T Open<T>(Form dash, string handler) where T : Form => SaleTests.Open<T>(dash, handler);
 
         /// <summary>Puts the products received on Product Receiving's list.</summary>
         static void Receive(Products_GRV grv, params (string item, string qty, string cost)[] lines)
@@ -58,7 +33,7 @@ namespace LannoRio.Tests
         /// <summary>Sells 3 Pens for USD 15.00 (paid 20) and 2 Paper for ZAR 72.00 (paid 80, at 18) with Make Sale.</summary>
         static void MakeSales(Form dash, Ui.Answer answer)
         {
-            AddProducts(dash);
+            SaleTests.AddProducts(dash);
             using (var sale = Open<Make_Sale>(dash, "makeSaleToolStripMenuItem_Click"))
             {
                 var product = Ui.Get<ComboBox>(sale, "CmbProduct");
@@ -84,7 +59,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new Finance_Dashboard())
             {
-                AddProducts(dash);
+                SaleTests.AddProducts(dash);
                 var grv = Open<Products_GRV>(dash, "toolStripMenuItem1_Click");
                 var product = Ui.Get<ComboBox>(grv, "CmbProduct");
                 Assert.Equal(1, Ui.Get<ComboBox>(grv, "CmbSupplier").Items.Count);

@@ -11,10 +11,30 @@ namespace LannoRio.Tests
     /// <summary>Point of sale (issue 26): Make Sale, opened from the Finance dashboard, sells products made with Add Products.</summary>
     public class SaleTests
     {
-        static T Open<T>(Form dash, string handler) where T : Form
+        internal static T Open<T>(Form dash, string handler) where T : Form
         {
             Ui.Call(dash, handler);
             return Application.OpenForms.OfType<T>().Single();
+        }
+
+        /// <summary>Pens (cost 1, price 5) and Paper (cost 1, price 2), 20 of each, added with Add Products from an approved supplier; USD at 1 and ZAR at 18.</summary>
+        internal static void AddProducts(Form dash)
+        {
+            TestDb.Exec("INSERT INTO dealers_suppliers (name, status, state) VALUES ('Stationers', 'Approved', 'Contracted'); INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZAR', 18)");
+            using (var products = Open<Add_Products>(dash, "productManagementToolStripMenuItem_Click"))
+                foreach (var (name, price) in new[] { ("Pens", "5.00"), ("Paper", "2.00") })
+                {
+                    Ui.Get<TextBox>(products, "TxtName").Text = name;
+                    Ui.Get<ComboBox>(products, "CmbCategory").Text = "Stationery";
+                    Ui.Get<ComboBox>(products, "CmbSupplier").SelectedIndex = 0;
+                    Ui.Get<TextBox>(products, "TxtCost").Text = "1";
+                    Ui.Get<TextBox>(products, "TxtSellingPrice").Text = price;
+                    Ui.Get<TextBox>(products, "TxtQty").Text = "20";
+                    Ui.Get<ComboBox>(products, "CmbStatus").Text = "Active";
+                    Ui.Get<ComboBox>(products, "CmbType").Text = "Product";
+                    Ui.Get<ComboBox>(products, "CmbMeasureType").Text = "Unit(s)";
+                    Ui.Call(products, "BtnInsert_Click");
+                }
         }
 
         [Fact]
@@ -22,24 +42,10 @@ namespace LannoRio.Tests
         {
             DashboardTests.SchoolDb("sale_make");
             Vals.recby = "US-1";
-            TestDb.Exec("INSERT INTO dealers_suppliers (name, status, state) VALUES ('Stationers', 'Approved', 'Contracted'); INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZAR', 18)");
             using (var answer = new Ui.Answer())
             using (var dash = new Finance_Dashboard())
             {
-                using (var products = Open<Add_Products>(dash, "productManagementToolStripMenuItem_Click"))
-                    foreach (var (name, price) in new[] { ("Pens", "5.00"), ("Paper", "2.00") })
-                    {
-                        Ui.Get<TextBox>(products, "TxtName").Text = name;
-                        Ui.Get<ComboBox>(products, "CmbCategory").Text = "Stationery";
-                        Ui.Get<ComboBox>(products, "CmbSupplier").SelectedIndex = 0;
-                        Ui.Get<TextBox>(products, "TxtCost").Text = "1";
-                        Ui.Get<TextBox>(products, "TxtSellingPrice").Text = price;
-                        Ui.Get<TextBox>(products, "TxtQty").Text = "20";
-                        Ui.Get<ComboBox>(products, "CmbStatus").Text = "Active";
-                        Ui.Get<ComboBox>(products, "CmbType").Text = "Product";
-                        Ui.Get<ComboBox>(products, "CmbMeasureType").Text = "Unit(s)";
-                        Ui.Call(products, "BtnInsert_Click");
-                    }
+                AddProducts(dash);
                 var sale = Open<Make_Sale>(dash, "makeSaleToolStripMenuItem_Click");
                 var product = Ui.Get<ComboBox>(sale, "CmbProduct");
                 var currency = Ui.Get<ComboBox>(sale, "CmbCurrency");
