@@ -1,0 +1,66 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using LannoRio.Classes;
+using LannoRio.E_Sports;
+using Xunit;
+using SportsDashboard = LannoRio.Dashboards.E_Sports;
+
+namespace LannoRio.Tests
+{
+    /// <summary>The sports screens (issue 34) opened from the Sports dashboard's menus: teams, their pupils, competitions, events, participants and scores.</summary>
+    public class SportsScreensTests
+    {
+        static T Open<T>(Form dash, string handler) where T : Form
+        {
+            Ui.Call(dash, handler);
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        static string[] Rows(DataGridView grid, params string[] columns) =>
+            grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", columns.Select(c => r.Cells[c].FormattedValue))).ToArray();
+
+        static void Click(DataGridView grid, int row, string handler)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[1];
+            Ui.Call(grid.FindForm(), handler, null, null);
+        }
+
+        /// <summary>Saves a team through Manage Teams/Houses as a user fills it in.</summary>
+        static void SaveTeam(Form teams, string name, string moto, string type, string colour)
+        {
+            Ui.Get<TextBox>(teams, "TxtName").Text = name;
+            Ui.Get<TextBox>(teams, "TxtMoto").Text = moto;
+            Ui.Get<ComboBox>(teams, "CmbType").Text = type;
+            Ui.Get<ComboBox>(teams, "CmbColor").Text = colour;
+            Ui.Call(teams, "BtnUpdate_Click");
+        }
+
+        [Fact]
+        public void TeamsSavesEditsAndDeletesHousesAndRefusesOneWithNoNameOrANameTaken()
+        {
+            DashboardTests.SchoolDb("e1_teams");
+            Vals.recby = "US-1";
+            using (var answer = new Ui.Answer(DialogResult.Yes))
+            using (var dash = new SportsDashboard())
+            {
+                var teams = Open<Teams>(dash, "AssignStudentToolStripMenuItem_Click");
+                SaveTeam(teams, "", "Onward", "House", "Red");
+                Assert.Equal("Team name is required.", Ui.Get<ErrorProvider>(teams, "errorProvider1").GetError(Ui.Get<Control>(teams, "TxtName")));
+                SaveTeam(teams, "Lions", "Onward", "House", "Red");
+                SaveTeam(teams, "Eagles", "Upward", "House", "Blue");
+                SaveTeam(teams, "Lions", "Again", "Team", "Green");
+                var list = Ui.Get<DataGridView>(teams, "TeamsList");
+                Assert.Equal(new[] { "Eagles Upward House Blue", "Lions Onward House Red" }, Rows(list, "Name", "Moto", "Type", "Colour"));
+                Click(list, 1, "TeamsList_CellClick");
+                Assert.Equal("Onward", Ui.Get<TextBox>(teams, "TxtMoto").Text);
+                SaveTeam(teams, "Lions", "Roar", "House", "Yellow");
+                Click(list, 0, "TeamsList_CellClick");
+                Ui.Call(teams, "BtnDelete_Click");
+                Assert.Equal(new[] { "SUCCESS: Team information was successfully added OK", "SUCCESS: Team information was successfully added OK", "WARNING: Team is already added. OK",
+                    "SUCCESS: Team information was successfully updated OK", "WARNING: Delete the team Eagles? Yes No" }, answer.Shown);
+            }
+            Assert.Equal("Lions Roar House Yellow US-1", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', name, moto, type, color, added_by)) FROM teams"));
+        }
+    }
+}
