@@ -36,6 +36,17 @@ namespace LannoRio.Tests
             Ui.Call(teams, "BtnUpdate_Click");
         }
 
+        /// <summary>Saves a competition through Manage Competition as a user fills it in.</summary>
+        static void SaveCompetition(Form form, string name, string venue, string start, string end)
+        {
+            Ui.Get<TextBox>(form, "TxtName").Text = name;
+            Ui.Get<TextBox>(form, "TxtVenue").Text = venue;
+            Ui.Get<TextBox>(form, "TxtAddress").Text = "1 Field Road";
+            Ui.Get<DateTimePicker>(form, "DtStart").Value = System.DateTime.Parse(start);
+            Ui.Get<DateTimePicker>(form, "DtEnd").Value = System.DateTime.Parse(end);
+            Ui.Call(form, "BtnUpdate_Click");
+        }
+
         [Fact]
         public void TeamsSavesEditsAndDeletesHousesAndRefusesOneWithNoNameOrANameTaken()
         {
@@ -61,6 +72,30 @@ namespace LannoRio.Tests
                     "SUCCESS: Team information was successfully updated OK", "WARNING: Delete the team Eagles? Yes No" }, answer.Shown);
             }
             Assert.Equal("Lions Roar House Yellow US-1", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', name, moto, type, color, added_by)) FROM teams"));
+        }
+
+        [Fact]
+        public void ManageCompetitionSavesAndEditsCompetitionsAndRefusesOneEndingBeforeItStarts()
+        {
+            DashboardTests.SchoolDb("e1_competitions");
+            Vals.recby = "US-1";
+            using (var answer = new Ui.Answer())
+            using (var dash = new SportsDashboard())
+            {
+                var form = Open<E_Sports.School_Sports.Manage_Competitions>(dash, "AddTextbookToolStripMenuItem1_Click");
+                SaveCompetition(form, "Athletics Day", "Main Field", "2026-03-10", "2026-03-09");
+                Assert.Equal("The competition cannot end before it starts.", Ui.Get<ErrorProvider>(form, "errorProvider1").GetError(Ui.Get<Control>(form, "DtEnd")));
+                SaveCompetition(form, "Athletics Day", "Main Field", "2026-03-10", "2026-03-11");
+                SaveCompetition(form, "Swimming Gala", "Pool", "2026-02-01", "2026-02-01");
+                var list = Ui.Get<DataGridView>(form, "CompetitionsList");
+                Click(list, 1, "CompetitionsList_CellClick");
+                Assert.Equal("Pool", Ui.Get<TextBox>(form, "TxtVenue").Text);
+                Ui.Get<ComboBox>(form, "CmbStatus").Text = "Closed";
+                Ui.Call(form, "BtnUpdate_Click");
+                Assert.Equal(new[] { "Athletics Day Main Field Active", "Swimming Gala Pool Closed" }, Rows(list, "Name", "Venue", "Status"));
+                Assert.Equal(new[] { "SUCCESS", "SUCCESS", "SUCCESS" }, answer.Shown.Select(s => s.Split(':')[0]));
+            }
+            Assert.Equal("Athletics Day Inter-House 2026-03-10 2026-03-11 US-1", TestDb.Scalar("SELECT CONCAT_WS(' ', name, type, start_date, end_date, added_by) FROM competitions WHERE venue = 'Main Field'"));
         }
     }
 }
