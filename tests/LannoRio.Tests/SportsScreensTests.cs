@@ -47,6 +47,36 @@ namespace LannoRio.Tests
             Ui.Call(form, "BtnUpdate_Click");
         }
 
+        /// <summary>A school with two classes of pupils and, made through Manage Teams/Houses, the houses Lions and Eagles.</summary>
+        static SportsDashboard SchoolWithHouses(string db)
+        {
+            DashboardTests.SchoolDb(db);
+            Vals.recby = "US-1";
+            TestDb.Exec("INSERT INTO class (Id, class_name, state) VALUES ('CL1', 'Blue', 'Available'), ('CL2', 'Red', 'Available');" +
+                "INSERT INTO pupils (Id, Name, Surname, Gender, dob, grade, Class, Status, State) VALUES ('P1', 'Ann', 'Moyo', 'Female', '2015-01-02', 'Grade 1', 'CL1', 'Student', 'Active')," +
+                "('P2', 'Ben', 'Dube', 'Male', '2015-03-04', 'Grade 1', 'CL1', 'Student', 'Active'), ('P3', 'Cy', 'Ncube', 'Male', '2014-05-06', 'Grade 2', 'CL2', 'Student', 'Active')");
+            var dash = new SportsDashboard();
+            using (new Ui.Answer())
+            using (var teams = Open<Teams>(dash, "AssignStudentToolStripMenuItem_Click"))
+            {
+                SaveTeam(teams, "Lions", "Roar", "House", "Red");
+                SaveTeam(teams, "Eagles", "Soar", "House", "Blue");
+            }
+            return dash;
+        }
+
+        /// <summary>Ticks the class's pupils given in Assign Students and assigns them to the team.</summary>
+        static Form Assign(Form dash, string cls, string team, params string[] pupils)
+        {
+            var form = Open<E_Sports.School_Sports.Assign_Students_To_Team>(dash, "AssignStudentsToolStripMenuItem_Click");
+            Ui.Get<ComboBox>(form, "CmbClass").SelectedValue = cls;
+            Ui.Get<ComboBox>(form, "CmbTeam").Text = team;
+            foreach (DataGridViewRow row in Ui.Get<DataGridView>(form, "StudentsList").Rows)
+                row.Cells["Select"].Value = pupils.Contains(row.Cells["Id"].Value.ToString());
+            Ui.Call(form, "BtnAssign_Click");
+            return form;
+        }
+
         [Fact]
         public void TeamsSavesEditsAndDeletesHousesAndRefusesOneWithNoNameOrANameTaken()
         {
@@ -96,6 +126,23 @@ namespace LannoRio.Tests
                 Assert.Equal(new[] { "SUCCESS", "SUCCESS", "SUCCESS" }, answer.Shown.Select(s => s.Split(':')[0]));
             }
             Assert.Equal("Athletics Day Inter-House 2026-03-10 2026-03-11 US-1", TestDb.Scalar("SELECT CONCAT_WS(' ', name, type, start_date, end_date, added_by) FROM competitions WHERE venue = 'Main Field'"));
+        }
+
+        [Fact]
+        public void AssignStudentsPutsTheTickedPupilsOfAClassInAHouseAndRefusesWithNoTeamOrNoPupilTicked()
+        {
+            using (var dash = SchoolWithHouses("e1_assign"))
+            using (var answer = new Ui.Answer())
+            {
+                var form = Assign(dash, "CL1", "", "P1");
+                Assert.Equal("Team is required.", Ui.Get<ErrorProvider>(form, "errorProvider1").GetError(Ui.Get<Control>(form, "CmbTeam")));
+                Assign(dash, "CL1", "Lions");
+                Assign(dash, "CL1", "Lions", "P1", "P2");
+                Assign(dash, "CL2", "Eagles", "P3");
+                Assert.Equal(new[] { "Cy Ncube Eagles" }, Rows(Ui.Get<DataGridView>(form, "StudentsList"), "Student", "House/Team"));
+                Assert.Equal(new[] { "WARNING: Tick the pupils to assign first. OK", "SUCCESS: 2 pupil(s) assigned to Lions OK", "SUCCESS: 1 pupil(s) assigned to Eagles OK" }, answer.Shown);
+            }
+            Assert.Equal("P1 Lions, P2 Lions, P3 Eagles", TestDb.Scalar("SELECT GROUP_CONCAT(pupils.Id, ' ', teams.name ORDER BY pupils.Id SEPARATOR ', ') FROM pupils JOIN teams ON teams.Id = pupils.house_team"));
         }
     }
 }
