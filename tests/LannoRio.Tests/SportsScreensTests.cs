@@ -77,6 +77,27 @@ namespace LannoRio.Tests
             return form;
         }
 
+        /// <summary>Saves competitions through Manage Competition and enters the teams given into the first through Assign Teams.</summary>
+        static Form EnterTeams(Form dash, params string[] teams)
+        {
+            using (new Ui.Answer())
+            {
+                using (var competitions = Open<E_Sports.School_Sports.Manage_Competitions>(dash, "AddTextbookToolStripMenuItem1_Click"))
+                {
+                    SaveCompetition(competitions, "Athletics Day", "Main Field", "2026-03-10", "2026-03-11");
+                    SaveCompetition(competitions, "Swimming Gala", "Pool", "2026-02-01", "2026-02-01");
+                }
+                var form = Open<E_Sports.School_Sports.Assign_Teams>(dash, "DispatchBooksToolStripMenuItem1_Click");
+                Ui.Get<ComboBox>(form, "CmbCompetition").Text = "Athletics Day";
+                foreach (var team in teams)
+                {
+                    Ui.Get<ComboBox>(form, "CmbTeam").Text = team;
+                    Ui.Call(form, "BtnAdd_Click");
+                }
+                return form;
+            }
+        }
+
         [Fact]
         public void TeamsSavesEditsAndDeletesHousesAndRefusesOneWithNoNameOrANameTaken()
         {
@@ -143,6 +164,22 @@ namespace LannoRio.Tests
                 Assert.Equal(new[] { "WARNING: Tick the pupils to assign first. OK", "SUCCESS: 2 pupil(s) assigned to Lions OK", "SUCCESS: 1 pupil(s) assigned to Eagles OK" }, answer.Shown);
             }
             Assert.Equal("P1 Lions, P2 Lions, P3 Eagles", TestDb.Scalar("SELECT GROUP_CONCAT(pupils.Id, ' ', teams.name ORDER BY pupils.Id SEPARATOR ', ') FROM pupils JOIN teams ON teams.Id = pupils.house_team"));
+        }
+
+        [Fact]
+        public void AssignTeamsEntersHousesIntoACompetitionOnceEach()
+        {
+            using (var dash = SchoolWithHouses("e1_entries"))
+            using (var answer = new Ui.Answer())
+            {
+                var form = EnterTeams(dash, "Lions", "Eagles");
+                Ui.Call(form, "BtnAdd_Click");
+                Assert.Equal(new[] { "Eagles House Blue US-1", "Lions House Red US-1" }, Rows(Ui.Get<DataGridView>(form, "TeamsList"), "Team", "Type", "Colour", "Added By"));
+                Ui.Get<ComboBox>(form, "CmbCompetition").Text = "Swimming Gala";
+                Assert.Equal(0, Ui.Get<DataGridView>(form, "TeamsList").Rows.Count);
+                Assert.Equal(new[] { "SUCCESS: Lions was successfully added to Athletics Day OK", "SUCCESS: Eagles was successfully added to Athletics Day OK",
+                    "WARNING: Eagles is already in this competition. OK" }, answer.Shown.Skip(2));
+            }
         }
     }
 }
