@@ -98,6 +98,16 @@ namespace LannoRio.Tests
             }
         }
 
+        /// <summary>Saves an event of the competition chosen in Competition Events as a user fills it in.</summary>
+        static void SaveEvent(Form form, string name, string points, string participants, string perTeam)
+        {
+            Ui.Get<TextBox>(form, "TxtEventName").Text = name;
+            Ui.Get<TextBox>(form, "TxtPoint").Text = points;
+            Ui.Get<TextBox>(form, "TxtParticipants").Text = participants;
+            Ui.Get<TextBox>(form, "TxtPerTeam").Text = perTeam;
+            Ui.Call(form, "BtnUpdate_Click");
+        }
+
         [Fact]
         public void TeamsSavesEditsAndDeletesHousesAndRefusesOneWithNoNameOrANameTaken()
         {
@@ -179,6 +189,31 @@ namespace LannoRio.Tests
                 Assert.Equal(0, Ui.Get<DataGridView>(form, "TeamsList").Rows.Count);
                 Assert.Equal(new[] { "SUCCESS: Lions was successfully added to Athletics Day OK", "SUCCESS: Eagles was successfully added to Athletics Day OK",
                     "WARNING: Eagles is already in this competition. OK" }, answer.Shown.Skip(2));
+            }
+        }
+
+        [Fact]
+        public void CompetitionEventsSavesAndEditsACompetitionsEventsAndRefusesPointsThatAreNoNumber()
+        {
+            using (var dash = SchoolWithHouses("e1_events"))
+            using (var answer = new Ui.Answer())
+            {
+                EnterTeams(dash).Dispose();
+                var form = Open<E_Sports.School_Sports.Competitions_Events>(dash, "EventsToolStripMenuItem1_Click");
+                Ui.Get<ComboBox>(form, "CmbCompetition").Text = "Athletics Day";
+                SaveEvent(form, "100m", "ten", "8", "2");
+                Assert.Equal("Please provide a whole number.", Ui.Get<ErrorProvider>(form, "errorProvider1").GetError(Ui.Get<Control>(form, "TxtPoint")));
+                SaveEvent(form, "100m", "10", "8", "2");
+                Ui.Get<ComboBox>(form, "CmbAgeGroup").Text = "Open";
+                SaveEvent(form, "Long Jump", "5", "4", "1");
+                var list = Ui.Get<DataGridView>(form, "EventsList");
+                Click(list, 0, "EventsList_CellClick");
+                SaveEvent(form, "100m", "12", "8", "2");
+                Assert.Equal(new[] { "100m Under 9 12 8 2", "Long Jump Open 5 4 1" }, Rows(list, "Event", "Age Group", "Points", "Participants", "Per Team"));
+                Ui.Get<ComboBox>(form, "CmbCompetition").Text = "Swimming Gala";
+                Assert.Equal(0, list.Rows.Count);
+                Assert.Equal(new[] { "Event information was successfully added", "Event information was successfully added", "Event information was successfully updated" },
+                    answer.Shown.Where(s => s.Contains("Event")).Select(s => s.Substring(9, s.Length - 12)));
             }
         }
     }
