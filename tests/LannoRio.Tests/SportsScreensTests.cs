@@ -108,6 +108,37 @@ namespace LannoRio.Tests
             Ui.Call(form, "BtnUpdate_Click");
         }
 
+        /// <summary>Houses with their pupils (Ann and Ben in Lions, Cy in Eagles), both entered into Athletics Day, which has the events 100m (10 points, 2 runners, 1 a house) and Long Jump.</summary>
+        static SportsDashboard SportsDay(string db)
+        {
+            var dash = SchoolWithHouses(db);
+            using (new Ui.Answer())
+            {
+                Assign(dash, "CL1", "Lions", "P1", "P2").Dispose();
+                Assign(dash, "CL2", "Eagles", "P3").Dispose();
+                EnterTeams(dash, "Lions", "Eagles").Dispose();
+                using (var events = Open<E_Sports.School_Sports.Competitions_Events>(dash, "EventsToolStripMenuItem1_Click"))
+                {
+                    SaveEvent(events, "100m", "10", "2", "1");
+                    SaveEvent(events, "Long Jump", "5", "4", "2");
+                }
+            }
+            return dash;
+        }
+
+        /// <summary>Enters each pupil (shown as "name - house") into the event through Event Participants.</summary>
+        static Form EnterPupils(Form dash, string sportEvent, params string[] pupils)
+        {
+            var form = Open<E_Sports.School_Sports.Event_Participants>(dash, "EventParticipantsToolStripMenuItem1_Click");
+            Ui.Get<ComboBox>(form, "CmbEvent").Text = sportEvent;
+            foreach (var pupil in pupils)
+            {
+                Ui.Get<ComboBox>(form, "CmbStudent").Text = pupil;
+                Ui.Call(form, "BtnAdd_Click");
+            }
+            return form;
+        }
+
         [Fact]
         public void TeamsSavesEditsAndDeletesHousesAndRefusesOneWithNoNameOrANameTaken()
         {
@@ -215,6 +246,22 @@ namespace LannoRio.Tests
                 Assert.Equal(new[] { "Event information was successfully added", "Event information was successfully added", "Event information was successfully updated" },
                     answer.Shown.Where(s => s.Contains("Event")).Select(s => s.Substring(9, s.Length - 12)));
             }
+        }
+
+        [Fact]
+        public void EventParticipantsEntersPupilsOfTheTeamsInTheCompetitionWithinTheEventsNumbers()
+        {
+            using (var dash = SportsDay("e1_participants"))
+            using (var answer = new Ui.Answer())
+            {
+                var form = EnterPupils(dash, "100m (Under 9)", "Ann Moyo - Lions", "Ben Dube - Lions", "Ann Moyo - Lions", "Cy Ncube - Eagles");
+                var students = Ui.Get<ComboBox>(form, "CmbStudent");
+                Assert.Equal(new[] { "Ann Moyo - Lions", "Ben Dube - Lions", "Cy Ncube - Eagles" }, students.Items.Cast<object>().Select(students.GetItemText));
+                Assert.Equal(new[] { "Ann Moyo Lions 0", "Cy Ncube Eagles 0" }, Rows(Ui.Get<DataGridView>(form, "ParticipantsList"), "Student", "Team", "Points"));
+                Assert.Equal(new[] { "SUCCESS: Participant was successfully added OK", "WARNING: Lions already has 1 participant(s) in this event. OK",
+                    "WARNING: The student is already in this event. OK", "SUCCESS: Participant was successfully added OK" }, answer.Shown);
+            }
+            Assert.Equal("P1 P3", TestDb.Scalar("SELECT GROUP_CONCAT(participant ORDER BY participant SEPARATOR ' ') FROM event_participants"));
         }
     }
 }
