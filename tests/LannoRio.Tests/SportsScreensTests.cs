@@ -263,5 +263,32 @@ namespace LannoRio.Tests
             }
             Assert.Equal("P1 P3", TestDb.Scalar("SELECT GROUP_CONCAT(participant ORDER BY participant SEPARATOR ' ') FROM event_participants"));
         }
+
+        [Fact]
+        public void LocalScoresRecordsEachParticipantsPointsAndTotalsThemByHouseRefusingPointsAboveTheEvents()
+        {
+            using (var dash = SportsDay("e1_scores"))
+            {
+                using (new Ui.Answer())
+                {
+                    EnterPupils(dash, "100m (Under 9)", "Ann Moyo - Lions", "Cy Ncube - Eagles").Dispose();
+                    EnterPupils(dash, "Long Jump (Under 9)", "Ann Moyo - Lions", "Ben Dube - Lions").Dispose();
+                }
+                using (var answer = new Ui.Answer())
+                {
+                    var form = Open<E_Sports.School_Sports.Local_Scores>(dash, "LocalEventToolStripMenuItem_Click");
+                    var sheet = Ui.Get<DataGridView>(form, "DGVParticipants");
+                    foreach (var (sportEvent, points) in new[] { ("100m (Under 9)", new[] { "10", "11" }), ("100m (Under 9)", new[] { "10", "6" }), ("Long Jump (Under 9)", new[] { "5", "3" }) })
+                    {
+                        Ui.Get<ComboBox>(form, "CmbEvent").Text = sportEvent;
+                        for (int i = 0; i < points.Length; i++) sheet.Rows[i].Cells["Column5"].Value = points[i];
+                        Ui.Call(form, "BtnSave_Click");
+                    }
+                    Assert.Equal(new[] { "Ann Moyo Lions Long Jump (Under 9) Female 5", "Ben Dube Lions Long Jump (Under 9) Male 3" }, Rows(sheet, "Column1", "Column2", "Column3", "Column4", "Column5"));
+                    Assert.Equal(new[] { "Lions 18", "Eagles 6" }, Rows(Ui.Get<DataGridView>(form, "DGVTeams"), "Team", "Points"));
+                    Assert.Equal(new[] { "WARNING: The points of Cy Ncube must be a whole number from 0 to 10. OK", "SUCCESS: Scores were successfully saved OK", "SUCCESS: Scores were successfully saved OK" }, answer.Shown);
+                }
+            }
+        }
     }
 }
