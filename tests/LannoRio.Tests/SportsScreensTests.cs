@@ -290,5 +290,58 @@ namespace LannoRio.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ManageStudentsSportsProfileShowsThePupilsHouseBmiEventsWithPointsAndPracticals()
+        {
+            using (var dash = SportsDay("e1_profile"))
+            {
+                using (new Ui.Answer())
+                {
+                    EnterPupils(dash, "100m (Under 9)", "Ann Moyo - Lions").Dispose();
+                    EnterPupils(dash, "Long Jump (Under 9)", "Ann Moyo - Lions", "Ben Dube - Lions").Dispose();
+                    using (var scores = Open<E_Sports.School_Sports.Local_Scores>(dash, "LocalEventToolStripMenuItem_Click"))
+                    {
+                        Ui.Get<ComboBox>(scores, "CmbEvent").Text = "Long Jump (Under 9)";
+                        Ui.Get<DataGridView>(scores, "DGVParticipants").Rows[0].Cells["Column5"].Value = "4";
+                        Ui.Call(scores, "BtnSave_Click");
+                    }
+                    using (var bmi = Open<BMI_Infor>(dash, "ScoreBoardToolStripMenuItem_Click"))
+                    {
+                        var students = Ui.Get<ComboBox>(bmi, "cmbStudent");
+                        students.SelectedIndex = students.FindStringExact("Ann Moyo");
+                        foreach (var (box, value) in new[] { ("TxtHeight", "1.60"), ("TxtWeight", "64"), ("TxtTriceps", "12"), ("TxtCalf", "14") })
+                            Ui.Get<Control>(bmi, box).Text = value;
+                        Ui.Call(bmi, "BtnUpdate_Click");
+                    }
+                }
+                TestDb.Exec("INSERT INTO practical_mng (student, practical, status, added_by, date_added) VALUES ('P1', 'Swimming', 'Passed', 'US-1', '2026-02-01')");
+                string[] shown = null;
+                var profile = new Timer { Interval = 100 };
+                profile.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<Student_Profile>().FirstOrDefault();
+                    if (form == null || Ui.Get<DataGridView>(form, "EventsList").Rows.Count == 0) return;
+                    profile.Stop();
+                    shown = new[] { Ui.Get<Label>(form, "LblName").Text, Ui.Get<Label>(form, "LblHouse").Text, Ui.Get<Label>(form, "LblPoints").Text }
+                        .Concat(Rows(Ui.Get<DataGridView>(form, "BmiList"), "Height", "Weight", "BMI", "Comment"))
+                        .Concat(Rows(Ui.Get<DataGridView>(form, "EventsList"), "Competition", "Event", "Points"))
+                        .Concat(Rows(Ui.Get<DataGridView>(form, "PracticalsList"), "Practical", "Status")).ToArray();
+                    form.Close();
+                };
+                using (var answer = new Ui.Answer())
+                using (var users = new Screens.User_Dashboard())
+                {
+                    var manage = Open<Screens.ManageStudent>(users, "manageStudentsToolStripMenuItem_Click");
+                    var list = Ui.Get<DataGridView>(manage, "DTstudentsList");
+                    list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Id"].Value.ToString() == "P1").Cells["Name"];
+                    Ui.Call(manage, "StudentsList_CellContentClick", null, null);
+                    profile.Start();
+                    Ui.Call(manage, "guna2Button2_Click");
+                    Assert.Empty(answer.Shown);
+                }
+                Assert.Equal(new[] { "Ann Moyo", "House/Team: Lions", "Points earned: 4", "1.60 64.00 25.00 Over Weight", "Athletics Day 100m 0", "Athletics Day Long Jump 4", "Swimming Passed" }, shown);
+            }
+        }
     }
 }

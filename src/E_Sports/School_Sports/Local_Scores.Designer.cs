@@ -36,11 +36,9 @@ namespace LannoRio.E_Sports.School_Sports
             Column5 = new DataGridViewTextBoxColumn();
             Column6 = new DataGridViewTextBoxColumn();
             DGVTeams = new Guna.UI2.WinForms.Guna2DataGridView();
-            errorProvider1 = new ErrorProvider(components);
             guna2Panel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)DGVParticipants).BeginInit();
             ((System.ComponentModel.ISupportInitialize)DGVTeams).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)errorProvider1).BeginInit();
             SuspendLayout();
             // 
             // guna2Panel2
@@ -168,10 +166,6 @@ namespace LannoRio.E_Sports.School_Sports
             DGVTeams.Size = new Size(244, 490);
             DGVTeams.TabIndex = 5;
             // 
-            // errorProvider1
-            // 
-            errorProvider1.ContainerControl = this;
-            // 
             // Local_Scores
             // 
             AutoScaleDimensions = new SizeF(6F, 13F);
@@ -189,7 +183,6 @@ namespace LannoRio.E_Sports.School_Sports
             guna2Panel2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)DGVParticipants).EndInit();
             ((System.ComponentModel.ISupportInitialize)DGVTeams).EndInit();
-            ((System.ComponentModel.ISupportInitialize)errorProvider1).EndInit();
             ResumeLayout(false);
             PerformLayout();
         }
@@ -209,6 +202,5 @@ namespace LannoRio.E_Sports.School_Sports
         private DataGridViewTextBoxColumn Column5;
         private DataGridViewTextBoxColumn Column6;
         private Guna.UI2.WinForms.Guna2DataGridView DGVTeams;
-        private ErrorProvider errorProvider1;
     }
 }
