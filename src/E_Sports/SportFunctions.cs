@@ -10,6 +10,16 @@ namespace LannoRio.E_Sports
     static class SportFunctions
     {
         /// <summary>
+        /// Lists the rows of an Id and name query in a sports screen's combo, showing the name and giving the Id.
+        /// </summary>
+        internal static void FillCombo(ComboBox combo, string sql, params object[] values)
+        {
+            combo.DisplayMember = "name";
+            combo.ValueMember = "Id";
+            combo.DataSource = Funct.ListParams(sql, values);
+        }
+
+        /// <summary>
         /// Weight divided by height squared. For example, weight "70" and height "1.75" give 70 /
         /// 3.0625 = 22.857, returned as "22.86". Empty input returns "". Unparsable input or a zero
         /// height is logged and also returns "".

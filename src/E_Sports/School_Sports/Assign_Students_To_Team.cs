@@ -21,13 +21,9 @@ namespace LannoRio.E_Sports.School_Sports
 
         private void Assign_Students_To_Team_Load(object sender, EventArgs e)
         {
-            CmbTeam.DisplayMember = "name";
-            CmbTeam.ValueMember = "Id";
-            CmbTeam.DataSource = Functions.ListParams("SELECT Id, name FROM teams ORDER BY name");
+            SportFunctions.FillCombo(CmbTeam, "SELECT Id, name FROM teams ORDER BY name");
             CmbTeam.SelectedIndex = -1;
-            CmbClass.DisplayMember = "class_name";
-            CmbClass.ValueMember = "Id";
-            CmbClass.DataSource = Functions.ListParams("SELECT Id, class_name FROM class ORDER BY class_name");
+            SportFunctions.FillCombo(CmbClass, "SELECT Id, class_name AS name FROM class ORDER BY class_name");
         }
 
         private void CmbClass_SelectedIndexChanged(object sender, EventArgs e)

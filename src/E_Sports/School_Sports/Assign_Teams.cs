@@ -19,13 +19,9 @@ namespace LannoRio.E_Sports.School_Sports
 
         private void Assign_Teams_Load(object sender, EventArgs e)
         {
-            CmbTeam.DisplayMember = "name";
-            CmbTeam.ValueMember = "Id";
-            CmbTeam.DataSource = Functions.ListParams("SELECT Id, name FROM teams ORDER BY name");
+            SportFunctions.FillCombo(CmbTeam, "SELECT Id, name FROM teams ORDER BY name");
             CmbTeam.SelectedIndex = -1;
-            CmbCompetition.DisplayMember = "name";
-            CmbCompetition.ValueMember = "Id";
-            CmbCompetition.DataSource = Functions.ListParams("SELECT Id, name FROM competitions WHERE status = 'Active' ORDER BY start_date DESC");
+            SportFunctions.FillCombo(CmbCompetition, "SELECT Id, name FROM competitions WHERE status = 'Active' ORDER BY start_date DESC");
         }
 
         private void CmbCompetition_SelectedIndexChanged(object sender, EventArgs e)

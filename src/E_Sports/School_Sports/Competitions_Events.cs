@@ -21,9 +21,7 @@ namespace LannoRio.E_Sports.School_Sports
 
         private void Competitions_Events_Load(object sender, EventArgs e)
         {
-            CmbCompetition.DisplayMember = "name";
-            CmbCompetition.ValueMember = "Id";
-            CmbCompetition.DataSource = Functions.ListParams("SELECT Id, name FROM competitions WHERE status = 'Active' ORDER BY start_date DESC");
+            SportFunctions.FillCombo(CmbCompetition, "SELECT Id, name FROM competitions WHERE status = 'Active' ORDER BY start_date DESC");
         }
 
         private void CmbCompetition_SelectedIndexChanged(object sender, EventArgs e)

@@ -21,20 +21,14 @@ namespace LannoRio.E_Sports.School_Sports
 
         private void Event_Participants_Load(object sender, EventArgs e)
         {
-            CmbEvent.DisplayMember = "name";
-            CmbEvent.ValueMember = "Id";
-            CmbStudent.DisplayMember = "name";
-            CmbStudent.ValueMember = "Id";
-            CmbCompetition.DisplayMember = "name";
-            CmbCompetition.ValueMember = "Id";
-            CmbCompetition.DataSource = Functions.ListParams("SELECT Id, name FROM competitions WHERE status = 'Active' ORDER BY start_date DESC");
+            SportFunctions.FillCombo(CmbCompetition, "SELECT Id, name FROM competitions WHERE status = 'Active' ORDER BY start_date DESC");
         }
 
         private void CmbCompetition_SelectedIndexChanged(object sender, EventArgs e)
         {
-            CmbEvent.DataSource = Functions.ListParams("SELECT Id, CONCAT(event_name, ' (', age_group, ')') AS name, num_of_participants, Num_Of_Participants_per_Team FROM competition_event WHERE competition = @p0 ORDER BY event_name", CmbCompetition.SelectedValue);
+            SportFunctions.FillCombo(CmbEvent, "SELECT Id, CONCAT(event_name, ' (', age_group, ')') AS name, num_of_participants, Num_Of_Participants_per_Team FROM competition_event WHERE competition = @p0 ORDER BY event_name", CmbCompetition.SelectedValue);
             // Only pupils of the houses or teams entered into the competition can take part.
-            CmbStudent.DataSource = Functions.ListParams("SELECT pupils.Id, CONCAT(pupils.Name, ' ', pupils.Surname, ' - ', teams.name) AS name, pupils.house_team, teams.name AS team FROM pupils JOIN teams ON teams.Id = pupils.house_team " +
+            SportFunctions.FillCombo(CmbStudent, "SELECT pupils.Id, CONCAT(pupils.Name, ' ', pupils.Surname, ' - ', teams.name) AS name, pupils.house_team, teams.name AS team FROM pupils JOIN teams ON teams.Id = pupils.house_team " +
                 "JOIN competition_teams ON competition_teams.team = teams.Id WHERE competition_teams.competition = @p0 AND pupils.Status = 'Student' ORDER BY pupils.Name", CmbCompetition.SelectedValue);
             CmbStudent.SelectedIndex = -1;
         }

@@ -22,16 +22,12 @@ namespace LannoRio.E_Sports.School_Sports
 
         private void Local_Scores_Load(object sender, EventArgs e)
         {
-            CmbEvent.DisplayMember = "name";
-            CmbEvent.ValueMember = "Id";
-            CmbCompetition.DisplayMember = "name";
-            CmbCompetition.ValueMember = "Id";
-            CmbCompetition.DataSource = Functions.ListParams("SELECT Id, name FROM competitions ORDER BY start_date DESC");
+            SportFunctions.FillCombo(CmbCompetition, "SELECT Id, name FROM competitions ORDER BY start_date DESC");
         }
 
         private void CmbCompetition_SelectedIndexChanged(object sender, EventArgs e)
         {
-            CmbEvent.DataSource = Functions.ListParams("SELECT Id, CONCAT(event_name, ' (', age_group, ')') AS name, point FROM competition_event WHERE competition = @p0 ORDER BY event_name", CmbCompetition.SelectedValue);
+            SportFunctions.FillCombo(CmbEvent, "SELECT Id, CONCAT(event_name, ' (', age_group, ')') AS name, point FROM competition_event WHERE competition = @p0 ORDER BY event_name", CmbCompetition.SelectedValue);
             GetTeamTotals();
         }
 
