@@ -1,5 +1,7 @@
 // Stand-in for the outside control library Guna.UI2.WinForms, written from its callers in this program.
+using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Guna.UI2.WinForms.Enums;
 
@@ -8,6 +10,7 @@ namespace Guna.UI2.WinForms
     public class Guna2DataGridView : DataGridView
     {
         private DataGridViewPresetThemes theme;
+        private bool fillMending;
 
         public Guna2DataGridView()
         {
@@ -25,6 +28,22 @@ namespace Guna.UI2.WinForms
             base.OnCellValueChanged(e);
             if (AutoSizeRowsMode != DataGridViewAutoSizeRowsMode.None && e.RowIndex >= 0 && e.RowIndex < Rows.Count)
                 Rows[e.RowIndex].Height = Rows[e.RowIndex].GetPreferredHeight(e.RowIndex, DataGridViewAutoSizeRowMode.AllCells, true) + Rows[e.RowIndex].DividerHeight + 4;
+        }
+
+        // Mono's fill sizing shares out the grid's width less the columns of every other size mode but ColumnHeader: a Fill column
+        // took the widths of the columns sized to their headers too and pushed them out of view. Each Fill column it sizes gives
+        // back its share (by FillWeight) of those columns' widths.
+        protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnWidthChanged(e);
+            if (fillMending || Type.GetType("Mono.Runtime") == null || e.Column.InheritedAutoSizeMode != DataGridViewAutoSizeColumnMode.Fill)
+                return;
+            var shown = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible);
+            int header = shown.Where(c => c.InheritedAutoSizeMode == DataGridViewAutoSizeColumnMode.ColumnHeader).Sum(c => c.Width);
+            float weight = shown.Where(c => c.InheritedAutoSizeMode == DataGridViewAutoSizeColumnMode.Fill).Sum(c => c.FillWeight);
+            fillMending = true;
+            e.Column.Width = Math.Max(e.Column.MinimumWidth, e.Column.Width - (int)(header * e.Column.FillWeight / weight));
+            fillMending = false;
         }
 
         public DataGridViewPresetThemes Theme
