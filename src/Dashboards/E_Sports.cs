@@ -384,7 +384,7 @@ namespace LannoRio.Dashboards
         /// </summary>
         private void OnceOffIdsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            LannoRio.Screens.Student_FRM.Student_ID_making.Once_Off_Ids onceoffId = System.Windows.Forms.Application.OpenForms.OfType<LannoRio.Screens.Student_FRM.Student_ID_making.Once_Off_Ids>().FirstOrDefault();
+            LannoRio.Screens.Student_FRM.Student_ID_making.Manage_Ids onceoffId = System.Windows.Forms.Application.OpenForms.OfType<LannoRio.Screens.Student_FRM.Student_ID_making.Manage_Ids>().FirstOrDefault();
 
             // Check if the form instance exists
             if (onceoffId != null)
@@ -405,7 +405,7 @@ namespace LannoRio.Dashboards
             else
             {
                 // Create a new instance if it doesn't exist
-                new LannoRio.Screens.Student_FRM.Student_ID_making.Once_Off_Ids().Show();
+                new LannoRio.Screens.Student_FRM.Student_ID_making.Manage_Ids().Show();
             }
         }
 

@@ -382,27 +382,15 @@ namespace LannoRio.Screens
 
         private void transferOnlineToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Check if the form is already open
-            Screens.Student_FRM.Transfer_Online Bank = Application.OpenForms.OfType<Screens.Student_FRM.Transfer_Online>().FirstOrDefault();
-
-            // If the form is already open, bring it to the front
-            if (Bank != null)
+            // The transfer papers of the pupil picked in the list are Transfare's, as ManageStudent opens it.
+            if (string.IsNullOrEmpty(ID_Student))
             {
-                if (Bank.WindowState == FormWindowState.Minimized)
-                {
-                    Bank.WindowState = FormWindowState.Normal; // Restore the window if it's minimized
-                }
-                else
-                {
-                    Bank.Activate(); // Bring the form to the front
-                }
-                Bank.BringToFront();
+                MessageBox.Show("Student not found please select student!\nSelected Student: " + ID_Student, "(SMS) Access ", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
             }
-            else
-            {
-                // Create a new instance of the form if it's not already open
-                new Screens.Student_FRM.Transfer_Online().Show();
-            }
+            Vals.SelectedStudent = ID_Student;
+            Vals.SelectedStudentStatus = Functions.ListParams("SELECT State FROM pupils WHERE Id = @p0", ID_Student).Rows[0]["State"].ToString();
+            new Student_FRM.Transfare().ShowDialog();
         }
 
         private void newReminderToolStripMenuItem_Click(object sender, EventArgs e)

@@ -60,7 +60,7 @@ namespace LannoRio.Screens
         {
             // The full name picks this Student_ID_making namespace, because two namespaces with
             // that name are both imported at the top of the file.
-            var frmOpen = Application.OpenForms.OfType<Student_FRM.Student_ID_making.Once_Off_Ids>().FirstOrDefault();
+            var frmOpen = Application.OpenForms.OfType<Student_FRM.Student_ID_making.Manage_Ids>().FirstOrDefault();
 
             if (frmOpen != null)
             {
@@ -78,7 +78,7 @@ namespace LannoRio.Screens
 
                 }
             }
-            new Student_FRM.Student_ID_making.Once_Off_Ids().Show();
+            new Student_FRM.Student_ID_making.Manage_Ids().Show();
         }
 
         private void agingDebtorsListToolStripMenuItem_Click(object sender, EventArgs e)

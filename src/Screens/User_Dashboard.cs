@@ -892,7 +892,7 @@ namespace LannoRio.Screens
 
         private void subjectAnalisisToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            LannoRio.ZimSec_Analysis.Subject_Analysis openView_class = Application.OpenForms.OfType<LannoRio.ZimSec_Analysis.Subject_Analysis>().FirstOrDefault();
+            LannoRio.Xam_Analito.Subject_Pass_Rate_Analysis openView_class = Application.OpenForms.OfType<LannoRio.Xam_Analito.Subject_Pass_Rate_Analysis>().FirstOrDefault();
             if (openView_class != null)
             {
                 // Form is already open
@@ -909,7 +909,7 @@ namespace LannoRio.Screens
             }
 
             // Create a new instance of the form
-            LannoRio.ZimSec_Analysis.Subject_Analysis mg = new LannoRio.ZimSec_Analysis.Subject_Analysis();
+            LannoRio.Xam_Analito.Subject_Pass_Rate_Analysis mg = new LannoRio.Xam_Analito.Subject_Pass_Rate_Analysis();
             mg.Show();
         }
 
