@@ -12,6 +12,90 @@ namespace LannoRio.Tests
     /// <summary>Issue 33 (second half): pupils' records, the register and exam analysis screens, opened from the dashboards.</summary>
     public class RegisterExamScreensTests
     {
+        /// <summary>A school database with two classes, two pupils in Blue and one in Red, and a user signed in.</summary>
+        static void School(string db)
+        {
+            DashboardTests.SchoolDb(db);
+            TestDb.Exec("INSERT INTO class (Id, class_name, class_grade, state) VALUES ('CL1', 'Blue', '1', 'Available'), ('CL2', 'Red', '1', 'Available');" +
+                "INSERT INTO pupils (Id, Name, Surname, Gender, dob, grade, Class, Status, State) VALUES ('P1', 'Ann', 'Moyo', 'Female', '2015-01-02', 'Grade 1', 'CL1', 'Student', 'Active')," +
+                "('P2', 'Ben', 'Dube', 'Male', '2015-03-04', 'Grade 1', 'CL1', 'Student', 'Active'), ('P3', 'Cleo', 'Ncube', 'Female', '2015-05-06', 'Grade 1', 'CL2', 'Student', 'Active')");
+            Vals.recby = "US-1";
+        }
+
+        /// <summary>Runs a dashboard menu handler and gives the window it showed.</summary>
+        static T Open<T>(Form dash, string handler) where T : Form
+        {
+            Ui.Call(dash, handler);
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        static string Rows(Form form, string grid) => string.Join("; ", Ui.Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue))));
+
+        /// <summary>Today's register of Blue through the Register screen, with Ben present.</summary>
+        static void MarkBenPresent(User_Dashboard dash)
+        {
+            using (var register = Open<Screens.Student_FRM.S.T.R.Register>(dash, "registerToolStripMenuItem1_Click"))
+            {
+                Ui.Get<ComboBox>(register, "CmbClass").SelectedValue = "CL1";
+                Ui.Get<DataGridView>(register, "TblRegister").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["ID #"].Value.ToString() == "P2").Cells["Present"].Value = true;
+                Ui.Call(register, "BtnSave_Click");
+            }
+        }
+
+        [Fact]
+        public void AttendanceReportCountsTheDaysEachPupilOfTheClassIsPresent()
+        {
+            School("d2_attendance");
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                MarkBenPresent(dash);
+                var form = Open<Screens.Student_FRM.S.T.R.Attendance_Report>(dash, "reportToolStripMenuItem_Click");
+                Ui.Call(form, "BtnGenerate_Click");
+                Assert.Equal(new[] { "SUCCESS: Register saved: 1 pupil(s) marked present. OK", "WARNING: Pick a class. OK" }, answer.Shown);
+                Ui.Get<ComboBox>(form, "CmbClass").SelectedValue = "CL1";
+                Ui.Get<DateTimePicker>(form, "DtFrom").Value = DateTime.Today.AddDays(-7);
+                Ui.Call(form, "BtnGenerate_Click");
+                Assert.Equal("P1 Ann Moyo Female 0; P2 Ben Dube Male 1", Rows(form, "TblAttendance"));
+            }
+        }
+
+        [Fact]
+        public void RegisterStatisticsShowPresentAgainstEnrolledForEachClass()
+        {
+            School("d2_statistics");
+            using (var answer = new Ui.Answer())
+            {
+                using (var dash = new User_Dashboard()) MarkBenPresent(dash);
+                using (var admin = new Dashboards.Admin_dashboard())
+                {
+                    var form = Open<Screens.Student_FRM.S.T.R.Student_Register_Statistics>(admin, "studentRegisterStatisticsToolStripMenuItem_Click");
+                    Assert.Equal("Blue 2 1 1; Red 1 0 1", Rows(form, "TblStatistics"));
+                    Ui.Get<DateTimePicker>(form, "DtDate").Value = DateTime.Today.AddDays(-1);
+                    Assert.Equal("Blue 2 0 2; Red 1 0 1", Rows(form, "TblStatistics"));
+                }
+                Assert.Equal(new[] { "SUCCESS: Register saved: 1 pupil(s) marked present. OK" }, answer.Shown);
+            }
+        }
+
+        [Fact]
+        public void StaffAttendanceReportCountsTheStaffsDaysInTheRange()
+        {
+            School("d2_staff");
+            // No screen writes staff rows into the register yet.
+            TestDb.Exec("INSERT INTO teachers (Id, Name, Surname) VALUES (7, 'Tina', 'Moyo'), (8, 'Tom', 'Banda');" +
+                $"INSERT INTO register (student, date, status, category) VALUES ('7', '{DateTime.Today:yyyy-MM-dd}', 'Present', 'Teacher'), ('7', '{DateTime.Today.AddDays(-1):yyyy-MM-dd}', 'Present', 'Teacher')," +
+                $"('8', '{DateTime.Today:yyyy-MM-dd}', 'Present', 'Teacher'), ('8', '{DateTime.Today.AddDays(-30):yyyy-MM-dd}', 'Present', 'Teacher'), ('P1', '{DateTime.Today:yyyy-MM-dd}', 'Present', 'Student')");
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                var form = Open<Screens.Teachers.TeacherAttendance_Report>(dash, "attantanceReportToolStripMenuItem_Click");
+                Ui.Get<DateTimePicker>(form, "DtFrom").Value = DateTime.Today.AddDays(-7);
+                Ui.Call(form, "BtnGenerate_Click");
+                Assert.Equal("7 Tina Moyo Teacher 2; 8 Tom Banda Teacher 1", Rows(form, "TblAttendance"));
+                Assert.Empty(answer.Shown);
+            }
+        }
         [Fact]
         public void ProgressAnalysisShowsEveryColumnBesideTheFilledSubject()
         {
