@@ -274,6 +274,7 @@ namespace LannoRio.Screens
 
         private void Btndelerecorde_Click(object sender, EventArgs e)
         {
+            Vals.SelectedStudent = _VARID;
             new Student_Achievement_Profile(txtname.Text + " " + txtsuname.Text).ShowDialog();
         }
 

@@ -112,5 +112,72 @@ namespace LannoRio.Tests
                 Assert.Empty(answer.Shown);
             }
         }
+
+        [Fact]
+        public void BlackBookRecordsConductAndListsEveryonesOrOnePersons()
+        {
+            School("d2_blackbook");
+            using (var answer = new Ui.Answer())
+            {
+                using (var admin = new Dashboards.Admin_dashboard())
+                {
+                    var form = Open<Screens.Student_FRM.Black_Book>(admin, "blackBookToolStripMenuItem_Click");
+                    foreach (var (person, notes) in new[] { ("Ann Moyo", "Fought at break"), ("Ben Dube", ""), ("Ben Dube", "Late three times") })
+                    {
+                        Ui.Get<TextBox>(form, "TxtPerson").Text = person;
+                        Ui.Get<TextBox>(form, "TxtNotes").Text = notes;
+                        Ui.Get<TextBox>(form, "TxtMeasures").Text = "Warning";
+                        Ui.Call(form, "BtnSave_Click");
+                    }
+                    Assert.Equal(new[] { "SUCCESS", "ERROR", "SUCCESS" }, answer.Shown.Select(s => s.Split(':')[0]));
+                    Assert.Equal(new[] { "Ben Dube Late three times Warning US-1 Open", "Ann Moyo Fought at break Warning US-1 Open" },
+                        Ui.Get<DataGridView>(form, "TblBlackBook").Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Skip(1).Select(c => c.Value).Where(v => v.ToString() != ""))));
+                }
+                // ManageStudent opens it with the pupil's name: only that pupil's records show.
+                using (var one = new Screens.Student_FRM.Black_Book("Ann Moyo"))
+                {
+                    one.Show();
+                    Assert.Equal("Fought at break", Assert.Single(Ui.Get<DataGridView>(one, "TblBlackBook").Rows.Cast<DataGridViewRow>()).Cells["Notes"].Value);
+                    Assert.True(Ui.Get<TextBox>(one, "TxtPerson").ReadOnly);
+                }
+            }
+        }
+
+        [Fact]
+        public void AchievementProfileRecordsThePickedPupilsAchievements()
+        {
+            School("d2_achievement");
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                var manage = Open<ManageStudent>(dash, "manageStudentsToolStripMenuItem_Click");
+                var list = Ui.Get<DataGridView>(manage, "DTstudentsList");
+                list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Id"].Value.ToString() == "P2").Cells["Name"];
+                Ui.Call(manage, "StudentsList_CellContentClick", null, new DataGridViewCellEventArgs(1, list.CurrentCell.RowIndex));
+                string listed = null;
+                var driver = new Timer { Interval = 200 };
+                driver.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<Screens.Student_FRM.Student_Achievement_Profile>().FirstOrDefault(f => f.Visible);
+                    if (form == null) return;
+                    driver.Stop();
+                    foreach (var (name, rating) in new[] { ("Chess champion", "9.5"), ("Relay", "ten"), ("Relay", "7") })
+                    {
+                        Ui.Get<TextBox>(form, "TxtCategory").Text = name == "Chess champion" ? "Culture" : "Sports";
+                        Ui.Get<TextBox>(form, "TxtName").Text = name;
+                        Ui.Get<TextBox>(form, "TxtRating").Text = rating;
+                        Ui.Call(form, "BtnSave_Click");
+                    }
+                    listed = Ui.Get<Label>(form, "LblStudent").Text + ": " + Rows(form, "TblProfile");
+                    form.Close();
+                };
+                driver.Start();
+                Ui.Call(manage, "Btndelerecorde_Click");
+                driver.Dispose();
+                Assert.Equal(new[] { "SUCCESS", "ERROR", "SUCCESS" }, answer.Shown.Select(s => s.Split(':')[0]));
+                Assert.Equal($"Ben Dube: {DateTime.Today:yyyy-MM-dd} Sports Relay 7.00  Request; {DateTime.Today:yyyy-MM-dd} Culture Chess champion 9.50  Request", listed);
+            }
+            Assert.Equal("P2 P2", TestDb.Scalar("SELECT GROUP_CONCAT(student SEPARATOR ' ') FROM student_profile_item_list"));
+        }
     }
 }
