@@ -179,5 +179,72 @@ namespace LannoRio.Tests
             }
             Assert.Equal("P2 P2", TestDb.Scalar("SELECT GROUP_CONCAT(student SEPARATOR ' ') FROM student_profile_item_list"));
         }
+
+        /// <summary>Maths and English for Blue through Subject Management, then the national exam's marks of Blue through Create Analysis Sheet.</summary>
+        static Form EnterNationalResults(User_Dashboard dash, params string[] marks)
+        {
+            using (var subjects = Open<Screens.TextBooks.Subject_Management>(dash, "subjectManagementToolStripMenuItem_Click"))
+                foreach (var name in new[] { "Maths", "English" })
+                {
+                    Ui.Get<TextBox>(subjects, "TxtName").Text = name;
+                    Ui.Call(subjects, "BtnSave_Click");
+                    Ui.Get<ComboBox>(subjects, "CmbClass").SelectedValue = "CL1";
+                    var subject = Ui.Get<ComboBox>(subjects, "CmbSubject");
+                    subject.SelectedIndex = subject.FindStringExact(name);
+                    Ui.Call(subjects, "BtnAddToClass_Click");
+                }
+            var form = Open<ZimSec_Analysis.Add_Results>(dash, "createAnalysisSheetToolStripMenuItem_Click");
+            Ui.Get<ComboBox>(form, "CmbExam").Text = "ZIMSEC O Level";
+            Ui.Get<ComboBox>(form, "CmbClass").SelectedValue = "CL1";
+            var sheet = Ui.Get<DataGridView>(form, "TblResults");
+            for (int i = 0; i < marks.Length; i++)
+                sheet.Rows[i / 2].Cells[2 + i % 2].Value = marks[i];
+            Ui.Call(form, "BtnSave_Click");
+            return form;
+        }
+
+        [Fact]
+        public void AnalysisSheetSavesTheNationalExamsMarksForTheClassesSubjects()
+        {
+            School("d2_national");
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                // Ann: English 75, Maths 120 (refused); Ben: English -, Maths 40
+                var form = EnterNationalResults(dash, "75", "120", "", "40");
+                Assert.Equal("ID # Full Name English Maths", string.Join(" ", Ui.Get<DataGridView>(form, "TblResults").Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText)));
+                Assert.Contains("WARNING: Ann Moyo's mark in Maths is not between 0 and 100. OK", answer.Shown);
+                Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM examsres")));
+                Ui.Get<DataGridView>(form, "TblResults").Rows[0].Cells["Maths"].Value = "55";
+                Ui.Call(form, "BtnSave_Click");
+                Assert.Equal("SUCCESS: Marks saved for 2 pupil(s). OK", answer.Shown.Last());
+                Assert.Equal(new[] { "ZIMSEC O Level" }, Ui.Get<ComboBox>(form, "CmbExam").Items.Cast<object>());
+            }
+            Assert.Equal("ZIMSEC O Level External Term 1", TestDb.Scalar("SELECT CONCAT(Name, ' ', type, ' ', Term) FROM exams"));
+            Assert.Equal("P1 English 75.00/100.00; P1 Maths 55.00/100.00; P2 Maths 40.00/100.00",
+                TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(Student_id, ' ', Subject_, ' ', Scored_, '/', Total_Marks) ORDER BY Student_id, Subject_ SEPARATOR '; ') FROM examsres WHERE class_level = 'CL1'"));
+        }
+
+        [Fact]
+        public void GradingAnalysisCountsThePupilsInEachGradesBand()
+        {
+            School("d2_grading");
+            // frmmg records marking grades for a school level; the bands alone are needed here.
+            TestDb.Exec("INSERT INTO markinggrades (Grade, category, From_P, To_P) VALUES ('A', 'Pass', 100, 70), ('C', 'Pass', 69, 50), ('U', 'Fail', 49, 0)");
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                EnterNationalResults(dash, "80", "90", "30", "60").Close();
+                var form = Open<Xam_Analito.Grades_Analysis_Report>(dash, "gradingAnalysisReportToolStripMenuItem_Click");
+                Ui.Call(form, "BtnGenerate_Click");
+                Ui.Get<ComboBox>(form, "CmbExam").SelectedIndex = 0;
+                Ui.Call(form, "BtnGenerate_Click");
+                Ui.Call(form, "BtnGenerate_Click");
+                Assert.Equal(new[] { "SUCCESS: Marks saved for 2 pupil(s). OK", "WARNING: Pick an exam. OK" }, answer.Shown.Skip(2));
+                Assert.Equal("Subjects: 2", Ui.Get<Label>(form, "LblSubjects").Text);
+                Assert.Equal("A Pass 70.00 100.00 1; C Pass 50.00 69.00 0; U Fail 0.00 49.00 1", Rows(form, "TblGrades"));
+            }
+            Assert.Equal("P1 2 2 170.00/200.00; P2 2 1 90.00/200.00", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(student, ' ', subject_no, ' ', passed_subjects, ' ', total_scored_marks, '/', total_point_marks) ORDER BY student SEPARATOR '; ') FROM student_results_analysis"));
+        }
     }
 }
