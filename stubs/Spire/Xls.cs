@@ -15,7 +15,7 @@ namespace Spire.Xls
 
     public class Workbook : IDisposable
     {
-        internal readonly XSSFWorkbook Book = new XSSFWorkbook();
+        internal XSSFWorkbook Book = new XSSFWorkbook();
         readonly List<Worksheet> sheets = new List<Worksheet>();
         public Workbook() { sheets.Add(new Worksheet(this, Book.CreateSheet("Sheet1"))); }
         public IReadOnlyList<Worksheet> Worksheets => sheets;
@@ -26,6 +26,14 @@ namespace Spire.Xls
         }
 
         public void Dispose() { Book.Close(); }
+
+        // An .xlsx file's sheets take the workbook's place.
+        public void LoadFromFile(string fileName)
+        {
+            using (var fs = File.OpenRead(fileName)) Book = new XSSFWorkbook(fs);
+            sheets.Clear();
+            for (int i = 0; i < Book.NumberOfSheets; i++) sheets.Add(new Worksheet(this, Book.GetSheetAt(i)));
+        }
     }
 
     public class Worksheet : IDisposable
@@ -75,6 +83,21 @@ namespace Spire.Xls
                     else cell.SetCellValue(Convert.ToString(v));
                 }
             }
+        }
+
+        // The first row names the columns; each cell is read as the text it shows.
+        public DataTable ExportDataTable()
+        {
+            var table = new DataTable();
+            var shown = new DataFormatter();
+            IRow head = Sheet.GetRow(Sheet.FirstRowNum);
+            for (int c = 0; head != null && c < head.LastCellNum; c++) table.Columns.Add(shown.FormatCellValue(head.GetCell(c)).Trim());
+            for (int r = Sheet.FirstRowNum + 1; head != null && r <= Sheet.LastRowNum; r++)
+            {
+                IRow row = Sheet.GetRow(r);
+                if (row != null) table.Rows.Add(Enumerable.Range(0, table.Columns.Count).Select(c => (object)shown.FormatCellValue(row.GetCell(c))).ToArray());
+            }
+            return table;
         }
 
         public void AutoFitColumn(int column) { Spire.DataExport.XLS.XlsWidth.Fit(Sheet, new[] { column - 1 }, 0); }

@@ -246,5 +246,35 @@ namespace LannoRio.Tests
             }
             Assert.Equal("P1 2 2 170.00/200.00; P2 2 1 90.00/200.00", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(student, ' ', subject_no, ' ', passed_subjects, ' ', total_scored_marks, '/', total_point_marks) ORDER BY student SEPARATOR '; ') FROM student_results_analysis"));
         }
+
+        [Fact]
+        public void ImportPupilsEnrolsTheSheetsNewPupilsAndChargesTheirFees()
+        {
+            School("d2_import");
+            TestDb.Exec("INSERT INTO payment_currency (Id, Name, Rates) VALUES (1, 'USD', 1); INSERT INTO payment_category (Name, Amount, currency, status, level_target, Type) VALUES ('Tuition', 100, '1', 'Active', 'Grade 2', 'Fees')");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "d2_pupils.xlsx");
+            var table = new DataTable();
+            foreach (var column in new[] { "Name", "Mid_name", "Surname", "Gender", "dob", "grade", "Pphone" }) table.Columns.Add(column);
+            table.Rows.Add("Ann", "", "Moyo", "Female", "2015-01-02", "Grade 1", "");
+            table.Rows.Add("tari", "", "zulu", "male", "2014-02-03", "Grade 2", "0772 1");
+            table.Rows.Add("Kuda", "J", "Phiri", "Male", "", "Grade 2", "0772 2");
+            using (var book = new Spire.Xls.Workbook())
+            {
+                book.Worksheets[0].InsertDataTable(table, true, 1, 1);
+                book.SaveToFile(file, Spire.Xls.ExcelVersion.Version2016);
+            }
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                var form = Open<Screens.Student_FRM.Import_Pupils>(dash, "importFromExcellToolStripMenuItem_Click");
+                Ui.Call(form, "BtnImport_Click");
+                Ui.Call(form, "LoadSheet", file);
+                Assert.Equal(3, Ui.Get<DataGridView>(form, "TblPupils").Rows.Count);
+                Ui.Call(form, "BtnImport_Click");
+                Assert.Equal(new[] { "WARNING: Open a sheet with the columns Name and Surname first. OK", "SUCCESS: 2 pupil(s) imported; 1 already in the database. OK" }, answer.Shown);
+            }
+            Assert.Equal("Kuda J Phiri  Grade 2 No Class New Student 100.00; Tari  Zulu 2014-02-03 Grade 2 No Class New Student 100.00",
+                TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', p.Name, p.Mid_name, p.Surname, IFNULL(p.dob, ''), p.grade, p.Class, p.Status, i.Closing_Bal) ORDER BY p.Name SEPARATOR '; ') FROM pupils p JOIN payment_invoice i ON i.Student_Id = p.Id"));
+        }
     }
 }
