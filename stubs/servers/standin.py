@@ -2,7 +2,8 @@
 (dorvitor/API) and the portals (portal.example, schoolportal.example, sports-portal.example).
 Usage: python3 standin.py DATA_DIR [--bind 127.0.0.1] [--http 80] [--bank 1044] [--https 443 --cert server.pem]
 DATA_DIR holds all state, and tests seed it with plain files: bank/<account>.json {"currency", "transactions": [...]},
-www/ (served by GET; uploads land in www/dorvitor/API/), resets.jsonl, archives/, *_uploads.jsonl, portal/enrolments.jsonl,
+www/ (served by GET; uploads land in www/dorvitor/API/), resets.jsonl, archives/, *_uploads.jsonl, portal/enrolments.jsonl (status
+updates), portal/enrolments.json [{"Id", "SchoolId", "Status", "school_status" and the pupils columns of an application}],
 portal/update.json {"link", "update_version", "whats_new"}, portal/queries.json [{"Id", "Name", "Phone", "Subject", "Message",
 "Date Sent", "Student", "Status", "school"}], sports/points.json [{"EventID", "SchoolId", "StudentName", "StudentSurname", "name",
 "GameName", "GameCategory", "Gender", "PointsEarned"}]."""
@@ -201,7 +202,15 @@ class Handler(SimpleHTTPRequestHandler):
         return {"success": 1, "data": upd} if upd else {"success": 0, "message": "No update published"}
 
     def enrolments(self, q, raw):
+        rows = self.load("portal/enrolments.json", [])
+        mine = [r for r in rows if str(r.get("SchoolId")) == q.get("SchoolId")]
+        if q.get("update_status") != "true":
+            return {"success": 1, "message": mine}
         self.append("portal/enrolments.jsonl", dict(q, time=now()))
+        for r in mine:
+            if str(r.get("Id")) == q.get("Id"):
+                r["Status"], r["school_status"] = q.get("status", ""), q.get("school_status", "")
+                self.save("portal/enrolments.json", rows)
         return {"success": 1, "message": "Application %s set to %s" % (q.get("Id", ""), q.get("status", ""))}
 
     def queries(self, q, raw):

@@ -10,7 +10,7 @@ using Xunit;
 namespace LannoRio.Tests
 {
     /// <summary>Issue 33 (second half): pupils' records, the register and exam analysis screens, opened from the dashboards.</summary>
-    public class RegisterExamScreensTests
+    public class RegisterExamScreensTests : IClassFixture<Standin>
     {
         /// <summary>A school database with two classes, two pupils in Blue and one in Red, and a user signed in.</summary>
         static void School(string db)
@@ -275,6 +275,44 @@ namespace LannoRio.Tests
             }
             Assert.Equal("Kuda J Phiri  Grade 2 No Class New Student 100.00; Tari  Zulu 2014-02-03 Grade 2 No Class New Student 100.00",
                 TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', p.Name, p.Mid_name, p.Surname, IFNULL(p.dob, ''), p.grade, p.Class, p.Status, i.Closing_Bal) ORDER BY p.Name SEPARATOR '; ') FROM pupils p JOIN payment_invoice i ON i.Student_Id = p.Id"));
+        }
+
+        [StandinFact("https")]
+        public void OnlineEnrolmentEnrolsThePortalsApplicationsAndReportsTheirStatusBack()
+        {
+            School("d2_online");
+            string school = "SCH-d2" + DateTime.Now.ToString("HHmmssfff");
+            TestDb.Exec($"UPDATE school_tbl SET school_id = '{school}'; INSERT INTO payment_currency (Id, Name, Rates) VALUES (1, 'USD', 1);" +
+                "INSERT INTO payment_category (Name, Amount, currency, status, level_target, Type) VALUES ('Tuition', 100, '1', 'Active', 'Grade 1', 'Fees')");
+            Functions.GetXuDetails();
+            // The applications made on the portal, as its stand-in keeps them.
+            System.IO.File.WriteAllText(Standin.File("portal/enrolments.json"), "[" +
+                $"{{\"Id\": \"A1\", \"SchoolId\": \"{school}\", \"Name\": \"Tari\", \"Surname\": \"Zulu\", \"Gender\": \"Male\", \"dob\": \"2014-02-03\", \"grade\": \"Grade 1\", \"email\": \"tz@mail.example\", \"Pname\": \"Rita\", \"Psurname\": \"Zulu\", \"Pphone\": \"0772 1\", \"Status\": \"Applied\"}}," +
+                $"{{\"Id\": \"A2\", \"SchoolId\": \"{school}\", \"Name\": \"Kuda\", \"Surname\": \"Phiri\", \"Gender\": \"Female\", \"dob\": \"2014-05-06\", \"grade\": \"Grade 1\", \"email\": \"kp@mail.example\", \"Pname\": \"Joe\", \"Psurname\": \"Phiri\", \"Pphone\": \"0772 2\", \"Status\": \"Applied\"}}," +
+                "{\"Id\": \"B1\", \"SchoolId\": \"OTHER\", \"Name\": \"Not\", \"Surname\": \"Ours\", \"Status\": \"Applied\"}]");
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                var form = Open<Screens.Student_FRM.Enrolment_File.Enroll_Online_Student>(dash, "enrolOnlineStudentToolStripMenuItem_Click");
+                var grid = Ui.Get<DataGridView>(form, "DtApplications");
+                Assert.True(Ui.Pump(() => grid.Rows.Count == 2), string.Join("\n", answer.Shown));
+                grid.CurrentCell = null;
+                Ui.Call(form, "BtnEnroll_Click");
+                foreach (var (row, classId) in new[] { (0, "CL1"), (1, "No Class") })
+                {
+                    grid.CurrentCell = grid.Rows[row].Cells["Name"];
+                    Ui.Get<ComboBox>(form, "CmbClass").SelectedValue = classId;
+                    Ui.Call(form, "BtnEnroll_Click");
+                }
+                string Portal() => System.IO.File.ReadAllText(Standin.File("portal/enrolments.json"));
+                Assert.True(Ui.Pump(() => Portal().Contains("On Waiting List")), Portal());
+                Assert.Equal(new[] { "ENROLMENT: Pick an application. OK" }, answer.Shown);
+                Ui.Call(form, "BtnRefresh_Click");
+                Assert.True(Ui.Pump(() => Rows(form, "DtApplications").Contains("Enrolled")));
+                Assert.Equal(new[] { "A1 Enrolled Enrolled", "A2 Enrolled On Waiting List" }, grid.Rows.Cast<DataGridViewRow>().Select(r => $"{r.Cells["Id"].Value} {r.Cells["Status"].Value} {r.Cells["school_status"].Value}"));
+            }
+            Assert.Equal("Kuda Phiri No Class New Student 100.00; Tari Zulu CL1 Student 100.00",
+                TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', p.Name, p.Surname, p.Class, p.Status, i.Closing_Bal) ORDER BY p.Name SEPARATOR '; ') FROM pupils p JOIN payment_invoice i ON i.Student_Id = p.Id WHERE p.Pphone LIKE '0772%'"));
         }
     }
 }
