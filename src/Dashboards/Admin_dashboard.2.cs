@@ -249,7 +249,7 @@ namespace LannoRio.Dashboards
         {
             // Same rule as the expenses window: restore if minimized and return, otherwise
             // activate.
-            Teachers.All_Teacher all_Teacher = Application.OpenForms.OfType<Teachers.All_Teacher>().FirstOrDefault();
+            Screens.Teachers.Manage_Teachers all_Teacher = Application.OpenForms.OfType<Screens.Teachers.Manage_Teachers>().FirstOrDefault();
 
             if (all_Teacher != null)
             {
@@ -262,7 +262,7 @@ namespace LannoRio.Dashboards
             }
             else
             {
-                all_Teacher = new Teachers.All_Teacher();
+                all_Teacher = new Screens.Teachers.Manage_Teachers();
                 all_Teacher.Show();
             }
         }

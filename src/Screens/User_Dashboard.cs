@@ -409,7 +409,7 @@ namespace LannoRio.Screens
 
         private void viewStudentProfileToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            View_Student openViStudent = Application.OpenForms.OfType<View_Student>().FirstOrDefault();
+            ManageStudent openViStudent = Application.OpenForms.OfType<ManageStudent>().FirstOrDefault();
             if (openViStudent != null)
             {
                 // Form is already open
@@ -424,7 +424,7 @@ namespace LannoRio.Screens
             }
 
             // Create a new instance of the form
-            View_Student mg = new View_Student();
+            ManageStudent mg = new ManageStudent();
             mg.Show();
         }
 
@@ -530,7 +530,7 @@ namespace LannoRio.Screens
         private void allTeacherToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            LannoRio.Teachers.All_Teacher openedTeacher = Application.OpenForms.OfType<LannoRio.Teachers.All_Teacher>().FirstOrDefault();
+            Screens.Teachers.Manage_Teachers openedTeacher = Application.OpenForms.OfType<Screens.Teachers.Manage_Teachers>().FirstOrDefault();
             if (openedTeacher != null)
             {
                 // Form is already open
@@ -548,7 +548,7 @@ namespace LannoRio.Screens
             }
 
             // Create a new instance of the form
-            LannoRio.Teachers.All_Teacher mg = new LannoRio.Teachers.All_Teacher();
+            Screens.Teachers.Manage_Teachers mg = new Screens.Teachers.Manage_Teachers();
             mg.Show();
         }
 

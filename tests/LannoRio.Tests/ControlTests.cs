@@ -50,7 +50,7 @@ namespace LannoRio.Tests
                 (() => new User_Dashboard(), "newReminderToolStripMenuItem", "New_Reminder"),
                 (() => new User_Dashboard(), "updateClassAllocationToolStripMenuItem", "Auto_Class_Allocation"),
                 (() => new User_Dashboard(), "paymentsHistoryToolStripMenuItem", "All_Payment_History"),
-                (() => new Admin_dashboard(), "allTeachersToolStripMenuItem1", "All_Teacher"),
+                (() => new Admin_dashboard(), "allTeachersToolStripMenuItem1", "Manage_Teachers"),
                 (() => new Admin_dashboard(), "approveExpensesToolStripMenuItem", "New_Espenses"),
                 (() => new Admin_dashboard(), "employeeManagementToolStripMenuItem1", "Employees"),
                 (() => new Finance_Dashboard(), "transactionsToolStripMenuItem", "All_Payments"),
