@@ -1,0 +1,107 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using LannoRio.Classes;
+using LannoRio.Screens;
+using LannoRio.Screens.ClassCreation;
+using LannoRio.Screens.Teachers;
+using Xunit;
+
+namespace LannoRio.Tests
+{
+    /// <summary>The pupil, class and teacher screens of issue 33 (first half), opened from the dashboards' menus, on data made through the program's own screens.</summary>
+    public class ClassPupilScreensTests
+    {
+        /// <summary>A school database with the grades Grade 1 and Grade 2 (Ids 1 and 2), the teachers Grace Ncube and Tino Dube, and the classes 1 Blue and 2 Red.</summary>
+        static User_Dashboard Dashboard(string db)
+        {
+            DashboardTests.SchoolDb(db);
+            Vals.recby = "US-1";
+            TestDb.Exec("INSERT INTO students_level_grade (Id, Name, status) VALUES (1, 'Grade 1', 'Allowed'), (2, 'Grade 2', 'Allowed')");
+            using (new Ui.Answer())
+            {
+                using (var teachers = new Manage_Teachers())
+                {
+                    teachers.Show();
+                    foreach (var (name, surname) in new[] { ("Grace", "Ncube"), ("Tino", "Dube") })
+                    {
+                        Type(teachers, ("TxtName", name), ("TxtSurname", surname), ("TxtPhone", "0771"), ("TxtCity", "Harare"), ("TxtEc", "EC-" + name));
+                        Ui.Get<ComboBox>(teachers, "CmbGender").Text = "Female";
+                        Ui.Call(teachers, "BtnSave_Click");
+                    }
+                }
+                using (var classes = new Create_Class())
+                {
+                    classes.Show();
+                    foreach (var (name, grade) in new[] { ("1 Blue", "Grade 1"), ("2 Red", "Grade 2") })
+                    {
+                        Type(classes, ("TxtClassName", name), ("TxtSNA", "Room " + name[0]));
+                        Ui.Get<ComboBox>(classes, "CmbGrade").Text = grade;
+                        Ui.Get<ComboBox>(classes, "CmbTeacher").Text = "Grace Ncube";
+                        Ui.Call(classes, "BtnSave_Click");
+                    }
+                }
+            }
+            return new User_Dashboard();
+        }
+
+        static void Type(Form form, params (string field, string text)[] values)
+        {
+            foreach (var (field, text) in values) Ui.Get<Control>(form, field).Text = text;
+        }
+
+        static string ClassId(string name) => TestDb.Scalar($"SELECT Id FROM class WHERE class_name = '{name}'").ToString();
+
+        /// <summary>Enrols a pupil through Student_Enrollment as a bursar does.</summary>
+        static void Enrol(string name, string surname, string gender, string grade, string className, string status = "Student")
+        {
+            using (new Ui.Answer())
+            using (var enrol = new Student_Enrollment(false))
+            {
+                enrol.Show();
+                Ui.Get<ComboBox>(enrol, "CmbGrade").Text = grade;
+                Ui.Get<ComboBox>(enrol, "CmbClass").Text = className;
+                Ui.Get<ComboBox>(enrol, "CmbGender").SelectedItem = gender;
+                Ui.Get<ComboBox>(enrol, "CmbStatus").SelectedItem = status;
+                Type(enrol, ("TxtName", name), ("TxtSurname", surname), ("TxtPName", "Parent"), ("TxtPPhone", "077" + name.Length), ("TxtCity", "Harare"));
+                Ui.Call(enrol, "BtnEnroll_Click");
+            }
+        }
+
+        static T Open<T>(Form dash, string handler) where T : Form
+        {
+            Ui.Call(dash, handler);
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        static string[] Rows(DataGridView grid, params string[] columns) =>
+            grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", columns.Select(c => r.Cells[c].FormattedValue))).ToArray();
+
+        [Fact]
+        public void AllClassesListsEachClassWithItsGradeTeacherAndPupilsAndExportsThem()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "d1_exports"), exports = Vals.ExportsTxtPath;
+            Directory.CreateDirectory(dir);
+            using (var answer = new Ui.Answer())
+            using (var dash = Dashboard("d1_allclasses"))
+            {
+                Enrol("Ann", "Moyo", "Female", "Grade 1", "1 Blue");
+                Enrol("Ben", "Sibanda", "Male", "Grade 1", "1 Blue");
+                Enrol("Cleo", "Dube", "Female", "Grade 2", "2 Red");
+                var form = Open<All_Classes>(dash, "allClassesToolStripMenuItem_Click");
+                var grid = Ui.Get<DataGridView>(form, "DtClasses");
+                Assert.Equal(new[] { "1 Blue Grade 1 Grace Ncube Room 1 Available 2", "2 Red Grade 2 Grace Ncube Room 2 Available 1" },
+                    Rows(grid, "Class", "Grade", "Teacher", "SNA", "State", "Pupils").Where(r => !r.StartsWith("FORMER")));
+                Ui.Get<ComboBox>(form, "CmbGrade").Text = "Grade 2";
+                Assert.Equal(new[] { "2 Red" }, Rows(grid, "Class"));
+                Vals.ExportsTxtPath = dir;
+                try { Ui.Call(form, "BtnExport_Click"); }
+                finally { Vals.ExportsTxtPath = exports; }
+                var sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(Path.Combine(dir, "AllClasses" + DateTime.Now.ToString("dd_MM_yyyy") + ".xlsx")).GetSheetAt(0);
+                Assert.Equal("2 Red", sheet.GetRow(1).GetCell(1).StringCellValue);
+                Assert.Null(sheet.GetRow(2));
+            }
+        }
+    }
+}
