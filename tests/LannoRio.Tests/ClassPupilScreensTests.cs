@@ -83,8 +83,8 @@ namespace LannoRio.Tests
         {
             string dir = Path.Combine(Path.GetTempPath(), "d1_exports"), exports = Vals.ExportsTxtPath;
             Directory.CreateDirectory(dir);
-            using (var answer = new Ui.Answer())
             using (var dash = Dashboard("d1_allclasses"))
+            using (var answer = new Ui.Answer())
             {
                 Enrol("Ann", "Moyo", "Female", "Grade 1", "1 Blue");
                 Enrol("Ben", "Sibanda", "Male", "Grade 1", "1 Blue");
@@ -101,6 +101,23 @@ namespace LannoRio.Tests
                 var sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(Path.Combine(dir, "AllClasses" + DateTime.Now.ToString("dd_MM_yyyy") + ".xlsx")).GetSheetAt(0);
                 Assert.Equal("2 Red", sheet.GetRow(1).GetCell(1).StringCellValue);
                 Assert.Null(sheet.GetRow(2));
+            }
+        }
+
+        [Fact]
+        public void ViewClassListsThePupilsOfTheClassPicked()
+        {
+            using (var dash = Dashboard("d1_viewclass"))
+            using (var answer = new Ui.Answer())
+            {
+                Enrol("Ann", "Moyo", "Female", "Grade 1", "1 Blue");
+                Enrol("Ben", "Sibanda", "Male", "Grade 1", "1 Blue");
+                Enrol("Cleo", "Dube", "Female", "Grade 2", "2 Red");
+                var form = Open<View_class>(dash, "viewClassWithStudentsToolStripMenuItem_Click");
+                Ui.Call(form, "BtnPrint_Click");
+                Assert.Equal(new[] { "WARNING: Pick a class. OK" }, answer.Shown);
+                Ui.Get<ComboBox>(form, "CmbClass").Text = "1 Blue";
+                Assert.Equal(new[] { "Ann Moyo Female Grade 1 Student", "Ben Sibanda Male Grade 1 Student" }, Rows(Ui.Get<DataGridView>(form, "DtStudents"), "Full Name", "Gender", "Grade", "Status"));
             }
         }
     }
