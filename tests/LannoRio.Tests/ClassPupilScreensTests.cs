@@ -120,5 +120,23 @@ namespace LannoRio.Tests
                 Assert.Equal(new[] { "Ann Moyo Female Grade 1 Student", "Ben Sibanda Male Grade 1 Student" }, Rows(Ui.Get<DataGridView>(form, "DtStudents"), "Full Name", "Gender", "Grade", "Status"));
             }
         }
+
+        [Fact]
+        public void ClassAssigningShowsTheClassTeacherAndSetsAnother()
+        {
+            using (var dash = Dashboard("d1_classteacher"))
+            using (var answer = new Ui.Answer())
+            {
+                var form = Open<LannoRio.Teachers.Assign_Teacher_to_class>(dash, "classAssigningToolStripMenuItem_Click");
+                var teacher = Ui.Get<ComboBox>(form, "CmbTeacher");
+                Ui.Call(form, "BtnSave_Click");
+                Ui.Get<ComboBox>(form, "CmbClass").Text = "2 Red";
+                Assert.Equal("Grace Ncube", teacher.Text);
+                teacher.Text = "Tino Dube";
+                Ui.Call(form, "BtnSave_Click");
+                Assert.Equal(new[] { "CLASS: Please pick the class and its class teacher. OK", "SUCCESS: Tino Dube is now the class teacher of 2 Red. OK" }, answer.Shown);
+            }
+            Assert.Equal("1 Blue Grace, 2 Red Tino", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(class_name, ' ', teachers.Name) ORDER BY class_name SEPARATOR ', ') FROM class JOIN teachers ON teachers.Id = class.Teacher"));
+        }
     }
 }
