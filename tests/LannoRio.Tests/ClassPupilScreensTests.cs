@@ -138,5 +138,27 @@ namespace LannoRio.Tests
             }
             Assert.Equal("1 Blue Grace, 2 Red Tino", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT(class_name, ' ', teachers.Name) ORDER BY class_name SEPARATOR ', ') FROM class JOIN teachers ON teachers.Id = class.Teacher"));
         }
+
+        [Fact]
+        public void ManageClassRenamesAndRetiresAClassAndChangesItsTeacher()
+        {
+            using (var dash = Dashboard("d1_manageclass"))
+            using (var answer = new Ui.Answer())
+            {
+                var form = Open<ManageClass>(dash, "manageClassToolStripMenuItem_Click");
+                Ui.Call(form, "BtnSave_Click");
+                var grid = Ui.Get<DataGridView>(form, "DtClasses");
+                Assert.Equal(new[] { "1 Blue Grade 1 Grace Ncube Available", "2 Red Grade 2 Grace Ncube Available" }, Rows(grid, "Class", "Grade", "Class Teacher", "State"));
+                grid.CurrentCell = grid.Rows[1].Cells["Class"];
+                Ui.Call(form, "DtClasses_CellClick", null, null);
+                Assert.Equal("2 Red Grace Ncube Available", string.Join(" ", new[] { "TxtClassName", "CmbTeacher", "CmbState" }.Select(c => Ui.Get<Control>(form, c).Text)));
+                Type(form, ("TxtClassName", "2 Green"), ("CmbTeacher", "Tino Dube"), ("CmbState", "Retired"));
+                Ui.Call(form, "BtnSave_Click");
+                Assert.Equal(new[] { "CLASS: Please pick a class in the list, and give it a name and a state. OK", "SUCCESS: The class 2 Green is updated. OK" }, answer.Shown);
+                Assert.Equal(new[] { "1 Blue Grace Ncube Available", "2 Green Tino Dube Retired" }, Rows(grid, "Class", "Class Teacher", "State"));
+                var view = Open<View_class>(dash, "viewClassWithStudentsToolStripMenuItem_Click");
+                Assert.Equal(new[] { "1 Blue" }, Ui.Get<ComboBox>(view, "CmbClass").Items.Cast<System.Data.DataRowView>().Select(r => r["class_name"]));
+            }
+        }
     }
 }
