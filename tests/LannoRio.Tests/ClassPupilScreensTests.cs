@@ -160,5 +160,27 @@ namespace LannoRio.Tests
                 Assert.Equal(new[] { "1 Blue" }, Ui.Get<ComboBox>(view, "CmbClass").Items.Cast<System.Data.DataRowView>().Select(r => r["class_name"]));
             }
         }
+
+        [Fact]
+        public void AllStudentsListsEveryPupilWithClassAndParentAndFindsThemAsTyped()
+        {
+            using (var dash = Dashboard("d1_allstudents"))
+            using (var answer = new Ui.Answer())
+            {
+                Enrol("Ann", "Moyo", "Female", "Grade 1", "1 Blue");
+                Enrol("Ben", "Sibanda", "Male", "Grade 1", "No Class", "New Student");
+                Enrol("Cleo", "Dube", "Female", "Grade 2", "2 Red");
+                var form = Open<Add_student_attachment>(dash, "allStudentsToolStripMenuItem1_Click");
+                var grid = Ui.Get<DataGridView>(form, "DtStudents");
+                Assert.Equal(new[] { "Ben Sibanda Grade 1 No Class 0773 New Student", "Ann Moyo Grade 1 1 Blue 0773 Student", "Cleo Dube Grade 2 2 Red 0774 Student" },
+                    Rows(grid, "Full Name", "Grade", "Class", "Parent Phone", "Status"));
+                foreach (var (search, found) in new[] { ("dube", "Cleo Dube"), ("Blue", "Ann Moyo") })
+                {
+                    Ui.Get<Control>(form, "TxtSearch").Text = search;
+                    Assert.Equal(new[] { found }, Rows(grid, "Full Name"));
+                }
+                Assert.Empty(answer.Shown);
+            }
+        }
     }
 }
