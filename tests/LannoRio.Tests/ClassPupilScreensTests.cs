@@ -182,5 +182,40 @@ namespace LannoRio.Tests
                 Assert.Empty(answer.Shown);
             }
         }
+
+        [Fact]
+        public void RealTimeTableShowsTheLessonsGoingOnNow()
+        {
+            using (var dash = Dashboard("d1_realtime"))
+            using (var answer = new Ui.Answer())
+            {
+                using (var subjects = new Screens.TextBooks.Subject_Management())
+                {
+                    subjects.Show();
+                    foreach (var subject in new[] { "Mathematics", "English" })
+                    {
+                        Type(subjects, ("TxtName", subject), ("TxtCategory", "Core"));
+                        Ui.Call(subjects, "BtnSave_Click");
+                    }
+                }
+                string now = DateTime.Now.ToString("HH:mm"), start = DateTime.Now.AddMinutes(-30).ToString("HH:mm"), end = DateTime.Now.AddMinutes(30).ToString("HH:mm");
+                if (string.Compare(start, now) > 0) start = "00:00";
+                if (string.Compare(end, now) <= 0) end = "23:59";
+                // Grace's and Tino's periods now, and one of Tino's at the same time on another day.
+                foreach (var (teacher, day, subject, className) in new[] { ("Grace", DateTime.Now, "Mathematics", "1 Blue"), ("Tino", DateTime.Now, "English", "2 Red"), ("Tino", DateTime.Now.AddDays(1), "Mathematics", "1 Blue") })
+                    using (var timetable = new TeacherTimetable(TestDb.Scalar($"SELECT Id FROM teachers WHERE Name = '{teacher}'").ToString()))
+                    {
+                        timetable.Show();
+                        Type(timetable, ("cmbDay", day.ToString("dddd")), ("cmbSbject", subject), ("cmbClass", className), ("txtStartTime", start), ("txtEndTime", end));
+                        Ui.Call(timetable, "BtnAdd_Click");
+                    }
+                Assert.Equal(3, answer.Shown.Count(s => s.StartsWith("SUCCESS: Data has been saved")));
+                using (var admin = new Dashboards.Admin_dashboard())
+                {
+                    var form = Open<Real_Time_Table>(admin, "realTimeTableToolStripMenuItem_Click");
+                    Assert.Equal(new[] { $"1 Blue Mathematics Grace Ncube {start} {end}", $"2 Red English Tino Dube {start} {end}" }, Rows(Ui.Get<DataGridView>(form, "DtLessons"), "Class", "Subject", "Teacher", "Start", "End"));
+                }
+            }
+        }
     }
 }
