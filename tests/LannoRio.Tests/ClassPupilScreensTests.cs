@@ -217,5 +217,35 @@ namespace LannoRio.Tests
                 }
             }
         }
+
+        [Fact]
+        public void AssignStudentPlacesTheNewPupilsOfAGradeInOneOfItsClasses()
+        {
+            using (var dash = Dashboard("d1_assign"))
+            using (var answer = new Ui.Answer())
+            {
+                foreach (var (name, gender, grade) in new[] { ("Ann", "Female", "Grade 1"), ("Ben", "Male", "Grade 1"), ("Dora", "Female", "Grade 1"), ("Cleo", "Female", "Grade 2") })
+                    Enrol(name, "Moyo", gender, grade, "No Class", "New Student");
+                Enrol("Eve", "Moyo", "Female", "Grade 1", "1 Blue");
+                var form = Open<Assign_Student>(dash, "assignStudentToolStripMenuItem_Click");
+                Ui.Call(form, "BtnAssign_Click");
+                Ui.Get<ComboBox>(form, "CmbGrade").Text = "Grade 1";
+                var grid = Ui.Get<DataGridView>(form, "DtStudents");
+                Assert.Equal(new[] { "Ann Moyo Female", "Ben Moyo Male", "Dora Moyo Female" }, Rows(grid, "Full Name", "Gender"));
+                string Shares() => Ui.Get<Label>(form, "LblFemales").Text + " " + Ui.Get<Label>(form, "LblMales").Text;
+                Assert.Equal($"Females: {66.67m:N2}% Males: {33.33m:N2}%", Shares());
+                var classes = Ui.Get<ComboBox>(form, "CmbClass");
+                Assert.Equal(new[] { "1 Blue" }, classes.Items.Cast<System.Data.DataRowView>().Select(r => r["class_name"]));
+                classes.SelectedIndex = 0;
+                grid.ClearSelection();
+                grid.Rows[0].Selected = grid.Rows[1].Selected = true;
+                Ui.Call(form, "BtnAssign_Click");
+                Assert.Equal(new[] { "WARNING: Pick the grade, the class and the pupils to place in it. OK", "SUCCESS: 2 pupil(s) placed in 1 Blue. OK" }, answer.Shown);
+                Assert.Equal(new[] { "Dora Moyo" }, Rows(grid, "Full Name"));
+                Assert.Equal($"Females: {100m:N2}% Males: {0m:N2}%", Shares());
+            }
+            Assert.Equal($"Ann Student {ClassId("1 Blue")} Grade 1, Ben Student {ClassId("1 Blue")} Grade 1, Cleo New Student No Class Grade 2, Dora New Student No Class Grade 1, Eve Student {ClassId("1 Blue")} Grade 1",
+                TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', Name, Status, Class, grade) ORDER BY Name SEPARATOR ', ') FROM pupils"));
+        }
     }
 }
