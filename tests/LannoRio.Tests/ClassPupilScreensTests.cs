@@ -247,5 +247,30 @@ namespace LannoRio.Tests
             Assert.Equal($"Ann Student {ClassId("1 Blue")} Grade 1, Ben Student {ClassId("1 Blue")} Grade 1, Cleo New Student No Class Grade 2, Dora New Student No Class Grade 1, Eve Student {ClassId("1 Blue")} Grade 1",
                 TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', Name, Status, Class, grade) ORDER BY Name SEPARATOR ', ') FROM pupils"));
         }
+
+        [Fact]
+        public void ParentsInformationShowsAndSavesAPupilsParent()
+        {
+            using (var dash = Dashboard("d1_parents"))
+            using (var answer = new Ui.Answer())
+            {
+                Enrol("Ann", "Moyo", "Female", "Grade 1", "1 Blue");
+                Enrol("Cleo", "Dube", "Female", "Grade 2", "2 Red");
+                var form = Open<ParentsInfor>(dash, "attachementsToolStripMenuItem_Click_1");
+                Ui.Call(form, "BtnSave_Click");
+                Type(form, ("TxtSearch", "Red"));
+                var grid = Ui.Get<DataGridView>(form, "DtStudents");
+                Assert.Equal(new[] { "Cleo Dube 2 Red 0774" }, Rows(grid, "Full Name", "Class", "Pphone"));
+                grid.CurrentCell = grid.Rows[0].Cells["Full Name"];
+                Ui.Call(form, "DtStudents_CellClick", null, null);
+                Assert.Equal("Parent 0774 Other", string.Join(" ", new[] { "TxtPName", "TxtPPhone", "CmbSector" }.Select(c => Ui.Get<Control>(form, c).Text)));
+                Type(form, ("TxtPName", "tendai"), ("TxtPSurname", "dube"), ("TxtPPhone", "0779"), ("CmbPGender", "Female"), ("TxtPEmail", "td@hill.example"), ("CmbSector", "Mining"), ("TxtEmployment", "Engineer"));
+                Ui.Call(form, "BtnSave_Click");
+                Assert.Equal(new[] { "WARNING: Pick a pupil in the list and type the parent's phone. OK", "SUCCESS: The parent's details of Cleo Dube (" + TestDb.Scalar("SELECT Id FROM pupils WHERE Name = 'Cleo'") + ") are saved. OK" }, answer.Shown);
+                Assert.Equal(new[] { "Cleo Dube 0779" }, Rows(grid, "Full Name", "Pphone"));
+            }
+            Assert.Equal("Ann Parent 0773 Male Other None, Cleo Tendai Dube 0779 Female td@hill.example Mining Engineer",
+                TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', Name, Pname, NULLIF(Psurname, ''), Pphone, NULLIF(Pgender, ''), NULLIF(email, ''), E_sector, Employment_Infor) ORDER BY Name SEPARATOR ', ') FROM pupils"));
+        }
     }
 }
