@@ -20,10 +20,7 @@ namespace LannoRio.Screens
         {
             try
             {
-                CmbGrade.DataSource = Functions.ListParams("SELECT Id, Name FROM students_level_grade WHERE status = 'Allowed' ORDER BY Name");
-                CmbGrade.DisplayMember = "Name";
-                CmbGrade.ValueMember = "Id";
-                CmbGrade.SelectedIndex = -1;
+                Functions.ListInto(CmbGrade, "Name", "Id", "SELECT Id, Name FROM students_level_grade WHERE status = 'Allowed' ORDER BY Name");
                 CmbGrade.SelectedIndexChanged += CmbGrade_SelectedIndexChanged;
             }
             catch (Exception ex)
@@ -37,10 +34,7 @@ namespace LannoRio.Screens
         {
             if (!(CmbGrade.SelectedValue is int grade))
                 return;
-            CmbClass.DataSource = Functions.ListParams("SELECT Id, class_name FROM class WHERE class_grade = @p0 AND state = 'Available' ORDER BY class_name", grade.ToString());
-            CmbClass.DisplayMember = "class_name";
-            CmbClass.ValueMember = "Id";
-            CmbClass.SelectedIndex = -1;
+            Functions.ListInto(CmbClass, "class_name", "Id", "SELECT Id, class_name FROM class WHERE class_grade = @p0 AND state = 'Available' ORDER BY class_name", grade.ToString());
             LoadNewStudents();
         }
 

@@ -19,14 +19,8 @@ namespace LannoRio.Teachers
         {
             try
             {
-                CmbTeacher.DataSource = Functions.ListParams("SELECT Id, CONCAT(Name, ' ', Surname) AS FullName FROM teachers ORDER BY Name");
-                CmbTeacher.DisplayMember = "FullName";
-                CmbTeacher.ValueMember = "Id";
-                CmbTeacher.SelectedIndex = -1;
-                CmbClass.DataSource = Functions.ListParams("SELECT Id, class_name FROM class WHERE state = 'Available' ORDER BY class_name");
-                CmbClass.DisplayMember = "class_name";
-                CmbClass.ValueMember = "Id";
-                CmbClass.SelectedIndex = -1;
+                Functions.ListInto(CmbTeacher, "FullName", "Id", "SELECT Id, CONCAT(Name, ' ', Surname) AS FullName FROM teachers ORDER BY Name");
+                Functions.ListInto(CmbClass, "class_name", "Id", "SELECT Id, class_name FROM class WHERE state = 'Available' ORDER BY class_name");
                 CmbClass.SelectedIndexChanged += CmbClass_SelectedIndexChanged;
             }
             catch (Exception ex)

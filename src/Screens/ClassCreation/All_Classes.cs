@@ -19,10 +19,7 @@ namespace LannoRio.Screens.ClassCreation
         {
             try
             {
-                CmbGrade.DataSource = Functions.ListParams("SELECT Id, Name FROM students_level_grade WHERE status = 'Allowed' ORDER BY Name");
-                CmbGrade.DisplayMember = "Name";
-                CmbGrade.ValueMember = "Id";
-                CmbGrade.SelectedIndex = -1;
+                Functions.ListInto(CmbGrade, "Name", "Id", "SELECT Id, Name FROM students_level_grade WHERE status = 'Allowed' ORDER BY Name");
                 CmbGrade.SelectedIndexChanged += (s, a) => LoadClasses();
                 LoadClasses();
             }

@@ -23,10 +23,7 @@ namespace LannoRio.Screens.ClassCreation
         {
             try
             {
-                CmbTeacher.DataSource = Functions.ListParams("SELECT Id, CONCAT(Name, ' ', Surname) AS FullName FROM teachers ORDER BY Name");
-                CmbTeacher.DisplayMember = "FullName";
-                CmbTeacher.ValueMember = "Id";
-                CmbTeacher.SelectedIndex = -1;
+                Functions.ListInto(CmbTeacher, "FullName", "Id", "SELECT Id, CONCAT(Name, ' ', Surname) AS FullName FROM teachers ORDER BY Name");
                 LoadClasses();
             }
             catch (Exception ex)

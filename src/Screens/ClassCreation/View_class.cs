@@ -20,10 +20,7 @@ namespace LannoRio.Screens.ClassCreation
         {
             try
             {
-                CmbClass.DataSource = Functions.ListParams("SELECT Id, class_name FROM class WHERE state = 'Available' ORDER BY class_name");
-                CmbClass.DisplayMember = "class_name";
-                CmbClass.ValueMember = "Id";
-                CmbClass.SelectedIndex = -1;
+                Functions.ListInto(CmbClass, "class_name", "Id", "SELECT Id, class_name FROM class WHERE state = 'Available' ORDER BY class_name");
                 CmbClass.SelectedIndexChanged += CmbClass_SelectedIndexChanged;
             }
             catch (Exception ex)
