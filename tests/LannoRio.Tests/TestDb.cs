@@ -32,6 +32,8 @@ namespace LannoRio.Tests
             using (new Ui.Answer()) Ui.Pump(() => ScreenContext.Running == 0);
             foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) f.Dispose();
             try { Classes.Automations.ServiceTriggar.Stop(); } catch (NullReferenceException) { }
+            // The earlier tests' idle pooled connections, one pool per database, would add up past the server's max_connections.
+            MySqlConnection.ClearAllPools();
             using (var cn = new MySqlConnection(Server))
             {
                 cn.Open();
