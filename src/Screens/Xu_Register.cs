@@ -1,11 +1,9 @@
-using LannoRio.Classes;
-
 namespace LannoRio.Screens
 {
-    /// <summary>Edit School Data: the first start's school dialog, filled from school_tbl and saving over its row.</summary>
+    /// <summary>Edit School Data: the first start's school dialog, filled from school_tbl when shown and saving over its row.</summary>
     public class Xu_Register : Startup.Welcome_Dialog
     {
-        public Xu_Register() : base(Functions.ListParams("SELECT * FROM school_tbl").Rows[0])
+        public Xu_Register() : base(true)
         {
         }
     }

@@ -17,12 +17,19 @@ namespace LannoRio.Startup
             InitializeComponent();
         }
 
-        /// <summary>Edit School Data (Xu_Register): the same fields, filled from the recorded row and saved over it.</summary>
-        protected Welcome_Dialog(System.Data.DataRow school) : this()
+        /// <summary>Edit School Data (Xu_Register): the same fields, filled from the recorded row when shown and saved over it.</summary>
+        protected Welcome_Dialog(bool editing) : this()
         {
-            editing = true;
+            this.editing = editing;
             Text = "Edit School Data";
             table.GetControlFromPosition(0, 0).Text = "Edit your school's details.";
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (!editing) return;
+            System.Data.DataRow school = Functions.ListParams("SELECT * FROM school_tbl").Rows[0];
             TxtName.Text = school["name"].ToString();
             TxtPhone.Text = school["tel_number"].ToString();
             TxtEmail.Text = school["email"].ToString();

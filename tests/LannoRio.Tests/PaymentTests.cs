@@ -136,6 +136,7 @@ namespace LannoRio.Tests
         public void FinanceDashboardSummaryTotalsTodaysPaymentsPerActiveCategoryAndCurrency()
         {
             TestDb.Use("tf_summary");
+            Ui.Call(new SqlHelper(), "AddAllTBLs", false);
             Vals.recby = "US-1";
             string today = DateTime.Today.ToString("yyyy-MM-dd"), yesterday = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd");
             TestDb.Exec("INSERT INTO school_calender (Item, starting_date, ending_date, Year) VALUES ('Term 1', CURDATE() - INTERVAL 9 DAY, CURDATE() + INTERVAL 9 DAY, '2025');" +
