@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
 using System.Windows.Forms;
 using LannoRio.Classes;
 
@@ -38,22 +36,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Assets_Mng
 
         private void BtnExport_Click(object sender, EventArgs e)
         {
-            string file = Vals.ExportsTxtPath + @"\RepairRequests" + DateTime.Now.ToString("dd_MM_yyyy") + ".xlsx";
-            Directory.CreateDirectory(Vals.ExportsTxtPath);
-            using (DataTable table = DtRepairRequests.ToDataTable())
-            using (Spire.Xls.Workbook workbook = new Spire.Xls.Workbook())
-            {
-                workbook.Worksheets[0].InsertDataTable(table, true, 1, 1);
-                workbook.SaveToFile(file, Spire.Xls.ExcelVersion.Version2016);
-            }
-            try
-            {
-                Process.Start(file);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("The file is saved in " + file + " but could not be opened: " + ex.Message, "EXPORT", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
+            Functions.ExportGrid(DtRepairRequests, "RepairRequests");
         }
     }
 }

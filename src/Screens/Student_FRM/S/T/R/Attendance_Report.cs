@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Diagnostics;
 using System.Windows.Forms;
 using LannoRio.Classes;
 
@@ -45,20 +44,7 @@ namespace LannoRio.Screens.Student_FRM.S.T.R
 
         private void BtnExport_Click(object sender, EventArgs e)
         {
-            string path = Vals.ExportsTxtPath + @"\Attendance " + CmbClass.Text + " " + DateTime.Now.ToString("dd_MM_yyyy") + ".xlsx";
-            using (Spire.Xls.Workbook workbook = new Spire.Xls.Workbook())
-            {
-                workbook.Worksheets[0].InsertDataTable(Functions.ToDataTable(TblAttendance), true, 1, 1);
-                workbook.SaveToFile(path, Spire.Xls.ExcelVersion.Version2016);
-            }
-            try
-            {
-                Process.Start(path);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("The file is saved in " + path + " but could not be opened: " + ex.Message, "EXPORT", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
+            Functions.ExportGrid(TblAttendance, "Attendance " + CmbClass.Text + " ");
         }
     }
 }
