@@ -356,7 +356,7 @@ namespace LannoRio.Dashboards
 
         private void allPaymentTypesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            All_Payment_types openForm = Application.OpenForms.OfType<All_Payment_types>().FirstOrDefault();
+            Manage_Payment_Types openForm = Application.OpenForms.OfType<Manage_Payment_Types>().FirstOrDefault();
             if (openForm != null)
             {
                 if (openForm.WindowState == FormWindowState.Minimized)
@@ -365,7 +365,7 @@ namespace LannoRio.Dashboards
                     openForm.Activate();
             }
             else
-                new All_Payment_types().Show();
+                new Manage_Payment_Types().Show();
         }
 
         private void paymentCurrencyManagemntToolStripMenuItem_Click(object sender, EventArgs e)

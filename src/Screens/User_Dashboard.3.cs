@@ -85,7 +85,7 @@ namespace LannoRio.Screens
         {
             // The aging debtors list and the debtors aging analysis below are separate window
             // types, so each can be open once at the same time.
-            var frmOpen = Application.OpenForms.OfType<payments.BalanceFRM.Debtors_List_History>().FirstOrDefault();
+            var frmOpen = Application.OpenForms.OfType<payments.Balances>().FirstOrDefault();
 
             if (frmOpen != null)
             {
@@ -102,7 +102,7 @@ namespace LannoRio.Screens
                     return;
                 }
             }
-            new payments.BalanceFRM.Debtors_List_History().Show();
+            new payments.Balances().Show();
         }
 
         private void StudentSuspenseAccountsToolStripMenuItem_Click(object sender, EventArgs e)

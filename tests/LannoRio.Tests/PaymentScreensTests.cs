@@ -1,0 +1,68 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using LannoRio.Classes;
+using LannoRio.Dashboards;
+using LannoRio.payments;
+using Xunit;
+
+namespace LannoRio.Tests
+{
+    /// <summary>The payments, fees and balances screens of issue 30, opened from the Finance dashboard's menus.</summary>
+    public class PaymentScreensTests
+    {
+        static T Open<T>(Form dash, string handler) where T : Form
+        {
+            Ui.Call(dash, handler);
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        static string Rows(DataGridView grid, params string[] columns) =>
+            string.Join(", ", grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", columns.Select(c => r.Cells[c].FormattedValue))));
+
+        /// <summary>Two currencies, two grades and the fee types made with New Fee Type: (name, amount, currency, grade).</summary>
+        static void FeeTypes(Form dash, params (string name, string amount, string currency, string grade)[] fees)
+        {
+            TestDb.Exec("INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZAR', 18); INSERT INTO students_level_grade (Name, status) VALUES ('Grade 1', 'Allowed'), ('Grade 2', 'Allowed')");
+            using (var form = Open<Payment_Type>(dash, "newPaymentTypesToolStripMenuItem_Click"))
+                foreach (var fee in fees)
+                {
+                    Ui.Get<TextBox>(form, "TxtName").Text = fee.name;
+                    Ui.Get<TextBox>(form, "TxtAmount").Text = fee.amount;
+                    Ui.Get<ComboBox>(form, "CmbCurrency").Text = fee.currency;
+                    Ui.Get<ComboBox>(form, "CmbGrade").Text = fee.grade;
+                    Ui.Call(form, "BtnSave_Click");
+                }
+        }
+
+        [Fact]
+        public void ManageFeeTypesEditsDeactivatesAndDeletesFeeTypesAndRefusesADuplicate()
+        {
+            DashboardTests.SchoolDb("a_manage_fees");
+            Vals.recby = "US-1";
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                FeeTypes(dash, ("Tuition", "100", "USD", "Grade 1"), ("Tuition", "1800", "ZAR", "Grade 1"), ("Sports", "20", "USD", "Grade 2"));
+                var form = Open<Manage_Payment_Types>(dash, "managePaymentTypesToolStripMenuItem_Click");
+                var grid = Ui.Get<DataGridView>(form, "DtFeeTypes");
+                Assert.Equal("Tuition 100.00 USD Active Grade 1, Tuition 1800.00 ZAR Active Grade 1, Sports 20.00 USD Active Grade 2", Rows(grid, "Name", "Amount", "Currency", "Status", "Grade"));
+                grid.CurrentCell = grid.Rows[1].Cells["Name"];
+                Ui.Get<ComboBox>(form, "CmbCurrency").Text = "USD";
+                Ui.Call(form, "BtnSave_Click");
+                Ui.Get<ComboBox>(form, "CmbCurrency").Text = "ZAR";
+                Ui.Get<TextBox>(form, "TxtAmount").Text = "two";
+                Ui.Call(form, "BtnSave_Click");
+                Ui.Get<TextBox>(form, "TxtAmount").Text = "1900";
+                Ui.Get<ComboBox>(form, "CmbStatus").Text = "Inactive";
+                Ui.Call(form, "BtnSave_Click");
+                grid.CurrentCell = grid.Rows[2].Cells["Name"];
+                Ui.Call(form, "BtnDelete_Click");
+                Assert.Equal("Tuition 100.00 USD Active Grade 1, Tuition 1900.00 ZAR Inactive Grade 1", Rows(grid, "Name", "Amount", "Currency", "Status", "Grade"));
+                Assert.Equal(new[] { "WARNING: This fee type already exists for the grade and currency. OK", "WARNING: Select a fee type and enter its amount, currency and status. OK", "SUCCESS: Fee type is updated. OK" },
+                    answer.Shown.Where(s => !s.StartsWith("SUCCESS: Fee type is added")));
+                form.Dispose();
+            }
+        }
+    }
+}
