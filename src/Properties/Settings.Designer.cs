@@ -297,6 +297,18 @@ namespace LannoRio.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("100")]
+        public global::System.String BalanceAllowedDown {
+            get {
+                return ((global::System.String)(this["BalanceAllowedDown"]));
+            }
+            set {
+                this["BalanceAllowedDown"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://203.0.113.10:1044/")]
         public global::System.String BankApiBaseAddress {
             get {

@@ -64,5 +64,32 @@ namespace LannoRio.Tests
                 form.Dispose();
             }
         }
+
+        [Fact]
+        public void ConditionsSavesTheBalanceAllowedThatPaidUpStudentsStartsWith()
+        {
+            DashboardTests.SchoolDb("a_conditions");
+            try
+            {
+                using (var answer = new Ui.Answer())
+                using (var dash = new Finance_Dashboard())
+                {
+                    using (var form = Open<Finance_Department_Dashboard_UI.Conditions>(dash, "conditionsToolStripMenuItem_Click"))
+                        foreach (var limit in new[] { "-5", "250" })
+                        {
+                            Ui.Get<TextBox>(form, "TxtBalanceAllowedDown").Text = limit;
+                            Ui.Call(form, "BtnSave_Click");
+                        }
+                    Assert.Equal(new[] { "WARNING: Enter the balance allowed as an amount of zero or more. OK", "SUCCESS: The balance allowed is saved. OK" }, answer.Shown);
+                    using (var passes = Open<Finance_Department_Dashboard_UI.gate_pass.Paid_Up_Students>(dash, "paidUpStudentsToolStripMenuItem_Click"))
+                        Assert.Equal("250", Ui.Get<TextBox>(passes, "TxtBalanceAllowedDown").Text);
+                }
+            }
+            finally
+            {
+                Properties.Settings.Default.BalanceAllowedDown = "100";
+                Properties.Settings.Default.Save();
+            }
+        }
     }
 }

@@ -88,6 +88,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.gate_pass
         }
         private void Paid_Up_Students_Load(object sender, EventArgs e)
         {
+            TxtBalanceAllowedDown.Text = Properties.Settings.Default.BalanceAllowedDown;
             GetClasses();
         }
         private void GetClasses()
