@@ -91,5 +91,47 @@ namespace LannoRio.Tests
                 Properties.Settings.Default.Save();
             }
         }
+
+        [Fact]
+        public void SchoolFeesListsAGradesActiveFeesWithTheirTotalInEachCurrency()
+        {
+            DashboardTests.SchoolDb("a_school_fees");
+            Vals.recby = "US-1";
+            using (new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                FeeTypes(dash, ("Tuition", "100", "USD", "Grade 1"), ("Levy", "25.50", "USD", "Grade 1"), ("Tuition", "1800", "ZAR", "Grade 1"), ("Sports", "20", "USD", "Grade 2"));
+                using (var form = Open<Finance_Department_Dashboard_UI.payment_types.MyFees>(dash, "schoolFeesToolStripMenuItem_Click"))
+                {
+                    Ui.Get<ComboBox>(form, "CmbGrade").Text = "Grade 1";
+                    Assert.Equal("Levy 25.50 USD, Tuition 100.00 USD, Tuition 1800.00 ZAR", Rows(Ui.Get<DataGridView>(form, "DtFees"), "Fee", "Amount", "Currency"));
+                    Assert.Equal("Total : 125.50 USD, 1,800.00 ZAR", Ui.Get<Label>(form, "LblTotal").Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void RegistrationFeeManagementSetsTheFeeThatGetRegFeesLoads()
+        {
+            DashboardTests.SchoolDb("a_reg_fee");
+            Vals.recby = "US-1";
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                FeeTypes(dash, ("Tuition", "100", "USD", "Grade 1"));
+                foreach (var (amount, currency) in new[] { ("", "USD"), ("15", "USD"), ("20", "ZAR") })
+                    using (var form = Open<Finance_Department_Dashboard_UI.payment_types.Registration_Fee_Management>(dash, "registrationFeeManagementToolStripMenuItem_Click"))
+                    {
+                        Ui.Get<TextBox>(form, "TxtAmount").Text = amount;
+                        Ui.Get<ComboBox>(form, "CmbCurrency").Text = currency;
+                        Ui.Call(form, "BtnSave_Click");
+                    }
+                Assert.Equal(new[] { "WARNING: Enter the registration fee and select its currency. OK", "SUCCESS: Registration fee is saved. OK", "SUCCESS: Registration fee is saved. OK" }, answer.Shown.Skip(1));
+                using (var form = Open<Finance_Department_Dashboard_UI.payment_types.Registration_Fee_Management>(dash, "registrationFeeManagementToolStripMenuItem_Click"))
+                    Assert.Equal("20.00 ZAR", Ui.Get<TextBox>(form, "TxtAmount").Text + " " + Ui.Get<ComboBox>(form, "CmbCurrency").Text);
+            }
+            Assert.Equal("20.00", Vals.Regfees);
+            Assert.Equal("Registration Fee 20.00 2 Active Fees", TestDb.Scalar("SELECT CONCAT_WS(' ', Name, Amount, currency, status, Type) FROM payment_category WHERE Name = 'Registration Fee'"));
+        }
     }
 }

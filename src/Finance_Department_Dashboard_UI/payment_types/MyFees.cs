@@ -1,12 +1,53 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using DGVPrinterHelper;
+using LannoRio.Classes;
 
 namespace LannoRio.Finance_Department_Dashboard_UI.payment_types
 {
+    /// <summary>The fee schedule: a grade's active fees (Type 'Fees') and their total in each currency.</summary>
     public partial class MyFees : Form
     {
         public MyFees()
         {
             InitializeComponent();
+        }
+
+        private void MyFees_Load(object sender, EventArgs e)
+        {
+            CmbGrade.DisplayMember = "Name";
+            CmbGrade.DataSource = Functions.Get_the_list("SELECT Name FROM students_level_grade WHERE status = 'Allowed'");
+        }
+
+        private void CmbGrade_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                DataTable fees = Functions.ListParams("SELECT payment_category.Name AS 'Fee', Amount, payment_currency.Name AS 'Currency' FROM payment_category, payment_currency WHERE payment_category.currency = payment_currency.Id AND level_target = @p0 AND Type = 'Fees' AND status = 'Active' ORDER BY payment_currency.Name, payment_category.Name", CmbGrade.Text);
+                DtFees.DataSource = fees;
+                LblTotal.Text = "Total : " + string.Join(", ", fees.Rows.Cast<DataRow>().GroupBy(r => r["Currency"].ToString())
+                    .Select(g => g.Sum(r => Convert.ToDecimal(r["Amount"])).ToString("N2") + " " + g.Key));
+            }
+            catch (Exception ex)
+            {
+                Functions.SaveErrorMessage(ex.ToString());
+                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void BtnPrint_Click(object sender, EventArgs e)
+        {
+            DGVPrinter printer = new DGVPrinter();
+            printer.DocName = "Fees" + DateTime.Now.ToString("yyyy-MM-dd");
+            printer.Title = Vals.SchoolName.ToUpper();
+            printer.SubTitle = CmbGrade.Text + " School Fees";
+            printer.PorportionalColumns = true;
+            printer.HeaderCellAlignment = StringAlignment.Center;
+            printer.Footer = LblTotal.Text;
+            printer.PrintPreviewDataGridView(DtFees);
         }
     }
 }
