@@ -1270,6 +1270,7 @@ namespace LannoRio.Classes
 
         internal static bool Balance_updater(string student, string studentClass, string SelectedYear, bool update_all)
         {
+            results = false;
             if (!update_all)
             {
                 if (!string.IsNullOrEmpty(student))
@@ -1335,50 +1336,23 @@ namespace LannoRio.Classes
             {
                 try
                 {
-                    //get columns
-                    MySqlCommand cmd = new MySqlCommand("SELECT Id, Name, Amount FROM payment_category WHERE status = 'Active'", connection);
-                    connection.Open();
-                    MySqlDataReader reader = cmd.ExecuteReader();
-                    reader.Close();
-                    while (reader.Read())
+                    // Each pupil gets the fees of its own grade and currency, as the single update gives them.
+                    DataTable pupils = Get_the_list("SELECT Id, grade FROM pupils");
+                    Vals.total_value_of_student = pupils.Rows.Count;
+                    foreach (DataRow pupil in pupils.Rows)
                     {
-                        string item_names = reader.GetString("Name");
-                        string item_Amount = reader.GetString("Amount");
-                        //get the students
-                        MySqlCommand mySDR = new MySqlCommand("SELECT Id FROM pupils", connection);
-                        MySqlDataReader readerSDR = mySDR.ExecuteReader();
-                        Vals.total_value_of_student = readerSDR.FieldCount;
-                        while (readerSDR.Read())
+                        string student_id = pupil["Id"].ToString();
+                        if (Balance_updater(student_id, pupil["grade"].ToString(), SelectedYear, false))
                         {
-                            string student_id = readerSDR.GetString("Id");
-                            if (CheckerClass("SELECT Student_Id FROM payment_invoice WHERE Student_Id = '" + student_id + "' AND item = '" + item_names + "' AND Term = '" + Vals.ThisTerm + "'") == true)
-                            {
-                                string cmds = "INSERT INTO payment_invoice(Student_Id, item, Year, Term, Opening_Bal, Paid, Closing_Bal, Type, added_by) VALUES (@Student_Id, @item, @Year, @Term, @Opening_Bal, @Paid, @Closing_Bal, @Type, @added_by)";
-                                MySqlCommand myCom = new MySqlCommand(cmds, connection);
-                                myCom.Parameters.Add("@Student_Id", MySqlDbType.VarChar).Value = student;
-                                myCom.Parameters.Add("@item", MySqlDbType.VarChar).Value = item_names;
-                                myCom.Parameters.Add("@Year", MySqlDbType.Year).Value = SelectedYear;
-                                myCom.Parameters.Add("@Term", MySqlDbType.VarChar).Value = Vals.ThisTerm;
-                                myCom.Parameters.Add("@Opening_Bal", MySqlDbType.Decimal).Value = item_Amount;
-                                myCom.Parameters.Add("@Paid", MySqlDbType.Decimal).Value = 0.00;
-                                myCom.Parameters.Add("@Closing_Bal", MySqlDbType.Decimal).Value = item_Amount;
-                                myCom.Parameters.Add("@Type", MySqlDbType.VarChar).Value = "Fees";
-                                myCom.Parameters.Add("@added_by", MySqlDbType.VarChar).Value = Vals.recby;
-
-                                if (myCom.ExecuteNonQuery() == 1)
-                                {
-                                    Vals.value_of_student_updated_++;
-                                }
-                                else
-                                {
-                                    Vals.value_of_student_not_updated_++;
-                                    Vals.list_of_student_of_not_updated = Vals.list_of_student_of_not_updated + "," + student_id;
-                                }
-                            }
+                            Vals.value_of_student_updated_++;
                         }
-                        reader.Close();
-                        results = true;
+                        else
+                        {
+                            Vals.value_of_student_not_updated_++;
+                            Vals.list_of_student_of_not_updated = Vals.list_of_student_of_not_updated + "," + student_id;
+                        }
                     }
+                    results = Vals.value_of_student_updated_ > 0;
                 }
                 catch (Exception er)
                 {

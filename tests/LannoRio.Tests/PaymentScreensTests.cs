@@ -133,5 +133,69 @@ namespace LannoRio.Tests
             Assert.Equal("20.00", Vals.Regfees);
             Assert.Equal("Registration Fee 20.00 2 Active Fees", TestDb.Scalar("SELECT CONCAT_WS(' ', Name, Amount, currency, status, Type) FROM payment_category WHERE Name = 'Registration Fee'"));
         }
+
+        /// <summary>Runs the dashboard handler that shows a screen modally, and the action on that screen once it shows; then closes it.</summary>
+        static void Modal<T>(Form dash, string handler, Action<T> action) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (form == null || !form.Visible) return;
+                timer.Stop();
+                try { action(form); } finally { form.Close(); }
+            };
+            timer.Start();
+            Ui.Call(dash, handler);
+            timer.Dispose();
+        }
+
+        /// <summary>Fee types for Grade 1 (Tuition 100 USD and 1800 ZAR, Levy 25.50 USD) and Grade 2 (Sports 20 USD), and three pupils, ST-1 and ST-2 in Grade 1, ST-3 in Grade 2.</summary>
+        static void Pupils(Form dash)
+        {
+            FeeTypes(dash, ("Tuition", "100", "USD", "Grade 1"), ("Levy", "25.50", "USD", "Grade 1"), ("Tuition", "1800", "ZAR", "Grade 1"), ("Sports", "20", "USD", "Grade 2"));
+            // No screen here enrols a pupil without the enrolment's own fees and forms; the rows it would write.
+            TestDb.Exec("INSERT INTO class (Id, class_name, class_grade, state) VALUES ('CL-1', '1A', 'Grade 1', 'Available'), ('CL-2', '2A', 'Grade 2', 'Available');" +
+                "INSERT INTO pupils (Id, Name, Surname, Class, grade, Status) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1', 'Grade 1', 'Student'), ('ST-2', 'Rudo', 'Dube', 'CL-1', 'Grade 1', 'Student'), ('ST-3', 'Farai', 'Ncube', 'CL-2', 'Grade 2', 'Student')");
+        }
+
+        /// <summary>Update Balances run for all students, as the Finance menu opens it.</summary>
+        static void UpdateAll(Form dash) => Modal<Finance_Department_Dashboard_UI.Student_Balance_Updater>(dash, "updateBalancesToolStripMenuItem_Click", form =>
+        {
+            Ui.Get<CheckBox>(form, "ChkAllStudents").Checked = true;
+            Ui.Call(form, "BtnUpdate_Click");
+        });
+
+        static string Invoices() => (string)TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', Student_Id, item, currency, Year, Term, Closing_Bal) ORDER BY Student_Id, currency, item SEPARATOR ', ') FROM payment_invoice");
+
+        [Fact]
+        public void UpdateBalancesGivesOneStudentOrAllStudentsThisTermsFeesOfTheirGradeOnce()
+        {
+            DashboardTests.SchoolDb("a_update_balances");
+            Vals.recby = "US-1";
+            string year = DateTime.Today.Year.ToString();
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                Pupils(dash);
+                var results = new System.Collections.Generic.List<string>();
+                Modal<Finance_Department_Dashboard_UI.Student_Balance_Updater>(dash, "updateBalancesToolStripMenuItem_Click", form =>
+                {
+                    Ui.Call(form, "BtnUpdate_Click");
+                    Ui.Get<ComboBox>(form, "CmbStudent").SelectedValue = "ST-2";
+                    Ui.Call(form, "BtnUpdate_Click");
+                    results.Add(Ui.Get<Label>(form, "LblResult").Text);
+                    Ui.Call(form, "BtnUpdate_Click");
+                    results.Add(Ui.Get<Label>(form, "LblResult").Text);
+                    Ui.Get<CheckBox>(form, "ChkAllStudents").Checked = true;
+                    Ui.Call(form, "BtnUpdate_Click");
+                    results.Add(Ui.Get<Label>(form, "LblResult").Text);
+                });
+                Assert.Equal(new[] { "ST-2 Rudo Dube is updated", "ST-2 Rudo Dube has this term's fees already", "2 student(s) updated, 1 not updated" }, results);
+                Assert.Equal("WARNING: Select a student or tick All students, and enter the year. OK", answer.Shown.Last());
+            }
+            Assert.Equal($"ST-1 Levy USD {year} Term 1 25.50, ST-1 Tuition USD {year} Term 1 100.00, ST-1 Tuition ZAR {year} Term 1 1800.00, " +
+                $"ST-2 Levy USD {year} Term 1 25.50, ST-2 Tuition USD {year} Term 1 100.00, ST-2 Tuition ZAR {year} Term 1 1800.00, ST-3 Sports USD {year} Term 1 20.00", Invoices());
+        }
     }
 }
