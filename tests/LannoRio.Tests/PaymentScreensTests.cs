@@ -197,5 +197,60 @@ namespace LannoRio.Tests
             Assert.Equal($"ST-1 Levy USD {year} Term 1 25.50, ST-1 Tuition USD {year} Term 1 100.00, ST-1 Tuition ZAR {year} Term 1 1800.00, " +
                 $"ST-2 Levy USD {year} Term 1 25.50, ST-2 Tuition USD {year} Term 1 100.00, ST-2 Tuition ZAR {year} Term 1 1800.00, ST-3 Sports USD {year} Term 1 20.00", Invoices());
         }
+
+        /// <summary>Pays an amount of one invoice line on Payments, opened from the User Dashboard's Make Payment button, in the line's currency, in cash.</summary>
+        static void Pay(string student, string item, string currency, string amount, string reference)
+        {
+            using (var dash = new Screens.User_Dashboard())
+            {
+                Ui.Set(dash, "ID_Student", student);
+                Ui.Call(dash, "btnMakePayments_Click");
+            }
+            using (var pay = Application.OpenForms.OfType<Payments>().Single())
+            {
+                var paying = Ui.Get<ComboBox>(pay, "CmbPaymentType01");
+                Assert.True(Ui.Pump(() => paying.Items.Count > 0));
+                Ui.Get<ComboBox>(pay, "CmbItem").SelectedItem = item;
+                Ui.Get<ComboBox>(pay, "CmbTerm").SelectedItem = "Term 1";
+                Ui.Get<ComboBox>(pay, "CmbYear").SelectedItem = DateTime.Today.Year.ToString();
+                Ui.Get<ComboBox>(pay, "CmbPaymentType").SelectedItem = currency;
+                paying.SelectedIndex = paying.FindStringExact(currency);
+                Ui.Get<TextBox>(pay, "TxtAmountPaidWithRate").Text = amount;
+                Ui.Call(pay, "BtnAdd_Click");
+                Ui.Get<TextBox>(pay, "TxtRefNumber").Text = reference;
+                Ui.Get<ComboBox>(pay, "CmbPaymentMethod").SelectedItem = "Cash";
+                Ui.Call(pay, "BtnSavePayment_Click");
+            }
+        }
+
+        [Fact]
+        public void AllPaymentsListsThePaymentsAndReversesOneOffItsInvoiceLineOnce()
+        {
+            DashboardTests.SchoolDb("a_all_payments");
+            Vals.recby = "US-1";
+            using (var answer = new Ui.Answer(DialogResult.Yes))
+            using (var dash = new Finance_Dashboard())
+            {
+                Pupils(dash);
+                UpdateAll(dash);
+                Pay("ST-1", "Tuition", "USD", "60", "R-1");
+                Pay("ST-2", "Levy", "USD", "25.50", "R-2");
+                Assert.Equal(new[] { "SUCCESS: Payment is done. OK", "SUCCESS: Payment is done. OK" }, answer.Shown.Skip(4));
+                var form = Open<All_Payments>(dash, "allStudentPaymentsToolStripMenuItem_Click");
+                var grid = Ui.Get<DataGridView>(form, "DtPayments");
+                // Payments writes a transaction row for each currency the student owes in, the unpaid one with 0.
+                Assert.Equal("ST-1 Tendai Moyo ZAR 0.00 R-1, ST-1 Tendai Moyo USD 60.00 R-1, ST-2 Rudo Dube ZAR 0.00 R-2, ST-2 Rudo Dube USD 25.50 R-2", Rows(grid, "Student", "Name", "Currency", "Paid", "Ref"));
+                Ui.Get<TextBox>(form, "TxtSearch").Text = "Tendai";
+                Assert.Equal(2, grid.RowCount);
+                grid.CurrentCell = grid.Rows[1].Cells["Id"];
+                Ui.Call(form, "BtnReverse_Click");
+                grid.CurrentCell = grid.Rows[1].Cells["Id"];
+                Ui.Call(form, "BtnReverse_Click");
+                Assert.Equal("ZAR , USD Reversed", Rows(grid, "Currency", "Status"));
+                Assert.Equal(new[] { $"REVERSE: Reverse payment {grid.Rows[1].Cells["Id"].Value} of Tendai Moyo? Yes No", "SUCCESS: Payment is reversed. OK", "WARNING: This payment is already reversed. OK" }, answer.Shown.Skip(6));
+                form.Dispose();
+            }
+            Assert.Equal("0.00 100.00 25.50 0.00", TestDb.Scalar("SELECT CONCAT_WS(' ', (SELECT Paid FROM payment_invoice WHERE Student_Id = 'ST-1' AND item = 'Tuition' AND currency = 'USD'), (SELECT Closing_Bal FROM payment_invoice WHERE Student_Id = 'ST-1' AND item = 'Tuition' AND currency = 'USD'), (SELECT Paid FROM payment_invoice WHERE Student_Id = 'ST-2' AND item = 'Levy'), (SELECT Closing_Bal FROM payment_invoice WHERE Student_Id = 'ST-2' AND item = 'Levy'))"));
+        }
     }
 }
