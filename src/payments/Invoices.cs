@@ -1,12 +1,66 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using DGVPrinterHelper;
+using LannoRio.Classes;
 
 namespace LannoRio.payments
 {
+    /// <summary>A student's invoice for a whole year: every term's lines of payment_invoice, with the balance in each currency.</summary>
     public partial class Invoices : Form
     {
         public Invoices()
         {
             InitializeComponent();
+        }
+
+        private void Invoices_Load(object sender, EventArgs e)
+        {
+            CmbStudent.DisplayMember = "Name";
+            CmbStudent.ValueMember = "Id";
+            CmbStudent.DataSource = Functions.ListParams("SELECT Id, CONCAT(Id, ' ', Name, ' ', Surname) AS Name FROM pupils ORDER BY Id");
+            CmbStudent.SelectedIndex = -1;
+        }
+
+        private void CmbStudent_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            CmbYear.DataSource = null;
+            if (CmbStudent.SelectedIndex == -1)
+                return;
+            CmbYear.DisplayMember = "Year";
+            CmbYear.DataSource = Functions.ListParams("SELECT DISTINCT Year FROM payment_invoice WHERE Student_Id = @p0 ORDER BY Year DESC", CmbStudent.SelectedValue);
+        }
+
+        private void CmbYear_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (CmbStudent.SelectedIndex == -1 || CmbYear.SelectedIndex == -1)
+                return;
+            try
+            {
+                DataTable lines = Functions.ListParams("SELECT Term, item AS 'Item', currency AS 'Currency', Opening_Bal AS 'Charged', Paid, Closing_Bal AS 'Balance' FROM payment_invoice WHERE Student_Id = @p0 AND Year = @p1 ORDER BY Term, currency, item", CmbStudent.SelectedValue, CmbYear.Text);
+                DtInvoice.DataSource = lines;
+                LblBalance.Text = "Balance : " + string.Join(", ", lines.Rows.Cast<DataRow>().GroupBy(r => r["Currency"].ToString())
+                    .Select(g => g.Sum(r => Convert.ToDecimal(r["Balance"])).ToString("N2") + " " + g.Key));
+            }
+            catch (Exception ex)
+            {
+                Functions.SaveErrorMessage(ex.ToString());
+                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void BtnPrint_Click(object sender, EventArgs e)
+        {
+            DGVPrinter printer = new DGVPrinter();
+            printer.DocName = "Invoice" + DateTime.Now.ToString("yyyy-MM-dd");
+            printer.Title = Vals.SchoolName.ToUpper();
+            printer.SubTitle = CmbYear.Text + " Invoice, " + CmbStudent.Text;
+            printer.PorportionalColumns = true;
+            printer.HeaderCellAlignment = StringAlignment.Center;
+            printer.Footer = LblBalance.Text;
+            printer.PrintPreviewDataGridView(DtInvoice);
         }
     }
 }

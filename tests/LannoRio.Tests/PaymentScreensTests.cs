@@ -252,5 +252,28 @@ namespace LannoRio.Tests
             }
             Assert.Equal("0.00 100.00 25.50 0.00", TestDb.Scalar("SELECT CONCAT_WS(' ', (SELECT Paid FROM payment_invoice WHERE Student_Id = 'ST-1' AND item = 'Tuition' AND currency = 'USD'), (SELECT Closing_Bal FROM payment_invoice WHERE Student_Id = 'ST-1' AND item = 'Tuition' AND currency = 'USD'), (SELECT Paid FROM payment_invoice WHERE Student_Id = 'ST-2' AND item = 'Levy'), (SELECT Closing_Bal FROM payment_invoice WHERE Student_Id = 'ST-2' AND item = 'Levy'))"));
         }
+
+        [Fact]
+        public void YearlyInvoiceListsAStudentsLinesOfTheYearWithTheBalanceInEachCurrency()
+        {
+            DashboardTests.SchoolDb("a_yearly_invoice");
+            Vals.recby = "US-1";
+            string year = DateTime.Today.Year.ToString();
+            using (new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                Pupils(dash);
+                UpdateAll(dash);
+                Pay("ST-1", "Tuition", "USD", "60", "R-1");
+                using (var form = Open<Invoices>(dash, "yearlyInvoiceToolStripMenuItem_Click"))
+                {
+                    Ui.Get<ComboBox>(form, "CmbStudent").SelectedValue = "ST-1";
+                    Assert.Equal(year, Ui.Get<ComboBox>(form, "CmbYear").Text);
+                    Assert.Equal("Term 1 Levy USD 25.50 0.00 25.50, Term 1 Tuition USD 100.00 60.00 40.00, Term 1 Tuition ZAR 1800.00 0.00 1800.00",
+                        Rows(Ui.Get<DataGridView>(form, "DtInvoice"), "Term", "Item", "Currency", "Charged", "Paid", "Balance"));
+                    Assert.Equal("Balance : 65.50 USD, 1,800.00 ZAR", Ui.Get<Label>(form, "LblBalance").Text);
+                }
+            }
+        }
     }
 }
