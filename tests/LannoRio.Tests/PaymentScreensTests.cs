@@ -275,5 +275,34 @@ namespace LannoRio.Tests
                 }
             }
         }
+
+        [Fact]
+        public void StudentFeesModificationChangesTheChargeOfOneInvoiceLineAndKeepsWhatWasPaid()
+        {
+            DashboardTests.SchoolDb("a_fees_modification");
+            Vals.recby = "US-1";
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                Pupils(dash);
+                UpdateAll(dash);
+                Pay("ST-1", "Tuition", "USD", "60", "R-1");
+                using (var form = Open<Student_Fees_Modification>(dash, "studentFeesModificationToolStripMenuItem_Click"))
+                {
+                    Ui.Get<ComboBox>(form, "CmbStudent").SelectedValue = "ST-1";
+                    var grid = Ui.Get<DataGridView>(form, "DtInvoice");
+                    Assert.Equal("Levy USD 25.50 0.00 25.50, Tuition USD 100.00 60.00 40.00, Tuition ZAR 1800.00 0.00 1800.00", Rows(grid, "Item", "Currency", "Charged", "Paid", "Balance"));
+                    grid.CurrentCell = grid.Rows[1].Cells["Item"];
+                    foreach (var amount in new[] { "", "80" })
+                    {
+                        Ui.Get<TextBox>(form, "TxtNewAmount").Text = amount;
+                        Ui.Call(form, "BtnSave_Click");
+                    }
+                    Assert.Equal("Levy USD 25.50 0.00 25.50, Tuition USD 80.00 60.00 20.00, Tuition ZAR 1800.00 0.00 1800.00", Rows(grid, "Item", "Currency", "Charged", "Paid", "Balance"));
+                }
+                Assert.Equal(new[] { "WARNING: Select an invoice line and enter its new amount. OK", "SUCCESS: The fee is modified. OK" }, answer.Shown.Skip(5));
+            }
+            Assert.Equal("100.00", TestDb.Scalar("SELECT Closing_Bal FROM payment_invoice WHERE Student_Id = 'ST-2' AND item = 'Tuition' AND currency = 'USD'").ToString());
+        }
     }
 }
