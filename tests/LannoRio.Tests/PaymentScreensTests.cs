@@ -304,5 +304,32 @@ namespace LannoRio.Tests
             }
             Assert.Equal("100.00", TestDb.Scalar("SELECT Closing_Bal FROM payment_invoice WHERE Student_Id = 'ST-2' AND item = 'Tuition' AND currency = 'USD'").ToString());
         }
+
+        [Fact]
+        public void DebtorsAgingAnalysisSplitsEachDebtorsBalanceByTheTermsSinceItWasCharged()
+        {
+            DashboardTests.SchoolDb("a_debtors_aging");
+            Vals.recby = "US-1";
+            int last = DateTime.Today.Year - 1;
+            using (new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                Pupils(dash);
+                UpdateAll(dash);
+                // Earlier terms, and the lines Update Balances wrote in them and Insert Balances wrote as 'Prev Terms'.
+                TestDb.Exec($"INSERT INTO school_calender (Calender_Id, Item, starting_date, ending_date, Year) VALUES ('C0', 'Term 3', CURDATE() - INTERVAL 100 DAY, CURDATE() - INTERVAL 40 DAY, '{last}'), ('C9', 'Term 2', CURDATE() - INTERVAL 200 DAY, CURDATE() - INTERVAL 140 DAY, '{last}'), ('C8', 'Term 1', CURDATE() - INTERVAL 300 DAY, CURDATE() - INTERVAL 240 DAY, '{last}');" +
+                    $"INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal) VALUES ('ST-1', 'Tuition', 'USD', '{last}', 'Term 3', 100, 30, 70), ('ST-2', 'Tuition', 'USD', '{last}', 'Term 2', 100, 70, 30), ('ST-2', 'Tuition', 'USD', '{last}', 'Term 1', 100, 50, 50), ('ST-3', 'Arrears', 'USD', '{last}', 'Prev Terms', 15, 0, 15), ('ST-3', 'Tuition', 'USD', '{last}', 'Term 3', 100, 100, 0)");
+                using (var form = Open<payments.BalanceFRM.Debtors_aging_analysis>(dash, "debtorsAgingAnalysisToolStripMenuItem1_Click"))
+                {
+                    var grid = Ui.Get<DataGridView>(form, "DtDebtors");
+                    Ui.Get<ComboBox>(form, "CmbCurrency").Text = "USD";
+                    Assert.Equal("ST-1 Tendai Moyo 125.50 70.00 0.00 0.00 195.50, ST-2 Rudo Dube 125.50 0.00 30.00 50.00 205.50, ST-3 Farai Ncube 20.00 0.00 0.00 15.00 35.00",
+                        Rows(grid, "Student", "Name", "Current", "One term", "Two terms", "Older", "Total"));
+                    Assert.Equal("Total : 436.00 USD", Ui.Get<Label>(form, "LblTotal").Text);
+                    Ui.Get<ComboBox>(form, "CmbCurrency").Text = "ZAR";
+                    Assert.Equal("ST-1 1800.00 1800.00, ST-2 1800.00 1800.00", Rows(grid, "Student", "Current", "Total"));
+                }
+            }
+        }
     }
 }
