@@ -331,5 +331,36 @@ namespace LannoRio.Tests
                 }
             }
         }
+
+        [Fact]
+        public void PaymentPlanShowsTheStudentsBalanceAndRecordsPromisesToPayByADate()
+        {
+            DashboardTests.SchoolDb("a_payment_plan");
+            Vals.recby = "US-1";
+            var due = DateTime.Today.AddDays(20);
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                Pupils(dash);
+                UpdateAll(dash);
+                using (var form = Open<Finance_Department_Dashboard_UI.Payment_Plan.Apply_For_Plan>(dash, "paymentPlanToolStripMenuItem_Click"))
+                {
+                    foreach (var (student, amount, date) in new[] { ("ST-1", "", due), ("ST-1", "50", DateTime.Today.AddDays(-1)), ("ST-1", "50", due), ("ST-3", "20", due.AddDays(5)) })
+                    {
+                        Ui.Get<ComboBox>(form, "CmbStudent").SelectedValue = student;
+                        Ui.Get<TextBox>(form, "TxtAmount").Text = amount;
+                        Ui.Get<DateTimePicker>(form, "DtpDueDate").Value = date;
+                        Ui.Call(form, "BtnSave_Click");
+                    }
+                    Assert.Equal("Balance : 20.00 USD", Ui.Get<Label>(form, "LblBalance").Text);
+                    Ui.Get<ComboBox>(form, "CmbStudent").SelectedValue = "ST-1";
+                    Assert.Equal("Balance : 125.50 USD, 1,800.00 ZAR", Ui.Get<Label>(form, "LblBalance").Text);
+                    Assert.Equal($"ST-1 Tendai Moyo 50.00 {due:yyyy-MM-dd} Pending, ST-3 Farai Ncube 20.00 {due.AddDays(5):yyyy-MM-dd} Pending",
+                        Rows(Ui.Get<DataGridView>(form, "DtPlans"), "Student", "Name", "Amount", "Due date", "Status"));
+                }
+                Assert.Equal(Enumerable.Repeat("WARNING: Select the student, and enter the amount to pay and a due date from today on. OK", 2).Concat(Enumerable.Repeat("SUCCESS: Payment plan is saved. OK", 2)), answer.Shown.Skip(4));
+            }
+            Assert.Equal("US-1 " + DateTime.Today.ToString("yyyy-MM-dd"), TestDb.Scalar("SELECT DISTINCT CONCAT_WS(' ', added_by, date_added) FROM payment_plan"));
+        }
     }
 }
