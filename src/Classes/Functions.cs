@@ -2014,10 +2014,11 @@ namespace LannoRio.Classes
             bool value = false;
             try
             {
-                string cmd = "INSERT INTO payment_invoice(Student_Id, item, Year, Term, Opening_Bal, Paid, Closing_Bal) VALUES (@Student_Id, @item, @Year, @Term, @Opening_Bal, @Paid, @Closing_Bal)";
+                string cmd = "INSERT INTO payment_invoice(Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal) VALUES (@Student_Id, @item, @currency, @Year, @Term, @Opening_Bal, @Paid, @Closing_Bal)";
                 MySqlCommand command = new MySqlCommand(cmd, connection);
                 command.Parameters.AddWithValue("@Student_Id", td.student_ID);
                 command.Parameters.AddWithValue("@item", td.Item);
+                command.Parameters.AddWithValue("@currency", td.Currency);
                 command.Parameters.AddWithValue("@Year", td.Year);
                 command.Parameters.AddWithValue("@Term", td.Term);
                 command.Parameters.AddWithValue("@Opening_Bal", td.ChargedPrice);

@@ -362,5 +362,55 @@ namespace LannoRio.Tests
             }
             Assert.Equal("US-1 " + DateTime.Today.ToString("yyyy-MM-dd"), TestDb.Scalar("SELECT DISTINCT CONCAT_WS(' ', added_by, date_added) FROM payment_plan"));
         }
+
+        [Fact]
+        public void AssignStudentBillingPutsStudentsOnProductsThatBillStudentsChargesOnceATermOrOnce()
+        {
+            DashboardTests.SchoolDb("a_billing");
+            Vals.recby = "US-1";
+            string year = DateTime.Today.Year.ToString();
+            TestDb.Exec("INSERT INTO dealers_suppliers (name, status, state) VALUES ('Outfitters', 'Approved', 'Contracted')");
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                Pupils(dash);
+                using (var products = Open<RenbeRio.Screens.Stores.Add_Products>(dash, "productManagementToolStripMenuItem_Click"))
+                    foreach (var (name, price) in new[] { ("Bus", "40.00"), ("Uniform", "30.00") })
+                    {
+                        foreach (var (field, text) in new[] { ("TxtName", name), ("TxtCost", "1"), ("TxtSellingPrice", price), ("TxtQty", "20") })
+                            Ui.Get<TextBox>(products, field).Text = text;
+                        foreach (var (field, text) in new[] { ("CmbCategory", "Services"), ("CmbStatus", "Active"), ("CmbType", "Product"), ("CmbMeasureType", "Unit(s)") })
+                            Ui.Get<ComboBox>(products, field).Text = text;
+                        Ui.Get<ComboBox>(products, "CmbSupplier").SelectedIndex = 0;
+                        Ui.Call(products, "BtnInsert_Click");
+                    }
+                int shown = answer.Shown.Count;
+                using (var form = Open<Finance_Department_Dashboard_UI.Assign_Student_Billing>(dash, "assignStudentToolStripMenuItem_Click"))
+                {
+                    foreach (var (student, product, qty, billing) in new[] { ("ST-1", "Bus", "", "Termly"), ("ST-1", "Bus", "2", "Termly"), ("ST-1", "Bus", "1", "Once"), ("ST-2", "Uniform", "1", "Once"), ("ST-3", "Uniform", "1", "Once") })
+                    {
+                        Ui.Get<ComboBox>(form, "CmbStudent").SelectedValue = student;
+                        Ui.Get<ComboBox>(form, "CmbProduct").Text = product;
+                        Ui.Get<TextBox>(form, "TxtQty").Text = qty;
+                        Ui.Get<ComboBox>(form, "CmbBillingType").Text = billing;
+                        Ui.Call(form, "BtnAdd_Click");
+                    }
+                    var grid = Ui.Get<DataGridView>(form, "DtBilling");
+                    grid.CurrentCell = grid.Rows[2].Cells["Student"];
+                    Ui.Call(form, "BtnRemove_Click");
+                    Assert.Equal("ST-1 Tendai Moyo Bus 2.00 Termly, ST-2 Rudo Dube Uniform 1.00 Once", Rows(grid, "Student", "Name", "Product", "Qty", "Billing"));
+                }
+                Assert.Equal(new[] { "WARNING: Select the student, the product and the billing, and enter the quantity. OK", "WARNING: The student is already assigned this product. OK" }, answer.Shown.Skip(shown));
+                using (var form = Open<Finance_Department_Dashboard_UI.Bill_Students>(dash, "billStudentsToolStripMenuItem_Click"))
+                {
+                    Ui.Get<ComboBox>(form, "CmbCurrency").Text = "USD";
+                    Ui.Call(form, "BtnBill_Click");
+                    Assert.Equal("2 billed, 0 already billed", Ui.Get<Label>(form, "LblResult").Text);
+                    Ui.Call(form, "BtnBill_Click");
+                    Assert.Equal("0 billed, 2 already billed", Ui.Get<Label>(form, "LblResult").Text);
+                }
+            }
+            Assert.Equal($"ST-1 Bus USD {year} Term 1 80.00, ST-2 Uniform USD {year} Term 1 30.00", Invoices());
+        }
     }
 }

@@ -122,6 +122,7 @@ namespace LannoRio.Classes.data_holders_dll
     {
         public string student_ID { get; set; }
         public string Item { get; set; }
+        public string Currency { get; set; }
         public string Year { get; set; }
         public string Term { get; set; }
         public decimal ChargedPrice { get; set; }
