@@ -150,10 +150,10 @@ namespace LannoRio.Tests
             timer.Dispose();
         }
 
-        /// <summary>Fee types for Grade 1 (Tuition 100 USD and 1800 ZAR, Levy 25.50 USD) and Grade 2 (Sports 20 USD), and three pupils, ST-1 and ST-2 in Grade 1, ST-3 in Grade 2.</summary>
-        static void Pupils(Form dash)
+        /// <summary>Fee types, by default for Grade 1 (Tuition 100 USD and 1800 ZAR, Levy 25.50 USD) and Grade 2 (Sports 20 USD), and three pupils, ST-1 and ST-2 in Grade 1, ST-3 in Grade 2.</summary>
+        static void Pupils(Form dash, params (string name, string amount, string currency, string grade)[] fees)
         {
-            FeeTypes(dash, ("Tuition", "100", "USD", "Grade 1"), ("Levy", "25.50", "USD", "Grade 1"), ("Tuition", "1800", "ZAR", "Grade 1"), ("Sports", "20", "USD", "Grade 2"));
+            FeeTypes(dash, fees.Length > 0 ? fees : new[] { ("Tuition", "100", "USD", "Grade 1"), ("Levy", "25.50", "USD", "Grade 1"), ("Tuition", "1800", "ZAR", "Grade 1"), ("Sports", "20", "USD", "Grade 2") });
             // No screen here enrols a pupil without the enrolment's own fees and forms; the rows it would write.
             TestDb.Exec("INSERT INTO class (Id, class_name, class_grade, state) VALUES ('CL-1', '1A', 'Grade 1', 'Available'), ('CL-2', '2A', 'Grade 2', 'Available');" +
                 "INSERT INTO pupils (Id, Name, Surname, Class, grade, Status) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1', 'Grade 1', 'Student'), ('ST-2', 'Rudo', 'Dube', 'CL-1', 'Grade 1', 'Student'), ('ST-3', 'Farai', 'Ncube', 'CL-2', 'Grade 2', 'Student')");
@@ -411,6 +411,30 @@ namespace LannoRio.Tests
                 }
             }
             Assert.Equal($"ST-1 Bus USD {year} Term 1 80.00, ST-2 Uniform USD {year} Term 1 30.00", Invoices());
+        }
+
+        [Fact]
+        public void SystemBaseCurrencyConvertsATermsOpenInvoiceLinesToTheBaseCurrencyAtTheirRates()
+        {
+            DashboardTests.SchoolDb("a_base_currency");
+            Vals.recby = "US-1";
+            string year = DateTime.Today.Year.ToString();
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                Pupils(dash, ("Tuition", "100", "USD", "Grade 1"), ("Levy", "450", "ZAR", "Grade 1"), ("Sports", "360", "ZAR", "Grade 2"));
+                UpdateAll(dash);
+                Pay("ST-2", "Levy", "ZAR", "450", "R-1");
+                using (var form = Open<Finance_Department_Dashboard_UI.Convert_Billed_Students_Currency>(dash, "systemBaseCurrencyToolStripMenuItem_Click"))
+                {
+                    Ui.Get<ComboBox>(form, "CmbCurrency").Text = "USD";
+                    Assert.Equal("ST-1 Levy ZAR 450.00, ST-3 Sports ZAR 360.00", Rows(Ui.Get<DataGridView>(form, "DtInvoices"), "Student", "Item", "Currency", "Balance"));
+                    Ui.Call(form, "BtnConvert_Click");
+                    Assert.Equal(0, Ui.Get<DataGridView>(form, "DtInvoices").RowCount);
+                }
+                Assert.Equal("SUCCESS: 2 invoice line(s) are converted to USD. OK", answer.Shown.Last());
+            }
+            Assert.Equal($"ST-1 Levy USD {year} Term 1 25.00, ST-1 Tuition USD {year} Term 1 100.00, ST-2 Tuition USD {year} Term 1 100.00, ST-2 Levy ZAR {year} Term 1 0.00, ST-3 Sports USD {year} Term 1 20.00", Invoices());
         }
     }
 }
