@@ -1270,7 +1270,8 @@ namespace LannoRio.Classes
 
         internal static bool Balance_updater(string student, string studentClass, string SelectedYear, bool update_all)
         {
-            results = false;
+            // CheckerClassBG also sets the shared results: whether a line was added is kept apart.
+            bool inserted = false;
             if (!update_all)
             {
                 if (!string.IsNullOrEmpty(student))
@@ -1311,6 +1312,7 @@ namespace LannoRio.Classes
                                 {
                                     connection.Close();
                                     results = true;
+                                    inserted = true;
                                 }
                                 else
                                 {
@@ -1352,7 +1354,7 @@ namespace LannoRio.Classes
                             Vals.list_of_student_of_not_updated = Vals.list_of_student_of_not_updated + "," + student_id;
                         }
                     }
-                    results = Vals.value_of_student_updated_ > 0;
+                    inserted = Vals.value_of_student_updated_ > 0;
                 }
                 catch (Exception er)
                 {
@@ -1363,7 +1365,7 @@ namespace LannoRio.Classes
                     connection.Close();
                 }
             }
-            return results;
+            return inserted;
         }
 
         internal static float CenterPrint(int Page_Width, int Target_With)

@@ -11,6 +11,13 @@ namespace LannoRio.Tests
     /// <summary>The payments, fees and balances screens of issue 30, opened from the Finance dashboard's menus.</summary>
     public class PaymentScreensTests
     {
+        /// <summary>SchoolDb with the tables that sign-in adds (SqlHelper.AddAllTBLs) whatever the saved setting Changelogs says.</summary>
+        static void TablesDb(string name)
+        {
+            DashboardTests.SchoolDb(name);
+            Ui.Call(new SqlHelper(), "AddAllTBLs", true);
+        }
+
         static T Open<T>(Form dash, string handler) where T : Form
         {
             Ui.Call(dash, handler);
@@ -198,7 +205,7 @@ namespace LannoRio.Tests
                 $"ST-2 Levy USD {year} Term 1 25.50, ST-2 Tuition USD {year} Term 1 100.00, ST-2 Tuition ZAR {year} Term 1 1800.00, ST-3 Sports USD {year} Term 1 20.00", Invoices());
         }
 
-        /// <summary>Pays an amount of one invoice line on Payments, opened from the User Dashboard's Make Payment button, in the line's currency, in cash.</summary>
+        /// <summary>Pays an amount of one invoice line (none: the items staged already) on Payments, opened from the User Dashboard's Make Payment button, in the line's currency, in cash.</summary>
         static void Pay(string student, string item, string currency, string amount, string reference)
         {
             using (var dash = new Screens.User_Dashboard())
@@ -210,17 +217,23 @@ namespace LannoRio.Tests
             {
                 var paying = Ui.Get<ComboBox>(pay, "CmbPaymentType01");
                 Assert.True(Ui.Pump(() => paying.Items.Count > 0));
-                Ui.Get<ComboBox>(pay, "CmbItem").SelectedItem = item;
-                Ui.Get<ComboBox>(pay, "CmbTerm").SelectedItem = "Term 1";
-                Ui.Get<ComboBox>(pay, "CmbYear").SelectedItem = DateTime.Today.Year.ToString();
-                Ui.Get<ComboBox>(pay, "CmbPaymentType").SelectedItem = currency;
-                paying.SelectedIndex = paying.FindStringExact(currency);
-                Ui.Get<TextBox>(pay, "TxtAmountPaidWithRate").Text = amount;
-                Ui.Call(pay, "BtnAdd_Click");
+                if (item != null)
+                    Stage(pay, paying, item, currency, amount);
                 Ui.Get<TextBox>(pay, "TxtRefNumber").Text = reference;
                 Ui.Get<ComboBox>(pay, "CmbPaymentMethod").SelectedItem = "Cash";
                 Ui.Call(pay, "BtnSavePayment_Click");
             }
+        }
+
+        static void Stage(Payments pay, ComboBox paying, string item, string currency, string amount)
+        {
+            Ui.Get<ComboBox>(pay, "CmbItem").SelectedItem = item;
+            Ui.Get<ComboBox>(pay, "CmbTerm").SelectedItem = "Term 1";
+            Ui.Get<ComboBox>(pay, "CmbYear").SelectedItem = DateTime.Today.Year.ToString();
+            Ui.Get<ComboBox>(pay, "CmbPaymentType").SelectedItem = currency;
+            paying.SelectedIndex = paying.FindStringExact(currency);
+            Ui.Get<TextBox>(pay, "TxtAmountPaidWithRate").Text = amount;
+            Ui.Call(pay, "BtnAdd_Click");
         }
 
         [Fact]
@@ -335,7 +348,7 @@ namespace LannoRio.Tests
         [Fact]
         public void PaymentPlanShowsTheStudentsBalanceAndRecordsPromisesToPayByADate()
         {
-            DashboardTests.SchoolDb("a_payment_plan");
+            TablesDb("a_payment_plan");
             Vals.recby = "US-1";
             var due = DateTime.Today.AddDays(20);
             using (var answer = new Ui.Answer())
@@ -366,7 +379,7 @@ namespace LannoRio.Tests
         [Fact]
         public void AssignStudentBillingPutsStudentsOnProductsThatBillStudentsChargesOnceATermOrOnce()
         {
-            DashboardTests.SchoolDb("a_billing");
+            TablesDb("a_billing");
             Vals.recby = "US-1";
             string year = DateTime.Today.Year.ToString();
             TestDb.Exec("INSERT INTO dealers_suppliers (name, status, state) VALUES ('Outfitters', 'Approved', 'Contracted')");
@@ -435,6 +448,39 @@ namespace LannoRio.Tests
                 Assert.Equal("SUCCESS: 2 invoice line(s) are converted to USD. OK", answer.Shown.Last());
             }
             Assert.Equal($"ST-1 Levy USD {year} Term 1 25.00, ST-1 Tuition USD {year} Term 1 100.00, ST-2 Tuition USD {year} Term 1 100.00, ST-2 Levy ZAR {year} Term 1 0.00, ST-3 Sports USD {year} Term 1 20.00", Invoices());
+        }
+
+        [Fact]
+        public void PaymentBatchProcessingPostsMatchedBankCreditsOnTheStudentsFeesAndTheRestToTheSuspenseAccount()
+        {
+            TablesDb("a_batch");
+            Vals.recby = "US-1";
+            string year = DateTime.Today.Year.ToString();
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            {
+                Pupils(dash);
+                UpdateAll(dash);
+                // The rows Bank Statement saves from the bank's statement.
+                TestDb.Exec("INSERT INTO bank_statement (txnId, txnDate, txnDesc, txnType, txnAmount, txnCurrency, pstdDate, added_by, bank_id) VALUES ('T1', '2025-01-10', 'Moyo fees', 'Credit', 150, 'USD', '', 'US-1', '1'), ('T2', '2025-01-10', 'Unknown', 'Credit', 500, 'ZAR', '', 'US-1', '1'), ('T3', '2025-01-11', 'Dube', 'Credit', 900, 'ZAR', '', 'US-1', '1'), ('T4', '2025-01-11', 'Charges', 'Debit', 9, 'USD', '', 'US-1', '1')");
+                using (var form = Open<payments.BalanceFRM.Payment_Batch_Processing>(dash, "paymantBatchProcessingToolStripMenuItem_Click"))
+                {
+                    var grid = Ui.Get<DataGridView>(form, "DtStatement");
+                    Assert.Equal("T1 150.00 USD, T2 500.00 ZAR, T3 900.00 ZAR", Rows(grid, "Ref", "Amount", "Currency"));
+                    grid.Rows[0].Cells["ColStudent"].Value = "ST-1";
+                    grid.Rows[2].Cells["ColStudent"].Value = "ST-2";
+                    Ui.Call(form, "BtnProcess_Click");
+                    Assert.Equal("2 posted, 1 without a student; save the posted payments on Payments", Ui.Get<Label>(form, "LblResult").Text);
+                    Assert.Equal("T2 500.00 ZAR", Rows(grid, "Ref", "Amount", "Currency"));
+                }
+            }
+            Assert.Equal($"ST-1 Levy USD 25.50 0.00, ST-1 Tuition USD 100.00 0.00, ST-2 Tuition ZAR 900.00 900.00", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', student, item, currency, amount_paid, closing_balance) ORDER BY student, item SEPARATOR ', ') FROM payment_invoice_varible"));
+            Assert.Equal("ST-1 USD 24.50", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', student, currency, Amount)) FROM suspense_account"));
+            Assert.Equal("T1 Updated, T2 Not Updated, T3 Updated, T4 Not Updated", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', txnId, status) ORDER BY txnId SEPARATOR ', ') FROM bank_statement"));
+            // Payments offers the staged payments to restore on opening; closed, it keeps the dashboard's student.
+            using (new Ui.Answer(DialogResult.OK, "interrupted_payments"))
+                Pay("ST-1", null, "USD", null, "T1");
+            Assert.Equal("ST-1 Levy USD 0.00, ST-1 Tuition USD 0.00, ST-1 Tuition ZAR 1800.00", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', Student_Id, item, currency, Closing_Bal) ORDER BY currency, item SEPARATOR ', ') FROM payment_invoice WHERE Student_Id = 'ST-1'"));
         }
     }
 }
