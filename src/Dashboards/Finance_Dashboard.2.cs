@@ -255,7 +255,7 @@ namespace LannoRio.Dashboards
         private void termInvoiceToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            Finance_Department_Dashboard_UI.Invoice.End_Of_Term_Invoice frm = Application.OpenForms.OfType<Finance_Department_Dashboard_UI.Invoice.End_Of_Term_Invoice>().FirstOrDefault();
+            payments.Invoices frm = Application.OpenForms.OfType<payments.Invoices>().FirstOrDefault();
 
             if (frm != null)
             {
@@ -271,7 +271,7 @@ namespace LannoRio.Dashboards
             }
             else
             {
-                Finance_Department_Dashboard_UI.Invoice.End_Of_Term_Invoice frmx = new Finance_Department_Dashboard_UI.Invoice.End_Of_Term_Invoice();
+                payments.Invoices frmx = new payments.Invoices();
                 frmx.Show();
             }
         }

@@ -21,6 +21,7 @@ namespace LannoRio.payments
             this.CmbYear = new System.Windows.Forms.ComboBox { Width = 70, DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList };
             this.LblBalance = new System.Windows.Forms.Label { AutoSize = true, Padding = new System.Windows.Forms.Padding(0, 6, 0, 0) };
             this.BtnPrint = new System.Windows.Forms.Button { Text = "Print", Size = new System.Drawing.Size(80, 28) };
+            this.BtnTermInvoice = new System.Windows.Forms.Button { Text = "Term invoice", Size = new System.Drawing.Size(90, 28) };
             ((System.ComponentModel.ISupportInitialize)(this.DtInvoice)).BeginInit();
             this.panel.SuspendLayout();
             this.SuspendLayout();
@@ -38,10 +39,12 @@ namespace LannoRio.payments
             this.panel.Controls.Add(new System.Windows.Forms.Label { Text = "Year", AutoSize = true, Padding = new System.Windows.Forms.Padding(0, 6, 0, 0) });
             this.panel.Controls.Add(this.CmbYear);
             this.panel.Controls.Add(this.BtnPrint);
+            this.panel.Controls.Add(this.BtnTermInvoice);
             this.panel.Controls.Add(this.LblBalance);
             this.CmbStudent.SelectedIndexChanged += new System.EventHandler(this.CmbStudent_SelectedIndexChanged);
             this.CmbYear.SelectedIndexChanged += new System.EventHandler(this.CmbYear_SelectedIndexChanged);
             this.BtnPrint.Click += new System.EventHandler(this.BtnPrint_Click);
+            this.BtnTermInvoice.Click += new System.EventHandler(this.BtnTermInvoice_Click);
             this.ClientSize = new System.Drawing.Size(700, 400);
             this.Controls.Add(this.DtInvoice);
             this.Controls.Add(this.panel);
@@ -61,5 +64,6 @@ namespace LannoRio.payments
         private System.Windows.Forms.ComboBox CmbYear;
         private System.Windows.Forms.Label LblBalance;
         private System.Windows.Forms.Button BtnPrint;
+        private System.Windows.Forms.Button BtnTermInvoice;
     }
 }

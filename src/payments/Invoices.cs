@@ -8,7 +8,7 @@ using LannoRio.Classes;
 
 namespace LannoRio.payments
 {
-    /// <summary>A student's invoice for a whole year: every term's lines of payment_invoice, with the balance in each currency.</summary>
+    /// <summary>A student's invoice for a whole year: every term's lines of payment_invoice, with the balance in each currency; and the student's term invoice.</summary>
     public partial class Invoices : Form
     {
         public Invoices()
@@ -49,6 +49,17 @@ namespace LannoRio.payments
                 Functions.SaveErrorMessage(ex.ToString());
                 MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        /// <summary>One term's invoice of the student: InvoiceParameters picks the term and opens End_Of_Term_Invoice.</summary>
+        private void BtnTermInvoice_Click(object sender, EventArgs e)
+        {
+            if (CmbStudent.SelectedIndex == -1)
+            {
+                MessageBox.Show("Select the student.", "WARNING", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            new InvoiceParameters(CmbStudent.SelectedValue.ToString()).ShowDialog();
         }
 
         private void BtnPrint_Click(object sender, EventArgs e)

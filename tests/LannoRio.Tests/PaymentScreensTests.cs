@@ -267,7 +267,7 @@ namespace LannoRio.Tests
         }
 
         [Fact]
-        public void YearlyInvoiceListsAStudentsLinesOfTheYearWithTheBalanceInEachCurrency()
+        public void YearlyInvoiceListsAStudentsLinesOfTheYearWithTheBalanceInEachCurrencyAndOpensItsTermInvoice()
         {
             DashboardTests.SchoolDb("a_yearly_invoice");
             Vals.recby = "US-1";
@@ -285,6 +285,15 @@ namespace LannoRio.Tests
                     Assert.Equal("Term 1 Levy USD 25.50 0.00 25.50, Term 1 Tuition USD 100.00 60.00 40.00, Term 1 Tuition ZAR 1800.00 0.00 1800.00",
                         Rows(Ui.Get<DataGridView>(form, "DtInvoice"), "Term", "Item", "Currency", "Charged", "Paid", "Balance"));
                     Assert.Equal("Balance : 65.50 USD, 1,800.00 ZAR", Ui.Get<Label>(form, "LblBalance").Text);
+                    string invoice = null;
+                    Modal<InvoiceParameters>(form, "BtnTermInvoice_Click", parameters =>
+                    {
+                        Ui.Get<ComboBox>(parameters, "CmbTerm").SelectedItem = "Term 1";
+                        Ui.Get<ComboBox>(parameters, "CmbYear").SelectedItem = year;
+                        Modal<Finance_Department_Dashboard_UI.Invoice.End_Of_Term_Invoice>(parameters, "BtnInvoice_Click", term =>
+                            invoice = Ui.Get<Label>(term, "lblStudentFullname").Text + ": " + Rows(Ui.Get<DataGridView>(term, "TBLshowingBalances"), "Column2"));
+                    });
+                    Assert.Equal("Full name : Tendai Moyo: Tuition, Levy, Tuition", invoice);
                 }
             }
         }
