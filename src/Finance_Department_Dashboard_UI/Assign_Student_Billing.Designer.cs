@@ -37,7 +37,9 @@ namespace LannoRio.Finance_Department_Dashboard_UI
             this.panel.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel.Height = 40;
             this.panel.Padding = new System.Windows.Forms.Padding(5);
+            this.panel.Controls.Add(new System.Windows.Forms.Label { Text = "Student", AutoSize = true, Padding = new System.Windows.Forms.Padding(0, 6, 0, 0) });
             this.panel.Controls.Add(this.CmbStudent);
+            this.panel.Controls.Add(new System.Windows.Forms.Label { Text = "Product", AutoSize = true, Padding = new System.Windows.Forms.Padding(0, 6, 0, 0) });
             this.panel.Controls.Add(this.CmbProduct);
             this.panel.Controls.Add(new System.Windows.Forms.Label { Text = "Qty", AutoSize = true, Padding = new System.Windows.Forms.Padding(0, 6, 0, 0) });
             this.panel.Controls.Add(this.TxtQty);
@@ -46,7 +48,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI
             this.panel.Controls.Add(this.BtnRemove);
             this.BtnAdd.Click += new System.EventHandler(this.BtnAdd_Click);
             this.BtnRemove.Click += new System.EventHandler(this.BtnRemove_Click);
-            this.ClientSize = new System.Drawing.Size(760, 400);
+            this.ClientSize = new System.Drawing.Size(860, 400);
             this.Controls.Add(this.DtBilling);
             this.Controls.Add(this.panel);
             this.Name = "Assign_Student_Billing";

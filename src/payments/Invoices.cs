@@ -27,6 +27,8 @@ namespace LannoRio.payments
         private void CmbStudent_SelectedIndexChanged(object sender, EventArgs e)
         {
             CmbYear.DataSource = null;
+            DtInvoice.DataSource = null;
+            LblBalance.Text = "";
             if (CmbStudent.SelectedIndex == -1)
                 return;
             CmbYear.DisplayMember = "Year";

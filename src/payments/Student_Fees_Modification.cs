@@ -22,6 +22,7 @@ namespace LannoRio.payments
 
         private void FillDGV()
         {
+            DtInvoice.DataSource = null;
             if (CmbStudent.SelectedIndex == -1)
                 return;
             try

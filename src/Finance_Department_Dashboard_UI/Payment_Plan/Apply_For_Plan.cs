@@ -38,6 +38,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Payment_Plan
 
         private void CmbStudent_SelectedIndexChanged(object sender, EventArgs e)
         {
+            LblBalance.Text = "";
             if (CmbStudent.SelectedIndex == -1)
                 return;
             DataTable balances = Functions.ListParams("SELECT currency, SUM(Closing_Bal) AS 'Balance' FROM payment_invoice WHERE Student_Id = @p0 GROUP BY currency ORDER BY currency", CmbStudent.SelectedValue);
