@@ -14,10 +14,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI
 
         private void Assign_Student_Billing_Load(object sender, EventArgs e)
         {
-            CmbStudent.DisplayMember = "Name";
-            CmbStudent.ValueMember = "Id";
-            CmbStudent.DataSource = Functions.ListParams("SELECT Id, CONCAT(Id, ' ', Name, ' ', Surname) AS Name FROM pupils ORDER BY Id");
-            CmbStudent.SelectedIndex = -1;
+            Functions.ListStudents(CmbStudent);
             CmbProduct.DisplayMember = "name";
             CmbProduct.ValueMember = "Id";
             CmbProduct.DataSource = Functions.ListParams("SELECT Id, name FROM products WHERE status = 'Active' ORDER BY name");

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using LannoRio.Classes;
 
@@ -16,10 +15,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI
         private void Student_Balance_Updater_Load(object sender, EventArgs e)
         {
             TxtYear.Text = DateTime.Now.Year.ToString();
-            CmbStudent.DisplayMember = "Name";
-            CmbStudent.ValueMember = "Id";
-            CmbStudent.DataSource = Functions.ListParams("SELECT Id, CONCAT(Id, ' ', Name, ' ', Surname) AS Name, grade FROM pupils ORDER BY Id");
-            CmbStudent.SelectedIndex = -1;
+            Functions.ListStudents(CmbStudent);
         }
 
         private void BtnUpdate_Click(object sender, EventArgs e)
@@ -39,9 +35,9 @@ namespace LannoRio.Finance_Department_Dashboard_UI
             }
             else
             {
-                DataRowView student = (DataRowView)CmbStudent.SelectedItem;
-                LblResult.Text = Functions.Balance_updater(student["Id"].ToString(), student["grade"].ToString(), TxtYear.Text, false)
-                    ? student["Name"] + " is updated" : student["Name"] + " has this term's fees already";
+                string grade = Functions.ListParams("SELECT grade FROM pupils WHERE Id = @p0", CmbStudent.SelectedValue).Rows[0]["grade"].ToString();
+                LblResult.Text = Functions.Balance_updater(CmbStudent.SelectedValue.ToString(), grade, TxtYear.Text, false)
+                    ? CmbStudent.Text + " is updated" : CmbStudent.Text + " has this term's fees already";
             }
         }
     }

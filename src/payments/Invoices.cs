@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using DGVPrinterHelper;
 using LannoRio.Classes;
@@ -18,10 +17,7 @@ namespace LannoRio.payments
 
         private void Invoices_Load(object sender, EventArgs e)
         {
-            CmbStudent.DisplayMember = "Name";
-            CmbStudent.ValueMember = "Id";
-            CmbStudent.DataSource = Functions.ListParams("SELECT Id, CONCAT(Id, ' ', Name, ' ', Surname) AS Name FROM pupils ORDER BY Id");
-            CmbStudent.SelectedIndex = -1;
+            Functions.ListStudents(CmbStudent);
         }
 
         private void CmbStudent_SelectedIndexChanged(object sender, EventArgs e)
@@ -43,8 +39,7 @@ namespace LannoRio.payments
             {
                 DataTable lines = Functions.ListParams("SELECT Term, item AS 'Item', currency AS 'Currency', Opening_Bal AS 'Charged', Paid, Closing_Bal AS 'Balance' FROM payment_invoice WHERE Student_Id = @p0 AND Year = @p1 ORDER BY Term, currency, item", CmbStudent.SelectedValue, CmbYear.Text);
                 DtInvoice.DataSource = lines;
-                LblBalance.Text = "Balance : " + string.Join(", ", lines.Rows.Cast<DataRow>().GroupBy(r => r["Currency"].ToString())
-                    .Select(g => g.Sum(r => Convert.ToDecimal(r["Balance"])).ToString("N2") + " " + g.Key));
+                LblBalance.Text = "Balance : " + Functions.SumByCurrency(lines, "Balance", "Currency");
             }
             catch (Exception ex)
             {

@@ -14,10 +14,7 @@ namespace LannoRio.payments
 
         private void Student_Fees_Modification_Load(object sender, EventArgs e)
         {
-            CmbStudent.DisplayMember = "Name";
-            CmbStudent.ValueMember = "Id";
-            CmbStudent.DataSource = Functions.ListParams("SELECT Id, CONCAT(Id, ' ', Name, ' ', Surname) AS Name FROM pupils ORDER BY Id");
-            CmbStudent.SelectedIndex = -1;
+            Functions.ListStudents(CmbStudent);
         }
 
         private void FillDGV()

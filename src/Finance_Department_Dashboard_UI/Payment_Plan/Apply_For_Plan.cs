@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using LannoRio.Classes;
 
@@ -16,10 +14,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Payment_Plan
 
         private void Apply_For_Plan_Load(object sender, EventArgs e)
         {
-            CmbStudent.DisplayMember = "Name";
-            CmbStudent.ValueMember = "Id";
-            CmbStudent.DataSource = Functions.ListParams("SELECT Id, CONCAT(Id, ' ', Name, ' ', Surname) AS Name FROM pupils ORDER BY Id");
-            CmbStudent.SelectedIndex = -1;
+            Functions.ListStudents(CmbStudent);
             FillDGV();
         }
 
@@ -41,8 +36,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Payment_Plan
             LblBalance.Text = "";
             if (CmbStudent.SelectedIndex == -1)
                 return;
-            DataTable balances = Functions.ListParams("SELECT currency, SUM(Closing_Bal) AS 'Balance' FROM payment_invoice WHERE Student_Id = @p0 GROUP BY currency ORDER BY currency", CmbStudent.SelectedValue);
-            LblBalance.Text = "Balance : " + string.Join(", ", balances.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Balance"]).ToString("N2") + " " + r["currency"]));
+            LblBalance.Text = "Balance : " + Functions.SumByCurrency(Functions.ListParams("SELECT currency, Closing_Bal FROM payment_invoice WHERE Student_Id = @p0 ORDER BY currency", CmbStudent.SelectedValue), "Closing_Bal", "currency");
         }
 
         private void BtnSave_Click(object sender, EventArgs e)

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using DGVPrinterHelper;
 using LannoRio.Classes;
@@ -28,8 +27,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.payment_types
             {
                 DataTable fees = Functions.ListParams("SELECT payment_category.Name AS 'Fee', Amount, payment_currency.Name AS 'Currency' FROM payment_category, payment_currency WHERE payment_category.currency = payment_currency.Id AND level_target = @p0 AND Type = 'Fees' AND status = 'Active' ORDER BY payment_currency.Name, payment_category.Name", CmbGrade.Text);
                 DtFees.DataSource = fees;
-                LblTotal.Text = "Total : " + string.Join(", ", fees.Rows.Cast<DataRow>().GroupBy(r => r["Currency"].ToString())
-                    .Select(g => g.Sum(r => Convert.ToDecimal(r["Amount"])).ToString("N2") + " " + g.Key));
+                LblTotal.Text = "Total : " + Functions.SumByCurrency(fees, "Amount", "Currency");
             }
             catch (Exception ex)
             {
