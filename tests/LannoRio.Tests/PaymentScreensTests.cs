@@ -11,13 +11,6 @@ namespace LannoRio.Tests
     /// <summary>The payments, fees and balances screens of issue 30, opened from the Finance dashboard's menus.</summary>
     public class PaymentScreensTests
     {
-        /// <summary>SchoolDb with the tables that sign-in adds (SqlHelper.AddAllTBLs) whatever the saved setting Changelogs says.</summary>
-        static void TablesDb(string name)
-        {
-            DashboardTests.SchoolDb(name);
-            Ui.Call(new SqlHelper(), "AddAllTBLs", true);
-        }
-
         static T Open<T>(Form dash, string handler) where T : Form
         {
             Ui.Call(dash, handler);
@@ -357,7 +350,7 @@ namespace LannoRio.Tests
         [Fact]
         public void PaymentPlanShowsTheStudentsBalanceAndRecordsPromisesToPayByADate()
         {
-            TablesDb("a_payment_plan");
+            DashboardTests.SchoolDb("a_payment_plan");
             Vals.recby = "US-1";
             var due = DateTime.Today.AddDays(20);
             using (var answer = new Ui.Answer())
@@ -388,7 +381,7 @@ namespace LannoRio.Tests
         [Fact]
         public void AssignStudentBillingPutsStudentsOnProductsThatBillStudentsChargesOnceATermOrOnce()
         {
-            TablesDb("a_billing");
+            DashboardTests.SchoolDb("a_billing");
             Vals.recby = "US-1";
             string year = DateTime.Today.Year.ToString();
             TestDb.Exec("INSERT INTO dealers_suppliers (name, status, state) VALUES ('Outfitters', 'Approved', 'Contracted')");
@@ -462,7 +455,7 @@ namespace LannoRio.Tests
         [Fact]
         public void PaymentBatchProcessingPostsMatchedBankCreditsOnTheStudentsFeesAndTheRestToTheSuspenseAccount()
         {
-            TablesDb("a_batch");
+            DashboardTests.SchoolDb("a_batch");
             Vals.recby = "US-1";
             string year = DateTime.Today.Year.ToString();
             using (var answer = new Ui.Answer())

@@ -32,6 +32,8 @@ namespace LannoRio.Tests
             using (new Ui.Answer()) Ui.Pump(() => ScreenContext.Running == 0);
             foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) f.Dispose();
             try { Classes.Automations.ServiceTriggar.Stop(); } catch (NullReferenceException) { }
+            // The earlier tests' idle pooled connections, one pool per database, would add up past the server's max_connections.
+            MySqlConnection.ClearAllPools();
             using (var cn = new MySqlConnection(Server))
             {
                 cn.Open();
@@ -41,6 +43,8 @@ namespace LannoRio.Tests
             // The program's shared state as it has it when it starts: nothing an earlier test loaded or set is left, and the
             // classes that take their connection from Vals.conStr when first used take this database's.
             Restart(typeof(Vals));
+            // As installed: sign-in makes its tables and the Finance dashboard shows the change logs (reading them sets it false and saves it).
+            Properties.Settings.Default.Changelogs = true;
             Vals.conStr = Server + ";database=" + name;
             Functions.connection = new MySqlConnection(Vals.conStr);
             foreach (var type in new[] { typeof(TeacherDashBoard_UI.teacher_vals), typeof(TeacherDashBoard_UI.teacher_library_functions), typeof(DocsFinder),
