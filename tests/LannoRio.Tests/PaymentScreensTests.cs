@@ -100,7 +100,7 @@ namespace LannoRio.Tests
             using (new Ui.Answer())
             using (var dash = new Finance_Dashboard())
             {
-                FeeTypes(dash, ("Tuition", "100", "USD", "Grade 1"), ("Levy", "25.50", "USD", "Grade 1"), ("Tuition", "1800", "ZAR", "Grade 1"), ("Sports", "20", "USD", "Grade 2"));
+                Pupils(dash);
                 using (var form = Open<Finance_Department_Dashboard_UI.payment_types.MyFees>(dash, "schoolFeesToolStripMenuItem_Click"))
                 {
                     Ui.Get<ComboBox>(form, "CmbGrade").Text = "Grade 1";
