@@ -512,7 +512,7 @@ namespace LannoRio.Dashboards
 
         private void endOfTermInvoiceToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Finance_Department_Dashboard_UI.Invoice.End_Of_Term_Invoice openForm = Application.OpenForms.OfType<Finance_Department_Dashboard_UI.Invoice.End_Of_Term_Invoice>().FirstOrDefault();
+            payments.Invoices openForm = Application.OpenForms.OfType<payments.Invoices>().FirstOrDefault();
             if (openForm != null)
             {
                 if (openForm.WindowState == FormWindowState.Minimized)
@@ -521,7 +521,7 @@ namespace LannoRio.Dashboards
                     openForm.Activate();
             }
             else
-                new Finance_Department_Dashboard_UI.Invoice.End_Of_Term_Invoice().Show();
+                new payments.Invoices().Show();
         }
 
         private void updateBalancesToolStripMenuItem_Click(object sender, EventArgs e)

@@ -13,12 +13,15 @@ namespace LannoRio.Tests
     /// <summary>The pupil, class and teacher screens of issue 33 (first half), opened from the dashboards' menus, on data made through the program's own screens.</summary>
     public class ClassPupilScreensTests
     {
-        /// <summary>A school database with the grades Grade 1 and Grade 2 (Ids 1 and 2), the teachers Grace Ncube and Tino Dube, and the classes 1 Blue and 2 Red.</summary>
+        /// <summary>A school database with the grades Grade 1 and Grade 2 (Ids 1 and 2) and their fees, the teachers Grace Ncube and Tino Dube, and the classes 1 Blue and 2 Red.</summary>
         static User_Dashboard Dashboard(string db)
         {
             DashboardTests.SchoolDb(db);
             Vals.recby = "US-1";
-            TestDb.Exec("INSERT INTO students_level_grade (Id, Name, status) VALUES (1, 'Grade 1', 'Allowed'), (2, 'Grade 2', 'Allowed')");
+            // Each grade has its fee, which enrolment bills (Balance_updater reports a pupil it bills nothing as not updated).
+            TestDb.Exec("INSERT INTO students_level_grade (Id, Name, status) VALUES (1, 'Grade 1', 'Allowed'), (2, 'Grade 2', 'Allowed');" +
+                "INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1);" +
+                "INSERT INTO payment_category (Name, Amount, currency, status, level_target, Type) VALUES ('Tuition', 100, '1', 'Active', 'Grade 1', 'Fees'), ('Tuition', 100, '1', 'Active', 'Grade 2', 'Fees')");
             using (new Ui.Answer())
             {
                 using (var teachers = new Manage_Teachers())

@@ -53,14 +53,7 @@ namespace LannoRio.payments.BalanceFRM
 
         private void BtnExport_Click(object sender, EventArgs e)
         {
-            string file = Vals.ExportsTxtPath + @"\DebtorsAging" + DateTime.Now.ToString("dd_MM_yyyy") + ".xlsx";
-            System.IO.Directory.CreateDirectory(Vals.ExportsTxtPath);
-            using (Spire.Xls.Workbook workbook = new Spire.Xls.Workbook())
-            {
-                workbook.Worksheets[0].InsertDataTable((DataTable)DtDebtors.DataSource, true, 1, 1);
-                workbook.SaveToFile(file, Spire.Xls.ExcelVersion.Version2016);
-            }
-            MessageBox.Show("The file is saved in " + file, "EXPORT", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            Functions.ExportGrid(DtDebtors, "DebtorsAging");
         }
     }
 }
