@@ -1753,12 +1753,12 @@ namespace LannoRio.Classes
 
         }
 
-        public static string CalculateFees(string codeRequest)
+        public static string CalculateFees(string codeRequest, params object[] values)
         {
             string result = "";
             try
             {
-                MySqlCommand cmd = new MySqlCommand(codeRequest, connection);
+                MySqlCommand cmd = BindParams(codeRequest, values);
                 MySqlDataAdapter da = new MySqlDataAdapter(cmd);
                 DataTable dt = new DataTable();
                 da.Fill(dt);

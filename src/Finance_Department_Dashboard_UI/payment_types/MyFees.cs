@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DGVPrinterHelper;
@@ -25,9 +24,9 @@ namespace LannoRio.Finance_Department_Dashboard_UI.payment_types
         {
             try
             {
-                DataTable fees = Functions.ListParams("SELECT payment_category.Name AS 'Fee', Amount, payment_currency.Name AS 'Currency' FROM payment_category, payment_currency WHERE payment_category.currency = payment_currency.Id AND level_target = @p0 AND Type = 'Fees' AND status = 'Active' ORDER BY payment_currency.Name, payment_category.Name", CmbGrade.Text);
-                DtFees.DataSource = fees;
-                LblTotal.Text = "Total : " + Functions.SumByCurrency(fees, "Amount", "Currency");
+                const string fees = "FROM payment_category, payment_currency WHERE payment_category.currency = payment_currency.Id AND level_target = @p0 AND Type = 'Fees' AND status = 'Active'";
+                DtFees.DataSource = Functions.ListParams("SELECT payment_category.Name AS 'Fee', Amount, payment_currency.Name AS 'Currency' " + fees + " ORDER BY payment_currency.Name, payment_category.Name", CmbGrade.Text);
+                LblTotal.Text = "Total : " + Functions.CalculateFees("SELECT GROUP_CONCAT(CONCAT(FORMAT(total, 2), ' ', currency) ORDER BY currency SEPARATOR ', ') FROM (SELECT SUM(Amount) AS total, payment_currency.Name AS currency " + fees + " GROUP BY payment_currency.Name) totals", CmbGrade.Text);
             }
             catch (Exception ex)
             {
