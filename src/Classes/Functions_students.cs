@@ -10,10 +10,7 @@ namespace LannoRio.Classes
         /// <summary>Fills a student list (value: the pupil's Id, shown as Id, name and surname) with none chosen.</summary>
         internal static void ListStudents(ComboBox students)
         {
-            students.DisplayMember = "Name";
-            students.ValueMember = "Id";
-            students.DataSource = ListParams("SELECT Id, CONCAT(Id, ' ', Name, ' ', Surname) AS Name FROM pupils ORDER BY Id");
-            students.SelectedIndex = -1;
+            ListInto(students, "Name", "Id", "SELECT Id, CONCAT(Id, ' ', Name, ' ', Surname) AS Name FROM pupils ORDER BY Id");
         }
 
         /// <summary>The sum of an amount column in each currency, as "125.50 USD, 1,800.00 ZAR".</summary>

@@ -96,15 +96,9 @@ namespace LannoRio.Dashboards
             Close();
         }
 
-        /// <summary>As the Finance dashboard: an Admin who opened it goes back to their own dashboard, any other user is signed out.</summary>
         private void Library_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (Vals.UserType == "Admin")
-                return;
-            if (Functions.Update_User_Activity(Vals.recby, "Offline"))
-                Application.Exit();
-            else
-                MessageBox.Show("There was an error while logging you out.", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            Maintenance_Dashboard.SignOut();
         }
     }
 }

@@ -48,16 +48,21 @@ namespace LannoRio.Screens
                 return;
             try
             {
-                DataTable classes = Functions.ListParams("SELECT Id, class_name FROM class WHERE class_grade = @p0", CmbGrade.SelectedValue.ToString());
-                DataRow noClass = classes.NewRow();
-                noClass["Id"] = "No Class";
-                noClass["class_name"] = "No Class";
-                classes.Rows.InsertAt(noClass, 0);
-                CmbClass.DisplayMember = "class_name";
-                CmbClass.ValueMember = "Id";
-                CmbClass.DataSource = classes;
+                ListClasses(CmbClass, Functions.ListParams("SELECT Id, class_name FROM class WHERE class_grade = @p0", CmbGrade.SelectedValue.ToString()));
             }
             catch (Exception ex) { Functions.SaveErrorMessage(ex.ToString()); }
+        }
+
+        /// <summary>Lists the classes with "No Class" first, the choice that enrols a pupil without placing it in a class.</summary>
+        internal static void ListClasses(ComboBox combo, DataTable classes)
+        {
+            DataRow noClass = classes.NewRow();
+            noClass["Id"] = "No Class";
+            noClass["class_name"] = "No Class";
+            classes.Rows.InsertAt(noClass, 0);
+            combo.DisplayMember = "class_name";
+            combo.ValueMember = "Id";
+            combo.DataSource = classes;
         }
 
         private void BtnEnroll_Click(object sender, EventArgs e)

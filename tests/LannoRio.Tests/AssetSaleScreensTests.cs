@@ -15,8 +15,6 @@ namespace LannoRio.Tests
     /// <summary>Assets, repairs, goods received and the sales reports (issue 32), opened from the Finance dashboard.</summary>
     public class AssetSaleScreensTests
     {
-        static T Open<T>(Form dash, string handler) where T : Form => SaleTests.Open<T>(dash, handler);
-
         /// <summary>Puts the products received on Product Receiving's list.</summary>
         static void Receive(Products_GRV grv, params (string item, string qty, string cost)[] lines)
         {
@@ -34,7 +32,7 @@ namespace LannoRio.Tests
         static void MakeSales(Form dash, Ui.Answer answer)
         {
             SaleTests.AddProducts(dash);
-            using (var sale = Open<Make_Sale>(dash, "makeSaleToolStripMenuItem_Click"))
+            using (var sale = Ui.Open<Make_Sale>(dash, "makeSaleToolStripMenuItem_Click"))
             {
                 var product = Ui.Get<ComboBox>(sale, "CmbProduct");
                 Assert.True(Ui.Pump(() => product.Items.Count == 2 && Ui.Get<ComboBox>(sale, "CmbCurrency").Items.Count == 2), string.Join("\n", answer.Shown));
@@ -60,7 +58,7 @@ namespace LannoRio.Tests
             using (var dash = new Finance_Dashboard())
             {
                 SaleTests.AddProducts(dash);
-                var grv = Open<Products_GRV>(dash, "toolStripMenuItem1_Click");
+                var grv = Ui.Open<Products_GRV>(dash, "toolStripMenuItem1_Click");
                 var product = Ui.Get<ComboBox>(grv, "CmbProduct");
                 Assert.Equal(1, Ui.Get<ComboBox>(grv, "CmbSupplier").Items.Count);
                 Ui.Call(grv, "BtnSave_Click");
@@ -85,7 +83,7 @@ namespace LannoRio.Tests
             using (var dash = new Finance_Dashboard())
             {
                 MakeSales(dash, answer);
-                var history = Open<Sales_History>(dash, "salesHistoryToolStripMenuItem_Click");
+                var history = Ui.Open<Sales_History>(dash, "salesHistoryToolStripMenuItem_Click");
                 var grid = Ui.Get<DataGridView>(history, "DtSalesHistory");
                 string yy = DateTime.Now.ToString("yy");
                 Assert.Equal(new[] { $"POS-1{yy} 80.00 8.00 ZAR 18.0000000000 Var US-1", $"POS-{yy} 20.00 5.00 USD 1.0000000000 Var US-1" },
@@ -104,7 +102,7 @@ namespace LannoRio.Tests
             using (var dash = new Finance_Dashboard())
             {
                 MakeSales(dash, answer);
-                var report = Open<Sales_Report>(dash, "saleReportToolStripMenuItem_Click");
+                var report = Ui.Open<Sales_Report>(dash, "saleReportToolStripMenuItem_Click");
                 var grid = Ui.Get<DataGridView>(report, "DtSalesReport");
                 Assert.Equal(new[] { "USD 1 15.00", "ZAR 1 72.00" }, grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", new[] { "Currency", "Sales", "Total" }.Select(c => r.Cells[c].Value))));
                 Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(DateTime.Today, r.Cells["Date"].Value));
@@ -124,16 +122,16 @@ namespace LannoRio.Tests
             using (var dash = new Finance_Dashboard())
             {
                 MakeSales(dash, answer);
-                var grv = Open<Products_GRV>(dash, "toolStripMenuItem1_Click");
+                var grv = Ui.Open<Products_GRV>(dash, "toolStripMenuItem1_Click");
                 Receive(grv, ("Pens Stationery", "10", "1.50"));
                 Ui.Call(grv, "BtnSave_Click");
-                var report = Open<POS_Profit_or_Loss>(dash, "profitOrLossToolStripMenuItem_Click");
+                var report = Ui.Open<POS_Profit_or_Loss>(dash, "profitOrLossToolStripMenuItem_Click");
                 string Shown() => string.Join(", ", new[] { "LblSales", "LblCost", "LblProfit" }.Select(l => Ui.Get<Label>(report, l).Text));
                 Assert.Equal("Sales: 19.00, Cost of goods received: 15.00, Profit: 4.00", Shown());
                 report.Close();
                 Receive(grv, ("Paper Stationery", "10", "1.00"));
                 Ui.Call(grv, "BtnSave_Click");
-                report = Open<POS_Profit_or_Loss>(dash, "profitOrLossToolStripMenuItem_Click");
+                report = Ui.Open<POS_Profit_or_Loss>(dash, "profitOrLossToolStripMenuItem_Click");
                 Assert.Equal("Sales: 19.00, Cost of goods received: 25.00, Loss: 6.00", Shown());
                 Assert.Empty(answer.Shown.Where(s => !s.StartsWith("SUCCESS")));
             }
@@ -145,7 +143,7 @@ namespace LannoRio.Tests
         /// requests for them, which the Maintenance dashboard writes.</summary>
         static void AddAssetsAndRepairRequests(Form dash)
         {
-            using (var asset = Open<New_Asset>(dash, "newAssetToolStripMenuItem_Click"))
+            using (var asset = Ui.Open<New_Asset>(dash, "newAssetToolStripMenuItem_Click"))
                 foreach (var (name, category, qty, state, place) in new[] { ("Projector", "Electronics", "2", "Working", "Admin Office"), ("Desk", "Furniture", "10", "Broken", "Staff Room") })
                 {
                     Ui.Get<TextBox>(asset, "txtname").Text = name;
@@ -175,7 +173,7 @@ namespace LannoRio.Tests
             using (var dash = new Finance_Dashboard())
             {
                 AddAssetsAndRepairRequests(dash);
-                var report = Open<Asset_Rapair_Report>(dash, "repairsRequestReportToolStripMenuItem_Click");
+                var report = Ui.Open<Asset_Rapair_Report>(dash, "repairsRequestReportToolStripMenuItem_Click");
                 var grid = Ui.Get<DataGridView>(report, "DtRepairRequests");
                 Assert.Equal(new[] { "Projector Lamp gone 40.00 Pending", "Desk Broken leg 15.00 Pending", "Desk Scratches 5.00 Refused" }, Rows(grid, "name", "req_reason", "price", "req_state"));
                 Ui.Get<ComboBox>(report, "CmbState").Text = "Refused";
@@ -202,7 +200,7 @@ namespace LannoRio.Tests
             using (var dash = new Finance_Dashboard())
             {
                 AddAssetsAndRepairRequests(dash);
-                var approve = Open<Approve_Repair_Request>(dash, "approveRepairRequestToolStripMenuItem_Click");
+                var approve = Ui.Open<Approve_Repair_Request>(dash, "approveRepairRequestToolStripMenuItem_Click");
                 var grid = Ui.Get<DataGridView>(approve, "DtRepairRequests");
                 Assert.Equal(new[] { "Projector Lamp gone", "Desk Broken leg" }, Rows(grid, "name", "req_reason"));
                 Ui.Call(approve, "BtnApprove_Click");
@@ -230,7 +228,7 @@ namespace LannoRio.Tests
                 // What the Maintenance dashboard reports on an asset, and a delivery of it, which no screen writes.
                 TestDb.Exec($"INSERT INTO asset_interactions (asset, interaction, status_report, Qty, date_reported, added_by, measures_taken, status_to_admin) VALUES ('AST-1{yy}', 'Legs broken', 'Broken', 2, CURDATE(), 'US-2', 'Sent for repair', 'Pending');" +
                     $"INSERT INTO asset_grv (asset, qty_received, date_received, added_by, status, asset_condition) VALUES ('AST-1{yy}', 10, '{DateTime.Today.AddDays(-5):yyyy-MM-dd}', 'US-1', 'Received', 100)");
-                var report = Open<Assets_Report>(dash, "assetMovementToolStripMenuItem_Click");
+                var report = Ui.Open<Assets_Report>(dash, "assetMovementToolStripMenuItem_Click");
                 var assets = Ui.Get<DataGridView>(report, "DtAssets");
                 Assert.Equal(new[] { "Projector 2 Working Admin Office", "Desk 10 Broken Staff Room" }, Rows(assets, "name", "qty", "state", "allocated"));
                 Ui.Get<ComboBox>(report, "CmbState").Text = "Broken";

@@ -16,12 +16,6 @@ namespace LannoRio.Tests
     /// <summary>The cash movement, expense, task and suspense screens of issue 21, opened from their dashboards.</summary>
     public class CashScreenTests
     {
-        static T Open<T>(Form dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         /// <summary>Fills a pay in / pay out / cash out / expense screen and saves it.</summary>
         static void Fill(Form f, string category, string amount, string currency)
         {
@@ -64,7 +58,7 @@ namespace LannoRio.Tests
         {
             CashDb("m21b_payin");
             using (var dash = new Finance_Dashboard())
-                Fill(Open<Payin>(dash, "payinToolStripMenuItem_Click"), "Donations", "80", "ZWG");
+                Fill(Ui.Open<Payin>(dash, "payinToolStripMenuItem_Click"), "Donations", "80", "ZWG");
             Assert.Equal("Donations 80.00 ZWG 0.50 Payin Completed US-1 " + DateTime.Today.ToString("yyyy-MM-dd"),
                 TestDb.Scalar("SELECT CONCAT_WS(' ', category, amount, currency, rate, type, status, added_by, date_added) FROM cash_movement"));
         }
@@ -74,7 +68,7 @@ namespace LannoRio.Tests
         {
             CashDb("m21b_payout");
             using (var dash = new Finance_Dashboard())
-                Fill(Open<Payout>(dash, "payoutToolStripMenuItem_Click"), "Transport", "200", "ZWG");
+                Fill(Ui.Open<Payout>(dash, "payoutToolStripMenuItem_Click"), "Transport", "200", "ZWG");
             Assert.Equal("Transport=100", ExpenseChart());
         }
 
@@ -83,7 +77,7 @@ namespace LannoRio.Tests
         {
             CashDb("m21b_cashout");
             using (var dash = new Admin_dashboard())
-                Fill(Open<CashOut>(dash, "cashOutToolStripMenuItem_Click"), "Petty Cash", "35", "USD");
+                Fill(Ui.Open<CashOut>(dash, "cashOutToolStripMenuItem_Click"), "Petty Cash", "35", "USD");
             Assert.Equal("Petty Cash=35", ExpenseChart());
         }
 
@@ -92,7 +86,7 @@ namespace LannoRio.Tests
         {
             CashDb("m21b_expense");
             using (var dash = new Admin_dashboard())
-                Fill(Open<New_Espenses>(dash, "approveExpensesToolStripMenuItem_Click"), "Fuel", "42", "USD");
+                Fill(Ui.Open<New_Espenses>(dash, "approveExpensesToolStripMenuItem_Click"), "Fuel", "42", "USD");
             Assert.Equal("Fuel USD=42", ExpenseChart());
         }
 
@@ -104,7 +98,7 @@ namespace LannoRio.Tests
             TestDb.Exec("INSERT INTO users (id, username, acc_type) VALUES ('US-T', 'Temp', 'Temporary'), ('US-1', 'Boss', 'Permanent')");
             using (var dash = new User_Dashboard())
             {
-                var task = Open<Screens.Reminders.New_Task>(dash, "newTaskToolStripMenuItem_Click");
+                var task = Ui.Open<Screens.Reminders.New_Task>(dash, "newTaskToolStripMenuItem_Click");
                 Ui.Get<TextBox>(task, "TxtName").Text = "clear temporary users";
                 Ui.Get<ComboBox>(task, "CmbAction").Text = "Delete Temp Users";
                 using (var answer = new Ui.Answer())
@@ -130,14 +124,14 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {
-                var alloc = Open<Suspense_Payment_Allocation>(dash, "toolStripMenuItem1_Click");
+                var alloc = Ui.Open<Suspense_Payment_Allocation>(dash, "toolStripMenuItem1_Click");
                 Ui.Get<ComboBox>(alloc, "CmbBank").SelectedIndex = 0;
                 Ui.Get<TextBox>(alloc, "TxtAmount").Text = "100";
                 Ui.Get<TextBox>(alloc, "TxtRefNo").Text = "REF9";
                 Ui.Call(alloc, "BtnRecord_Click");
 
                 // the deposit screen offers the recorded payment and puts it into the suspense account
-                var deposits = Open<Suspense_Account>(dash, "suspenseAccountDepositsToolStripMenuItem_Click");
+                var deposits = Ui.Open<Suspense_Account>(dash, "suspenseAccountDepositsToolStripMenuItem_Click");
                 var pick = Ui.Get<ComboBox>(deposits, "CmbStudent");
                 pick.SelectedIndex = 1;
                 Assert.Equal("Ann  Moyo", pick.Text);
@@ -146,7 +140,7 @@ namespace LannoRio.Tests
 
                 // reopened, the allocation screen offers the new suspense balance against the unpaid fee
                 alloc.Dispose();
-                alloc = Open<Suspense_Payment_Allocation>(dash, "toolStripMenuItem1_Click");
+                alloc = Ui.Open<Suspense_Payment_Allocation>(dash, "toolStripMenuItem1_Click");
                 Assert.Equal("Tuition Term 1 2026 - USD 150.00", Ui.Get<ComboBox>(alloc, "CmbFee").Text);
                 Ui.Get<TextBox>(alloc, "TxtAllocateAmount").Text = "60";
                 Ui.Call(alloc, "BtnAllocate_Click");
@@ -165,7 +159,7 @@ namespace LannoRio.Tests
             using (new Ui.Answer())
             using (var dash = new User_Dashboard())
             {
-                var grid = Ui.Get<DataGridView>(Open<Student_Suspense_Accounts>(dash, "StudentSuspenseAccountsToolStripMenuItem_Click"), "TblAccounts");
+                var grid = Ui.Get<DataGridView>(Ui.Open<Student_Suspense_Accounts>(dash, "StudentSuspenseAccountsToolStripMenuItem_Click"), "TblAccounts");
                 var row = grid.Rows.Cast<DataGridViewRow>().Single();
                 Assert.Equal("P1 Ann Moyo USD 40.00 Active", string.Join(" ", new[] { "Student Id", "Student", "Currency", "Amount", "Status" }.Select(c => row.Cells[c].FormattedValue)));
             }

@@ -72,12 +72,6 @@ namespace LannoRio.Tests
             }
         }
 
-        static T Open<T>(Form dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         static string[] Rows(DataGridView grid, params string[] columns) =>
             grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", columns.Select(c => r.Cells[c].FormattedValue))).ToArray();
 
@@ -92,7 +86,7 @@ namespace LannoRio.Tests
                 Enrol("Ann", "Moyo", "Female", "Grade 1", "1 Blue");
                 Enrol("Ben", "Sibanda", "Male", "Grade 1", "1 Blue");
                 Enrol("Cleo", "Dube", "Female", "Grade 2", "2 Red");
-                var form = Open<All_Classes>(dash, "allClassesToolStripMenuItem_Click");
+                var form = Ui.Open<All_Classes>(dash, "allClassesToolStripMenuItem_Click");
                 var grid = Ui.Get<DataGridView>(form, "DtClasses");
                 Assert.Equal(new[] { "1 Blue Grade 1 Grace Ncube Room 1 Available 2", "2 Red Grade 2 Grace Ncube Room 2 Available 1" },
                     Rows(grid, "Class", "Grade", "Teacher", "SNA", "State", "Pupils").Where(r => !r.StartsWith("FORMER")));
@@ -116,7 +110,7 @@ namespace LannoRio.Tests
                 Enrol("Ann", "Moyo", "Female", "Grade 1", "1 Blue");
                 Enrol("Ben", "Sibanda", "Male", "Grade 1", "1 Blue");
                 Enrol("Cleo", "Dube", "Female", "Grade 2", "2 Red");
-                var form = Open<View_class>(dash, "viewClassWithStudentsToolStripMenuItem_Click");
+                var form = Ui.Open<View_class>(dash, "viewClassWithStudentsToolStripMenuItem_Click");
                 Ui.Call(form, "BtnPrint_Click");
                 Assert.Equal(new[] { "WARNING: Pick a class. OK" }, answer.Shown);
                 Ui.Get<ComboBox>(form, "CmbClass").Text = "1 Blue";
@@ -130,7 +124,7 @@ namespace LannoRio.Tests
             using (var dash = Dashboard("d1_classteacher"))
             using (var answer = new Ui.Answer())
             {
-                var form = Open<LannoRio.Teachers.Assign_Teacher_to_class>(dash, "classAssigningToolStripMenuItem_Click");
+                var form = Ui.Open<LannoRio.Teachers.Assign_Teacher_to_class>(dash, "classAssigningToolStripMenuItem_Click");
                 var teacher = Ui.Get<ComboBox>(form, "CmbTeacher");
                 Ui.Call(form, "BtnSave_Click");
                 Ui.Get<ComboBox>(form, "CmbClass").Text = "2 Red";
@@ -148,7 +142,7 @@ namespace LannoRio.Tests
             using (var dash = Dashboard("d1_manageclass"))
             using (var answer = new Ui.Answer())
             {
-                var form = Open<ManageClass>(dash, "manageClassToolStripMenuItem_Click");
+                var form = Ui.Open<ManageClass>(dash, "manageClassToolStripMenuItem_Click");
                 Ui.Call(form, "BtnSave_Click");
                 var grid = Ui.Get<DataGridView>(form, "DtClasses");
                 Assert.Equal(new[] { "1 Blue Grade 1 Grace Ncube Available", "2 Red Grade 2 Grace Ncube Available" }, Rows(grid, "Class", "Grade", "Class Teacher", "State"));
@@ -159,7 +153,7 @@ namespace LannoRio.Tests
                 Ui.Call(form, "BtnSave_Click");
                 Assert.Equal(new[] { "CLASS: Please pick a class in the list, and give it a name and a state. OK", "SUCCESS: The class 2 Green is updated. OK" }, answer.Shown);
                 Assert.Equal(new[] { "1 Blue Grace Ncube Available", "2 Green Tino Dube Retired" }, Rows(grid, "Class", "Class Teacher", "State"));
-                var view = Open<View_class>(dash, "viewClassWithStudentsToolStripMenuItem_Click");
+                var view = Ui.Open<View_class>(dash, "viewClassWithStudentsToolStripMenuItem_Click");
                 Assert.Equal(new[] { "1 Blue" }, Ui.Get<ComboBox>(view, "CmbClass").Items.Cast<System.Data.DataRowView>().Select(r => r["class_name"]));
             }
         }
@@ -173,7 +167,7 @@ namespace LannoRio.Tests
                 Enrol("Ann", "Moyo", "Female", "Grade 1", "1 Blue");
                 Enrol("Ben", "Sibanda", "Male", "Grade 1", "No Class", "New Student");
                 Enrol("Cleo", "Dube", "Female", "Grade 2", "2 Red");
-                var form = Open<Add_student_attachment>(dash, "allStudentsToolStripMenuItem1_Click");
+                var form = Ui.Open<Add_student_attachment>(dash, "allStudentsToolStripMenuItem1_Click");
                 var grid = Ui.Get<DataGridView>(form, "DtStudents");
                 Assert.Equal(new[] { "Ben Sibanda Grade 1 No Class 0773 New Student", "Ann Moyo Grade 1 1 Blue 0773 Student", "Cleo Dube Grade 2 2 Red 0774 Student" },
                     Rows(grid, "Full Name", "Grade", "Class", "Parent Phone", "Status"));
@@ -215,7 +209,7 @@ namespace LannoRio.Tests
                 Assert.Equal(3, answer.Shown.Count(s => s.StartsWith("SUCCESS: Data has been saved")));
                 using (var admin = new Dashboards.Admin_dashboard())
                 {
-                    var form = Open<Real_Time_Table>(admin, "realTimeTableToolStripMenuItem_Click");
+                    var form = Ui.Open<Real_Time_Table>(admin, "realTimeTableToolStripMenuItem_Click");
                     Assert.Equal(new[] { $"1 Blue Mathematics Grace Ncube {start} {end}", $"2 Red English Tino Dube {start} {end}" }, Rows(Ui.Get<DataGridView>(form, "DtLessons"), "Class", "Subject", "Teacher", "Start", "End"));
                 }
             }
@@ -230,7 +224,7 @@ namespace LannoRio.Tests
                 foreach (var (name, gender, grade) in new[] { ("Ann", "Female", "Grade 1"), ("Ben", "Male", "Grade 1"), ("Dora", "Female", "Grade 1"), ("Cleo", "Female", "Grade 2") })
                     Enrol(name, "Moyo", gender, grade, "No Class", "New Student");
                 Enrol("Eve", "Moyo", "Female", "Grade 1", "1 Blue");
-                var form = Open<Assign_Student>(dash, "assignStudentToolStripMenuItem_Click");
+                var form = Ui.Open<Assign_Student>(dash, "assignStudentToolStripMenuItem_Click");
                 Ui.Call(form, "BtnAssign_Click");
                 Ui.Get<ComboBox>(form, "CmbGrade").Text = "Grade 1";
                 var grid = Ui.Get<DataGridView>(form, "DtStudents");
@@ -259,7 +253,7 @@ namespace LannoRio.Tests
             {
                 Enrol("Ann", "Moyo", "Female", "Grade 1", "1 Blue");
                 Enrol("Cleo", "Dube", "Female", "Grade 2", "2 Red");
-                var form = Open<ParentsInfor>(dash, "attachementsToolStripMenuItem_Click_1");
+                var form = Ui.Open<ParentsInfor>(dash, "attachementsToolStripMenuItem_Click_1");
                 Ui.Call(form, "BtnSave_Click");
                 Type(form, ("TxtSearch", "Red"));
                 var grid = Ui.Get<DataGridView>(form, "DtStudents");

@@ -33,12 +33,6 @@ namespace LannoRio.Tests
             INSERT INTO exam_time_table (exam_target_code, level_grade, grade, subject, subject_marks) VALUES ('1', 'Secondary', 'Form 2', 'Maths', 100), ('1', 'Secondary', 'Form 2', 'English', 100);" +
             $"INSERT INTO examsres (Exam, Student_id, class_level, Subject_, Total_Marks, Scored_, Percentage_) VALUES ('1', 'P1', 'C1', 'Maths', 100, {maths}, {maths}), ('1', 'P1', 'C1', 'English', 100, {english}, {english})");
 
-        static T Open<T>(User_Dashboard dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         static void Pick(ComboBox combo, Func<string, bool> match) => combo.SelectedItem = combo.Items.Cast<object>().First(i => match(combo.GetItemText(i)));
 
         /// <summary>Ann's report card, opened as the report dialog opens it after sign-in has loaded the grades and the pupil list.</summary>
@@ -61,7 +55,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer(DialogResult.Yes))
             using (var dash = School("e20_exam"))
             {
-                var form = Open<frmCreateTest>(dash, "examManagementToolStripMenuItem_Click");
+                var form = Ui.Open<frmCreateTest>(dash, "examManagementToolStripMenuItem_Click");
                 Assert.Equal("Term 1", Ui.Get<ComboBox>(form, "CmbTerm").Text);
                 Ui.Get<Control>(form, "TxtName").Text = "Midterm";
                 Ui.Get<DateTimePicker>(form, "DtStart").Value = new DateTime(2026, 6, 1);
@@ -98,7 +92,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = School("e20_grades"))
             {
-                var form = Open<frmmg>(dash, "MakingGradesToolStripMenuItem_Click");
+                var form = Ui.Open<frmmg>(dash, "MakingGradesToolStripMenuItem_Click");
                 foreach (var (grade, category, from, to, comment) in new[] { ("A", "Pass", "100", "50", "Good"), ("F", "Fail", "49", "0", "Work harder") })
                 {
                     Pick(Ui.Get<ComboBox>(form, "CmbLevel"), t => t == "Secondary");
@@ -112,7 +106,7 @@ namespace LannoRio.Tests
                 Assert.Equal("A Pass 100 50 Good; F Fail 49 0 Work harder", Rows(Ui.Get<DataGridView>(form, "DtGrades"), "Grade", "Category", "From %", "To %", "Comment").Replace(".00", ""));
                 form.Close();
 
-                form = Open<frmmg>(dash, "subjectMakingGradesToolStripMenuItem_Click");
+                form = Ui.Open<frmmg>(dash, "subjectMakingGradesToolStripMenuItem_Click");
                 Pick(Ui.Get<ComboBox>(form, "CmbLevel"), t => t == "Secondary");
                 Pick(Ui.Get<ComboBox>(form, "CmbSubject"), t => t == "English");
                 Ui.Get<Control>(form, "TxtGrade").Text = "B+";
@@ -143,7 +137,7 @@ namespace LannoRio.Tests
             using (var dash = School("e20_marks"))
             {
                 TestDb.Exec("INSERT INTO exams (ID, Name, Year, Term, status, type) VALUES (1, 'Midterm', '2026', 'Term 1', 'Open', 'Internal'), (2, 'Final', '2025', 'Term 3', 'Closed', 'Internal')");
-                var form = Open<Dialog_Selector>(dash, "CaptureResultsToolStripMenuItem_Click");
+                var form = Ui.Open<Dialog_Selector>(dash, "CaptureResultsToolStripMenuItem_Click");
                 Assert.Equal(new[] { "Midterm (Term 1, 2026)" }, Ui.Get<ComboBox>(form, "CmbExam").Items.Cast<object>().Select(Ui.Get<ComboBox>(form, "CmbExam").GetItemText));
                 Pick(Ui.Get<ComboBox>(form, "CmbExam"), t => t.StartsWith("Midterm"));
                 Pick(Ui.Get<ComboBox>(form, "CmbClass"), t => t == "Form 2 East");
@@ -190,7 +184,7 @@ namespace LannoRio.Tests
                     INSERT INTO examsres (Exam, Student_id, class_level, Subject_, Total_Marks, Scored_, Percentage_) VALUES ('1', 'P1', 'C1', 'Maths', 50, 36, 72), ('1', 'P1', 'C1', 'English', 80, 48, 60);
                     INSERT INTO markinggrades (Grade, Subject, category, From_P, To_P, status, Level) VALUES ('A', '', 'Pass', 100, 50, 'Active', 'Secondary');
                     INSERT INTO head_comment (grade, from_subs, to_subs, comment, status, added_by) VALUES ('1', 0, 9, 'Fine', 'Active', 'US-1')");
-                var form = Open<Exam_Time_Table>(dash, "examTimetableManagementToolStripMenuItem_Click");
+                var form = Ui.Open<Exam_Time_Table>(dash, "examTimetableManagementToolStripMenuItem_Click");
                 Pick(Ui.Get<ComboBox>(form, "CmbExam"), t => t.StartsWith("Midterm"));
                 foreach (var (subject, marks, start, end) in new[] { ("Maths", "40", "08:00", "10:30"), ("English", "80", "11:00", "12:00"), ("Maths", "50", "08:00", "10:30") })
                 {
@@ -232,7 +226,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = School("e20_head"))
             {
-                var form = Open<Head_Comment>(dash, "headCommentToolStripMenuItem_Click");
+                var form = Ui.Open<Head_Comment>(dash, "headCommentToolStripMenuItem_Click");
                 foreach (var (from, to, comment) in new[] { ("0", "1", "Needs more effort."), ("2", "9", "Promising work.") })
                 {
                     Pick(Ui.Get<ComboBox>(form, "CmbLevel"), t => t == "Secondary");

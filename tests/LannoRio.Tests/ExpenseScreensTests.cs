@@ -17,12 +17,6 @@ namespace LannoRio.Tests
     /// <summary>Expenses, purchase orders, dealers and the financial reports (issue 31), opened from their dashboards' menus.</summary>
     public class ExpenseScreensTests
     {
-        static T Open<T>(Form dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         /// <summary>A grid's rows, each as its cells' shown text joined by spaces.</summary>
         static string[] Rows(Form form, string grid) =>
             Ui.Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue))).ToArray();
@@ -80,7 +74,7 @@ namespace LannoRio.Tests
         static void AddDealers(Form dash, params (string Name, string Status)[] dealers)
         {
             TestDb.Exec("INSERT INTO dealers_category (name, role, status, date_added, added_by) VALUES ('Stationery', 'Product', 'Active', CURDATE(), 'US-1')");
-            using (var form = Open<New_Dealer>(dash, "newBillsToolStripMenuItem_Click"))
+            using (var form = Ui.Open<New_Dealer>(dash, "newBillsToolStripMenuItem_Click"))
                 foreach (var (name, status) in dealers)
                 {
                     Ui.Get<TextBox>(form, "TxtName").Text = name;
@@ -101,7 +95,7 @@ namespace LannoRio.Tests
             using (var dash = new Finance_Dashboard())
             {
                 AddDealers(dash, ("Paper Co", "Pending"), ("Ink Ltd", "Pending"), ("Print Hub", "Approved"));
-                var manage = Open<Manage_Dealers>(dash, "allBillsToolStripMenuItem_Click");
+                var manage = Ui.Open<Manage_Dealers>(dash, "allBillsToolStripMenuItem_Click");
                 var status = Ui.Get<ComboBox>(manage, "CmbStatus");
                 status.Text = "Pending";
                 Assert.Equal(new[] { "Paper Co", "Ink Ltd" }, Ui.Get<DataGridView>(manage, "DtDealers").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Name"].Value));
@@ -126,7 +120,7 @@ namespace LannoRio.Tests
             using (var dash = new Finance_Dashboard())
             {
                 AddDealers(dash, ("Paper Co", "Approved"), ("Ink Ltd", "Pending"));
-                using (var po = Open<Requestion>(dash, "newPOToolStripMenuItem_Click"))
+                using (var po = Ui.Open<Requestion>(dash, "newPOToolStripMenuItem_Click"))
                 {
                     var dealer = Ui.Get<ComboBox>(po, "CmbDealer");
                     Assert.Equal(new[] { "Paper Co" }, dealer.Items.Cast<object>().Select(dealer.GetItemText));
@@ -141,14 +135,14 @@ namespace LannoRio.Tests
                     Ui.Call(po, "BtnSubmit_Click");
                 }
                 string id = TestDb.Scalar("SELECT Id FROM po_tbl").ToString();
-                var track = Open<Track_purchase_order>(dash, "trackPOToolStripMenuItem_Click");
+                var track = Ui.Open<Track_purchase_order>(dash, "trackPOToolStripMenuItem_Click");
                 Assert.Equal(new[] { $"{id} US-1 Pending 18.00" }, Ui.Get<DataGridView>(track, "DtOrders").Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", new[] { "Id", "Added By", "Status", "Total" }.Select(c => r.Cells[c].FormattedValue))));
                 Assert.Equal(new[] { "Pens 10.00 0.50 Pending", "Paper 4.00 3.25 Pending" }, Rows(track, "DtLines").Select(r => r.Substring(r.IndexOf(' ') + 1)));
                 foreach (var step in new[] { "BtnComplete_Click", "BtnApprove_Click", "BtnApprove_Click", "BtnInvoice_Click", "BtnComplete_Click", "BtnInvoice_Click" })
                     Ui.Call(track, step);
                 Assert.Equal(new[] { "Pens 10.00 0.50 Invoiced", "Paper 4.00 3.25 Invoiced" }, Rows(track, "DtLines").Select(r => r.Substring(r.IndexOf(' ') + 1)));
 
-                var review = Open<Review_Supplier>(dash, "reviewDealerToolStripMenuItem_Click");
+                var review = Ui.Open<Review_Supplier>(dash, "reviewDealerToolStripMenuItem_Click");
                 Ui.Get<ComboBox>(review, "CmbDealer").Text = "Paper Co";
                 Assert.Equal(new[] { $"{id} Pens 10.00 0.50 Invoiced 5.00 0.00 5.00", $"{id} Paper 4.00 3.25 Invoiced 13.00 0.00 13.00" }, Rows(review, "DtRecord"));
                 Ui.Call(review, "BtnSave_Click");
@@ -174,7 +168,7 @@ namespace LannoRio.Tests
                 Move(dash, "manageExpensesToolStripMenuItem_Click", "Fuel", "30", "USD");
                 Move(dash, "manageExpensesToolStripMenuItem_Click", "Food", "12", "ZWG");
                 Move(dash, "manageExpensesToolStripMenuItem_Click", "Rent", "90", "USD", -40);
-                var manage = Open<Manage_Expenses>(dash, "newExpenseToolStripMenuItem_Click");
+                var manage = Ui.Open<Manage_Expenses>(dash, "newExpenseToolStripMenuItem_Click");
                 Assert.Equal(new[] { "Fuel 30.00 USD Complete", "Food 12.00 ZWG Complete" },
                     Ui.Get<DataGridView>(manage, "DtExpenses").Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells["Category"].Value, r.Cells["Amount"].Value, r.Cells["Currency"].Value, r.Cells["Status"].Value)));
                 var grid = Ui.Get<DataGridView>(manage, "DtExpenses");
@@ -205,7 +199,7 @@ namespace LannoRio.Tests
                     Move(dash, "manageExpensesToolStripMenuItem_Click", "Rent", "90", "USD", -40);
                     Move(dash, "payoutToolStripMenuItem_Click", "Fuel", "12", "USD");
                     Move(dash, "payoutToolStripMenuItem_Click", "Transport", "200", "ZWG");
-                    var report = Open<ExpensesReport>(dash, "endOfDayReportToolStripMenuItem_Click");
+                    var report = Ui.Open<ExpensesReport>(dash, "endOfDayReportToolStripMenuItem_Click");
                     Assert.Equal(new[] { "Fuel USD 42.00", "Transport ZWG 200.00" }, Rows(report, "DtExpenses"));
                     Assert.Equal("Total: USD 42.00, ZWG 200.00", Ui.Get<Label>(report, "LblTotal").Text);
                     Ui.Get<DateTimePicker>(report, "DtFrom").Value = DateTime.Today.AddDays(-50);
@@ -227,25 +221,25 @@ namespace LannoRio.Tests
                 Move(dash, "payinToolStripMenuItem_Click", "Fundraiser", "50", "USD", -400);
                 Move(dash, "payoutToolStripMenuItem_Click", "Transport", "200", "ZWG");
                 Move(dash, "manageExpensesToolStripMenuItem_Click", "Fuel", "30", "USD");
-                using (var employee = Open<New_Employee>(dash, "newEmployeeToolStripMenuItem_Click"))
+                using (var employee = Ui.Open<New_Employee>(dash, "newEmployeeToolStripMenuItem_Click"))
                     PayrollTests.Save(employee, "Grace", "850.50");
-                using (var request = Open<Request_Salaries>(dash, "requestSalariesToolStripMenuItem_Click"))
+                using (var request = Ui.Open<Request_Salaries>(dash, "requestSalariesToolStripMenuItem_Click"))
                     Ui.Call(request, "BtnRequest_Click");
                 string[] today = { "Pay In USD 80.00 ", "Expenses USD  30.00", "Pay Out ZWG  200.00" };
                 foreach (var (handler, title) in new[] { ("endOfDayToolStripMenuItem_Click", "End Of Day"), ("endOfMonthToolStripMenuItem_Click", "End Of Month") })
-                    using (var report = Open<End_Of_Day>(dash, handler))
+                    using (var report = Ui.Open<End_Of_Day>(dash, handler))
                     {
                         Assert.Equal(title, report.Text);
                         Assert.Equal(today, Rows(report, "DtSummary"));
                         Assert.Equal("Net: USD 50.00, ZWG -200.00", Ui.Get<Label>(report, "LblNet").Text);
                     }
-                using (var report = Open<Advanced_Report>(dash, "advancedReportToolStripMenuItem_Click"))
+                using (var report = Ui.Open<Advanced_Report>(dash, "advancedReportToolStripMenuItem_Click"))
                 {
                     Ui.Get<ComboBox>(report, "CmbPeriod").Text = "Year";
                     Ui.Get<DateTimePicker>(report, "DtFrom").Value = DateTime.Today.AddYears(-1);
                     Assert.Equal(new[] { "Pay In USD 130.00 " }.Concat(today.Skip(1)), Rows(report, "DtSummary"));
                 }
-                var profit = Open<Financial_Report>(dash, "finToolStripMenuItem_Click");
+                var profit = Ui.Open<Financial_Report>(dash, "finToolStripMenuItem_Click");
                 Assert.Equal(today.Append("Salaries USD  850.50").OrderBy(r => r.Contains("ZWG")), Rows(profit, "DtSummary"));
                 Assert.Equal("Net: USD " + (-800.50m).ToString("N2") + ", ZWG -200.00", Ui.Get<Label>(profit, "LblNet").Text);
                 Assert.All(answer.Shown, s => Assert.StartsWith("SUCCESS", s));
@@ -263,14 +257,14 @@ namespace LannoRio.Tests
                 Move(dash, "payoutToolStripMenuItem_Click", "Petty Cash", "30", "USD", -1);
                 Move(dash, "payoutToolStripMenuItem_Click", "Transport", "20", "USD");
                 Move(dash, "payinToolStripMenuItem_Click", "Donations", "15", "ZWG");
-                var flow = Open<Cash_Flow>(dash, "cashFlowToolStripMenuItem_Click");
+                var flow = Ui.Open<Cash_Flow>(dash, "cashFlowToolStripMenuItem_Click");
                 Ui.Get<DateTimePicker>(flow, "DtFrom").Value = DateTime.Today.AddDays(-5);
                 Assert.Equal(new[] { "Petty Cash 100.00  100.00", "Petty Cash  30.00 70.00", "Transport  20.00 50.00" },
                     Ui.Get<DataGridView>(flow, "DtCashFlow").Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", new[] { "Category", "In", "Out", "Balance" }.Select(c => r.Cells[c].FormattedValue))));
                 Assert.Equal("In: 100.00   Out: 50.00   Balance: 50.00", Ui.Get<Label>(flow, "LblTotal").Text);
                 Ui.Get<ComboBox>(flow, "CmbCurrency").Text = "ZWG";
                 Assert.Equal("In: 15.00   Out: 0.00   Balance: 15.00", Ui.Get<Label>(flow, "LblTotal").Text);
-                var petty = Open<Petty_Cash_Report>(dash, "pettyCashReportToolStripMenuItem_Click");
+                var petty = Ui.Open<Petty_Cash_Report>(dash, "pettyCashReportToolStripMenuItem_Click");
                 Ui.Get<DateTimePicker>(petty, "DtFrom").Value = DateTime.Today.AddDays(-5);
                 Assert.Equal(2, Rows(petty, "DtCashFlow").Length);
                 Assert.Equal("In: 100.00   Out: 30.00   Balance: 70.00", Ui.Get<Label>(petty, "LblTotal").Text);
@@ -293,14 +287,14 @@ namespace LannoRio.Tests
                         PayrollTests.Save(employee, "Tino", "1200");
                         PayrollTests.Save(employee, "Grace", "850.50");
                     }
-                    using (var request = Open<Request_Salaries>(dash, "requestSalariesToolStripMenuItem_Click"))
+                    using (var request = Ui.Open<Request_Salaries>(dash, "requestSalariesToolStripMenuItem_Click"))
                         Ui.Call(request, "BtnRequest_Click");
-                    var report = Open<Report>(dash, "payrollReportToolStripMenuItem_Click");
+                    var report = Ui.Open<Report>(dash, "payrollReportToolStripMenuItem_Click");
                     Assert.Equal(new[] { "Grace Ncube Bursar 850.50 0.00 0.00 850.50 Request Not Paid", "Tino Ncube Bursar 1200.00 0.00 0.00 1200.00 Request Not Paid" }, Rows(report, "DtSalaries"));
                     Assert.Equal("Total: " + 2050.50m.ToString("N2"), Ui.Get<Label>(report, "LblTotal").Text);
                     Ui.Get<ComboBox>(report, "CmbYear").Text = "2001";
                     Assert.Equal("Total: 0.00", Ui.Get<Label>(report, "LblTotal").Text);
-                    var salaries = Open<Process_Salary>(dash, "salariesToolStripMenuItem_Click");
+                    var salaries = Ui.Open<Process_Salary>(dash, "salariesToolStripMenuItem_Click");
                     Ui.Call(salaries, "guna2Button1_Click");
                     exported(answer, "Salaries" + DateTime.Now.ToString("MMMMyyyy"));
                 }

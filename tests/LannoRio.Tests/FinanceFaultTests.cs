@@ -19,12 +19,6 @@ namespace LannoRio.Tests
     /// <summary>Faults of the fees, finance and stores screens (issue 17), each through the dashboard that opens the screen.</summary>
     public class FinanceFaultTests
     {
-        static T Open<T>(Form dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         [Fact]
         public void MakePaymentWithOneCurrencyOpensPaymentsOnThePupilsFees()
         {
@@ -32,7 +26,7 @@ namespace LannoRio.Tests
             PaymentTests.SeedInvoice(multiCurrency: false);
             var dash = new User_Dashboard();
             Ui.Set(dash, "ID_Student", "ST-1");
-            var pay = Open<Payments>(dash, "btnMakePayments_Click");
+            var pay = Ui.Open<Payments>(dash, "btnMakePayments_Click");
             dash.Dispose();
             Assert.Equal(new object[] { "Tuition" }, Ui.Get<ComboBox>(pay, "CmbItem").Items.Cast<object>());
         }
@@ -44,7 +38,7 @@ namespace LannoRio.Tests
             PaymentTests.SeedInvoice();
             foreach (var handler in new[] { "MakePaymentToolStripMenuItem_Click", "makeFeesPaymentToolStripMenuItem_Click" })
                 using (var dash = new Finance_Dashboard())
-                using (var pay = Open<Payments>(dash, handler))
+                using (var pay = Ui.Open<Payments>(dash, handler))
                 {
                     Assert.True(Ui.Pump(() => Ui.Get<ComboBox>(pay, "CmbPaymentType01").Items.Count == 3));
                     var pupil = Ui.Get<ComboBox>(pay, "cmbStudent");
@@ -92,7 +86,7 @@ namespace LannoRio.Tests
             Assert.True(Ui.Pump(() => Vals.ThisTerm == "Term 2"));
             string ps = Path.Combine(Path.GetTempPath(), "f17_gatepass.ps");
             using (var dash = new Finance_Dashboard())
-            using (var passes = Open<Paid_Up_Students>(dash, "paidUpStudentsToolStripMenuItem_Click"))
+            using (var passes = Ui.Open<Paid_Up_Students>(dash, "paidUpStudentsToolStripMenuItem_Click"))
             {
                 Ui.Call(passes, "BtnGenerate_Click");
                 var doc = Ui.Get<PrintDocument>(passes, "printDocument1");
@@ -116,7 +110,7 @@ namespace LannoRio.Tests
             Vals.recby = "US-1";
             using (var answer = new Ui.Answer())
             using (var dash = new Finance_Dashboard())
-            using (var asset = Open<New_Asset>(dash, "newAssetToolStripMenuItem_Click"))
+            using (var asset = Ui.Open<New_Asset>(dash, "newAssetToolStripMenuItem_Click"))
             {
                 foreach (var name in new[] { "Desk", "Chair" })
                 {
@@ -141,7 +135,7 @@ namespace LannoRio.Tests
             TestDb.Exec("INSERT INTO dealers_suppliers (name, status, state) VALUES ('Stationers', 'Approved', 'Contracted')");
             using (var answer = new Ui.Answer())
             using (var dash = new Finance_Dashboard())
-            using (var products = Open<Add_Products>(dash, "productManagementToolStripMenuItem_Click"))
+            using (var products = Ui.Open<Add_Products>(dash, "productManagementToolStripMenuItem_Click"))
             {
                 foreach (var name in new[] { "Pens", "Paper" })
                 {
@@ -170,7 +164,7 @@ namespace LannoRio.Tests
             Classes.Automations.ServiceTriggar.ServiceTriggerFun();
             using (var answer = new Ui.Answer())
             using (var dash = new Finance_Dashboard())
-            using (var debtors = Open<Balances>(dash, "datersListToolStripMenuItem_Click"))
+            using (var debtors = Ui.Open<Balances>(dash, "datersListToolStripMenuItem_Click"))
             {
                 var grid = Ui.Get<DataGridView>(debtors, "TblStudent_Tbl");
                 Assert.True(Ui.Pump(() => grid.Rows.Count == 1));
@@ -196,9 +190,9 @@ namespace LannoRio.Tests
             {
                 using (var answer = new Ui.Answer())
                 using (var dash = new Finance_Dashboard())
-                using (var debtors = Open<Balances>(dash, "datersListToolStripMenuItem_Click"))
+                using (var debtors = Ui.Open<Balances>(dash, "datersListToolStripMenuItem_Click"))
                 using (var user = new User_Dashboard())
-                using (var exams = Open<Examsf.Exam_Timetable>(user, "examTimetableToolStripMenuItem_Click"))
+                using (var exams = Ui.Open<Examsf.Exam_Timetable>(user, "examTimetableToolStripMenuItem_Click"))
                 {
                     Ui.Call(debtors, "guna2Button1_Click");
                     Ui.Get<ComboBox>(exams, "cmbExams").SelectedIndex = 0;
@@ -233,7 +227,7 @@ namespace LannoRio.Tests
                 Properties.Settings.Default.BankApiBaseAddress = "http://127.0.0.1:11045/";
                 using (var answer = new Ui.Answer())
                 using (var dash = new Finance_Dashboard())
-                using (var pay = Open<Make_Fees_Payment__Demo_>(dash, "makeFeesPaymentDemoToolStripMenuItem_Click"))
+                using (var pay = Ui.Open<Make_Fees_Payment__Demo_>(dash, "makeFeesPaymentDemoToolStripMenuItem_Click"))
                 {
                     Ui.Get<ComboBox>(pay, "CmbStudent").SelectedIndex = 1;
                     var banks = Ui.Get<ComboBox>(pay, "CmbBanks");

@@ -11,12 +11,6 @@ namespace LannoRio.Tests
     /// <summary>The payments, fees and balances screens of issue 30, opened from the Finance dashboard's menus.</summary>
     public class PaymentScreensTests
     {
-        static T Open<T>(Form dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         static string Rows(DataGridView grid, params string[] columns) =>
             string.Join(", ", grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", columns.Select(c => r.Cells[c].FormattedValue))));
 
@@ -24,7 +18,7 @@ namespace LannoRio.Tests
         static void FeeTypes(Form dash, params (string name, string amount, string currency, string grade)[] fees)
         {
             TestDb.Exec("INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZAR', 18); INSERT INTO students_level_grade (Name, status) VALUES ('Grade 1', 'Allowed'), ('Grade 2', 'Allowed')");
-            using (var form = Open<Payment_Type>(dash, "newPaymentTypesToolStripMenuItem_Click"))
+            using (var form = Ui.Open<Payment_Type>(dash, "newPaymentTypesToolStripMenuItem_Click"))
                 foreach (var fee in fees)
                 {
                     Ui.Get<TextBox>(form, "TxtName").Text = fee.name;
@@ -44,7 +38,7 @@ namespace LannoRio.Tests
             using (var dash = new Finance_Dashboard())
             {
                 FeeTypes(dash, ("Tuition", "100", "USD", "Grade 1"), ("Tuition", "1800", "ZAR", "Grade 1"), ("Sports", "20", "USD", "Grade 2"));
-                var form = Open<Manage_Payment_Types>(dash, "managePaymentTypesToolStripMenuItem_Click");
+                var form = Ui.Open<Manage_Payment_Types>(dash, "managePaymentTypesToolStripMenuItem_Click");
                 var grid = Ui.Get<DataGridView>(form, "DtFeeTypes");
                 Assert.Equal("Tuition 100.00 USD Active Grade 1, Tuition 1800.00 ZAR Active Grade 1, Sports 20.00 USD Active Grade 2", Rows(grid, "Name", "Amount", "Currency", "Status", "Grade"));
                 grid.CurrentCell = grid.Rows[1].Cells["Name"];
@@ -74,14 +68,14 @@ namespace LannoRio.Tests
                 using (var answer = new Ui.Answer())
                 using (var dash = new Finance_Dashboard())
                 {
-                    using (var form = Open<Finance_Department_Dashboard_UI.Conditions>(dash, "conditionsToolStripMenuItem_Click"))
+                    using (var form = Ui.Open<Finance_Department_Dashboard_UI.Conditions>(dash, "conditionsToolStripMenuItem_Click"))
                         foreach (var limit in new[] { "-5", "250" })
                         {
                             Ui.Get<TextBox>(form, "TxtBalanceAllowedDown").Text = limit;
                             Ui.Call(form, "BtnSave_Click");
                         }
                     Assert.Equal(new[] { "WARNING: Enter the balance allowed as an amount of zero or more. OK", "SUCCESS: The balance allowed is saved. OK" }, answer.Shown);
-                    using (var passes = Open<Finance_Department_Dashboard_UI.gate_pass.Paid_Up_Students>(dash, "paidUpStudentsToolStripMenuItem_Click"))
+                    using (var passes = Ui.Open<Finance_Department_Dashboard_UI.gate_pass.Paid_Up_Students>(dash, "paidUpStudentsToolStripMenuItem_Click"))
                         Assert.Equal("250", Ui.Get<TextBox>(passes, "TxtBalanceAllowedDown").Text);
                 }
             }
@@ -101,7 +95,7 @@ namespace LannoRio.Tests
             using (var dash = new Finance_Dashboard())
             {
                 Pupils(dash);
-                using (var form = Open<Finance_Department_Dashboard_UI.payment_types.MyFees>(dash, "schoolFeesToolStripMenuItem_Click"))
+                using (var form = Ui.Open<Finance_Department_Dashboard_UI.payment_types.MyFees>(dash, "schoolFeesToolStripMenuItem_Click"))
                 {
                     Ui.Get<ComboBox>(form, "CmbGrade").Text = "Grade 1";
                     Assert.Equal("Levy 25.50 USD, Tuition 100.00 USD, Tuition 1800.00 ZAR", Rows(Ui.Get<DataGridView>(form, "DtFees"), "Fee", "Amount", "Currency"));
@@ -120,14 +114,14 @@ namespace LannoRio.Tests
             {
                 FeeTypes(dash, ("Tuition", "100", "USD", "Grade 1"));
                 foreach (var (amount, currency) in new[] { ("", "USD"), ("15", "USD"), ("20", "ZAR") })
-                    using (var form = Open<Finance_Department_Dashboard_UI.payment_types.Registration_Fee_Management>(dash, "registrationFeeManagementToolStripMenuItem_Click"))
+                    using (var form = Ui.Open<Finance_Department_Dashboard_UI.payment_types.Registration_Fee_Management>(dash, "registrationFeeManagementToolStripMenuItem_Click"))
                     {
                         Ui.Get<TextBox>(form, "TxtAmount").Text = amount;
                         Ui.Get<ComboBox>(form, "CmbCurrency").Text = currency;
                         Ui.Call(form, "BtnSave_Click");
                     }
                 Assert.Equal(new[] { "WARNING: Enter the registration fee and select its currency. OK", "SUCCESS: Registration fee is saved. OK", "SUCCESS: Registration fee is saved. OK" }, answer.Shown.Skip(1));
-                using (var form = Open<Finance_Department_Dashboard_UI.payment_types.Registration_Fee_Management>(dash, "registrationFeeManagementToolStripMenuItem_Click"))
+                using (var form = Ui.Open<Finance_Department_Dashboard_UI.payment_types.Registration_Fee_Management>(dash, "registrationFeeManagementToolStripMenuItem_Click"))
                     Assert.Equal("20.00 ZAR", Ui.Get<TextBox>(form, "TxtAmount").Text + " " + Ui.Get<ComboBox>(form, "CmbCurrency").Text);
             }
             Assert.Equal("20.00", Vals.Regfees);
@@ -242,7 +236,7 @@ namespace LannoRio.Tests
                 Pay("ST-1", "Tuition", "USD", "60", "R-1");
                 Pay("ST-2", "Levy", "USD", "25.50", "R-2");
                 Assert.Equal(new[] { "SUCCESS: Payment is done. OK", "SUCCESS: Payment is done. OK" }, answer.Shown.Skip(4));
-                var form = Open<All_Payments>(dash, "allStudentPaymentsToolStripMenuItem_Click");
+                var form = Ui.Open<All_Payments>(dash, "allStudentPaymentsToolStripMenuItem_Click");
                 var grid = Ui.Get<DataGridView>(form, "DtPayments");
                 // Payments writes a transaction row for each currency the student owes in, the unpaid one with 0.
                 Assert.Equal("ST-1 Tendai Moyo ZAR 0.00 R-1, ST-1 Tendai Moyo USD 60.00 R-1, ST-2 Rudo Dube ZAR 0.00 R-2, ST-2 Rudo Dube USD 25.50 R-2", Rows(grid, "Student", "Name", "Currency", "Paid", "Ref"));
@@ -271,7 +265,7 @@ namespace LannoRio.Tests
                 Pupils(dash);
                 UpdateAll(dash);
                 Pay("ST-1", "Tuition", "USD", "60", "R-1");
-                using (var form = Open<Invoices>(dash, "yearlyInvoiceToolStripMenuItem_Click"))
+                using (var form = Ui.Open<Invoices>(dash, "yearlyInvoiceToolStripMenuItem_Click"))
                 {
                     Ui.Get<ComboBox>(form, "CmbStudent").SelectedValue = "ST-1";
                     Assert.Equal(year, Ui.Get<ComboBox>(form, "CmbYear").Text);
@@ -302,7 +296,7 @@ namespace LannoRio.Tests
                 Pupils(dash);
                 UpdateAll(dash);
                 Pay("ST-1", "Tuition", "USD", "60", "R-1");
-                using (var form = Open<Student_Fees_Modification>(dash, "studentFeesModificationToolStripMenuItem_Click"))
+                using (var form = Ui.Open<Student_Fees_Modification>(dash, "studentFeesModificationToolStripMenuItem_Click"))
                 {
                     Ui.Get<ComboBox>(form, "CmbStudent").SelectedValue = "ST-1";
                     var grid = Ui.Get<DataGridView>(form, "DtInvoice");
@@ -334,7 +328,7 @@ namespace LannoRio.Tests
                 // Earlier terms, and the lines Update Balances wrote in them and Insert Balances wrote as 'Prev Terms'.
                 TestDb.Exec($"INSERT INTO school_calender (Calender_Id, Item, starting_date, ending_date, Year) VALUES ('C0', 'Term 3', CURDATE() - INTERVAL 100 DAY, CURDATE() - INTERVAL 40 DAY, '{last}'), ('C9', 'Term 2', CURDATE() - INTERVAL 200 DAY, CURDATE() - INTERVAL 140 DAY, '{last}'), ('C8', 'Term 1', CURDATE() - INTERVAL 300 DAY, CURDATE() - INTERVAL 240 DAY, '{last}');" +
                     $"INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal) VALUES ('ST-1', 'Tuition', 'USD', '{last}', 'Term 3', 100, 30, 70), ('ST-2', 'Tuition', 'USD', '{last}', 'Term 2', 100, 70, 30), ('ST-2', 'Tuition', 'USD', '{last}', 'Term 1', 100, 50, 50), ('ST-3', 'Arrears', 'USD', '{last}', 'Prev Terms', 15, 0, 15), ('ST-3', 'Tuition', 'USD', '{last}', 'Term 3', 100, 100, 0)");
-                using (var form = Open<payments.BalanceFRM.Debtors_aging_analysis>(dash, "debtorsAgingAnalysisToolStripMenuItem1_Click"))
+                using (var form = Ui.Open<payments.BalanceFRM.Debtors_aging_analysis>(dash, "debtorsAgingAnalysisToolStripMenuItem1_Click"))
                 {
                     var grid = Ui.Get<DataGridView>(form, "DtDebtors");
                     Ui.Get<ComboBox>(form, "CmbCurrency").Text = "USD";
@@ -358,7 +352,7 @@ namespace LannoRio.Tests
             {
                 Pupils(dash);
                 UpdateAll(dash);
-                using (var form = Open<Finance_Department_Dashboard_UI.Payment_Plan.Apply_For_Plan>(dash, "paymentPlanToolStripMenuItem_Click"))
+                using (var form = Ui.Open<Finance_Department_Dashboard_UI.Payment_Plan.Apply_For_Plan>(dash, "paymentPlanToolStripMenuItem_Click"))
                 {
                     foreach (var (student, amount, date) in new[] { ("ST-1", "", due), ("ST-1", "50", DateTime.Today.AddDays(-1)), ("ST-1", "50", due), ("ST-3", "20", due.AddDays(5)) })
                     {
@@ -389,7 +383,7 @@ namespace LannoRio.Tests
             using (var dash = new Finance_Dashboard())
             {
                 Pupils(dash);
-                using (var products = Open<RenbeRio.Screens.Stores.Add_Products>(dash, "productManagementToolStripMenuItem_Click"))
+                using (var products = Ui.Open<RenbeRio.Screens.Stores.Add_Products>(dash, "productManagementToolStripMenuItem_Click"))
                     foreach (var (name, price) in new[] { ("Bus", "40.00"), ("Uniform", "30.00") })
                     {
                         foreach (var (field, text) in new[] { ("TxtName", name), ("TxtCost", "1"), ("TxtSellingPrice", price), ("TxtQty", "20") })
@@ -400,7 +394,7 @@ namespace LannoRio.Tests
                         Ui.Call(products, "BtnInsert_Click");
                     }
                 int shown = answer.Shown.Count;
-                using (var form = Open<Finance_Department_Dashboard_UI.Assign_Student_Billing>(dash, "assignStudentToolStripMenuItem_Click"))
+                using (var form = Ui.Open<Finance_Department_Dashboard_UI.Assign_Student_Billing>(dash, "assignStudentToolStripMenuItem_Click"))
                 {
                     foreach (var (student, product, qty, billing) in new[] { ("ST-1", "Bus", "", "Termly"), ("ST-1", "Bus", "2", "Termly"), ("ST-1", "Bus", "1", "Once"), ("ST-2", "Uniform", "1", "Once"), ("ST-3", "Uniform", "1", "Once") })
                     {
@@ -416,7 +410,7 @@ namespace LannoRio.Tests
                     Assert.Equal("ST-1 Tendai Moyo Bus 2.00 Termly, ST-2 Rudo Dube Uniform 1.00 Once", Rows(grid, "Student", "Name", "Product", "Qty", "Billing"));
                 }
                 Assert.Equal(new[] { "WARNING: Select the student, the product and the billing, and enter the quantity. OK", "WARNING: The student is already assigned this product. OK" }, answer.Shown.Skip(shown));
-                using (var form = Open<Finance_Department_Dashboard_UI.Bill_Students>(dash, "billStudentsToolStripMenuItem_Click"))
+                using (var form = Ui.Open<Finance_Department_Dashboard_UI.Bill_Students>(dash, "billStudentsToolStripMenuItem_Click"))
                 {
                     Ui.Get<ComboBox>(form, "CmbCurrency").Text = "USD";
                     Ui.Call(form, "BtnBill_Click");
@@ -440,7 +434,7 @@ namespace LannoRio.Tests
                 Pupils(dash, ("Tuition", "100", "USD", "Grade 1"), ("Levy", "450", "ZAR", "Grade 1"), ("Sports", "360", "ZAR", "Grade 2"));
                 UpdateAll(dash);
                 Pay("ST-2", "Levy", "ZAR", "450", "R-1");
-                using (var form = Open<Finance_Department_Dashboard_UI.Convert_Billed_Students_Currency>(dash, "systemBaseCurrencyToolStripMenuItem_Click"))
+                using (var form = Ui.Open<Finance_Department_Dashboard_UI.Convert_Billed_Students_Currency>(dash, "systemBaseCurrencyToolStripMenuItem_Click"))
                 {
                     Ui.Get<ComboBox>(form, "CmbCurrency").Text = "USD";
                     Assert.Equal("ST-1 Levy ZAR 450.00, ST-3 Sports ZAR 360.00", Rows(Ui.Get<DataGridView>(form, "DtInvoices"), "Student", "Item", "Currency", "Balance"));
@@ -465,7 +459,7 @@ namespace LannoRio.Tests
                 UpdateAll(dash);
                 // The rows Bank Statement saves from the bank's statement.
                 TestDb.Exec("INSERT INTO bank_statement (txnId, txnDate, txnDesc, txnType, txnAmount, txnCurrency, pstdDate, added_by, bank_id) VALUES ('T1', '2025-01-10', 'Moyo fees', 'Credit', 150, 'USD', '', 'US-1', '1'), ('T2', '2025-01-10', 'Unknown', 'Credit', 500, 'ZAR', '', 'US-1', '1'), ('T3', '2025-01-11', 'Dube', 'Credit', 900, 'ZAR', '', 'US-1', '1'), ('T4', '2025-01-11', 'Charges', 'Debit', 9, 'USD', '', 'US-1', '1')");
-                using (var form = Open<payments.BalanceFRM.Payment_Batch_Processing>(dash, "paymantBatchProcessingToolStripMenuItem_Click"))
+                using (var form = Ui.Open<payments.BalanceFRM.Payment_Batch_Processing>(dash, "paymantBatchProcessingToolStripMenuItem_Click"))
                 {
                     var grid = Ui.Get<DataGridView>(form, "DtStatement");
                     Assert.Equal("T1 150.00 USD, T2 500.00 ZAR, T3 900.00 ZAR", Rows(grid, "Ref", "Amount", "Currency"));

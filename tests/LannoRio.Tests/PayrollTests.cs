@@ -14,12 +14,6 @@ namespace LannoRio.Tests
 {
     public class PayrollTests
     {
-        static T Open<T>(Form dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         /// <summary>Fills New Employee's fields as a user would and saves.</summary>
         internal static void Save(New_Employee employee, string name, string pay)
         {
@@ -39,21 +33,21 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new Finance_Dashboard())
             {
-                using (var request = Open<Request_Salaries>(dash, "requestSalariesToolStripMenuItem_Click"))
+                using (var request = Ui.Open<Request_Salaries>(dash, "requestSalariesToolStripMenuItem_Click"))
                     Ui.Call(request, "BtnRequest_Click");
-                using (var employee = Open<New_Employee>(dash, "newEmployeeToolStripMenuItem_Click"))
+                using (var employee = Ui.Open<New_Employee>(dash, "newEmployeeToolStripMenuItem_Click"))
                 {
                     Save(employee, "Grace", "850.50");
                     Save(employee, "Tino", "1200");
                 }
-                using (var request = Open<Request_Salaries>(dash, "requestSalariesToolStripMenuItem_Click"))
+                using (var request = Ui.Open<Request_Salaries>(dash, "requestSalariesToolStripMenuItem_Click"))
                 {
                     Ui.Call(request, "BtnRequest_Click");
                     Ui.Call(request, "BtnRequest_Click");
                 }
                 Assert.Equal(new[] { "WARNING: There are no employees to request salaries for. OK", "SUCCESS: Employee is added successfully. OK", "SUCCESS: Employee is added successfully. OK",
                     $"SUCCESS: The {month} salaries are requested. OK", $"WARNING: The {month} salary is already requested for Grace Ncube, Tino Ncube. OK" }, answer.Shown);
-                using (var payroll = Open<Process_Salary>(dash, "salariesToolStripMenuItem_Click"))
+                using (var payroll = Ui.Open<Process_Salary>(dash, "salariesToolStripMenuItem_Click"))
                 {
                     var rows = Ui.Get<DataGridView>(payroll, "DtSalary").Rows.Cast<DataGridViewRow>();
                     Assert.Equal(new[] { "Grace Ncube Bursar 850.50 850.50 Request Not Paid", "Tino Ncube Bursar 1200.00 1200.00 Request Not Paid" },

@@ -32,12 +32,6 @@ namespace LannoRio.Tests
         }
 
         /// <summary>Runs a dashboard menu handler and gives the window it showed.</summary>
-        static T Open<T>(User_Dashboard dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         static void Pick(Form form, string combo, object value) => Ui.Get<ComboBox>(form, combo).SelectedValue = value;
 
         static string[] ManageIdsCards()
@@ -87,7 +81,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = Dashboard("s19b_yearly"))
             {
-                var form = Open<Create_Student_IDs>(dash, "yearlyIdsToolStripMenuItem_Click");
+                var form = Ui.Open<Create_Student_IDs>(dash, "yearlyIdsToolStripMenuItem_Click");
                 Pick(form, "CmbClass", "CL1");
                 Ui.Get<Control>(form, "TxtPhotos").Text = folder;
                 Ui.Call(form, "BtnCreate_Click");
@@ -104,7 +98,7 @@ namespace LannoRio.Tests
             {
                 using (var dash = Dashboard("s19b_register"))
                 {
-                    var form = Open<Screens.Student_FRM.S.T.R.Register>(dash, "registerToolStripMenuItem1_Click");
+                    var form = Ui.Open<Screens.Student_FRM.S.T.R.Register>(dash, "registerToolStripMenuItem1_Click");
                     Pick(form, "CmbClass", "CL1");
                     var grid = Ui.Get<DataGridView>(form, "TblRegister");
                     grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["ID #"].Value.ToString() == "P2").Cells["Present"].Value = true;
@@ -131,7 +125,7 @@ namespace LannoRio.Tests
             using (var dash = Dashboard("s19b_textbook"))
             {
                 TestDb.Exec("INSERT INTO subjects (Name, state) VALUES ('Maths', 'Allowed'), ('Latin', 'Removed')");
-                var form = Open<addTextBook>(dash, "addTextbookToolStripMenuItem1_Click");
+                var form = Ui.Open<addTextBook>(dash, "addTextbookToolStripMenuItem1_Click");
                 var subjects = Ui.Get<ComboBox>(form, "CmbSubject");
                 Assert.Equal(new[] { "Maths" }, subjects.Items.Cast<DataRowView>().Select(r => r["Name"]));
                 subjects.SelectedIndex = 0;
@@ -150,7 +144,7 @@ namespace LannoRio.Tests
             using (var dash = Dashboard("s19b_dispatch"))
             {
                 TestDb.Exec("INSERT INTO textbook (id, Name, Subject) VALUES (7, 'New General Maths 1', 'Maths')");
-                var form = Open<balk_dispatch>(dash, "dispatchBooksToolStripMenuItem1_Click");
+                var form = Ui.Open<balk_dispatch>(dash, "dispatchBooksToolStripMenuItem1_Click");
                 Pick(form, "CmbTextBook", 7);
                 Pick(form, "CmbClass", "CL1");
                 Ui.Get<Control>(form, "TxtQty").Text = "2";

@@ -23,18 +23,12 @@ namespace LannoRio.Tests
         }
 
         /// <summary>Runs a dashboard menu handler and gives the window it showed.</summary>
-        static T Open<T>(Form dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         static string Rows(Form form, string grid) => string.Join("; ", Ui.Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue))));
 
         /// <summary>Today's register of Blue through the Register screen, with Ben present.</summary>
         static void MarkBenPresent(User_Dashboard dash)
         {
-            using (var register = Open<Screens.Student_FRM.S.T.R.Register>(dash, "registerToolStripMenuItem1_Click"))
+            using (var register = Ui.Open<Screens.Student_FRM.S.T.R.Register>(dash, "registerToolStripMenuItem1_Click"))
             {
                 Ui.Get<ComboBox>(register, "CmbClass").SelectedValue = "CL1";
                 Ui.Get<DataGridView>(register, "TblRegister").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["ID #"].Value.ToString() == "P2").Cells["Present"].Value = true;
@@ -50,7 +44,7 @@ namespace LannoRio.Tests
             using (var dash = new User_Dashboard())
             {
                 MarkBenPresent(dash);
-                var form = Open<Screens.Student_FRM.S.T.R.Attendance_Report>(dash, "reportToolStripMenuItem_Click");
+                var form = Ui.Open<Screens.Student_FRM.S.T.R.Attendance_Report>(dash, "reportToolStripMenuItem_Click");
                 Ui.Call(form, "BtnGenerate_Click");
                 Assert.Equal(new[] { "SUCCESS: Register saved: 1 pupil(s) marked present. OK", "WARNING: Pick a class. OK" }, answer.Shown);
                 Ui.Get<ComboBox>(form, "CmbClass").SelectedValue = "CL1";
@@ -69,7 +63,7 @@ namespace LannoRio.Tests
                 using (var dash = new User_Dashboard()) MarkBenPresent(dash);
                 using (var admin = new Dashboards.Admin_dashboard())
                 {
-                    var form = Open<Screens.Student_FRM.S.T.R.Student_Register_Statistics>(admin, "studentRegisterStatisticsToolStripMenuItem_Click");
+                    var form = Ui.Open<Screens.Student_FRM.S.T.R.Student_Register_Statistics>(admin, "studentRegisterStatisticsToolStripMenuItem_Click");
                     Assert.Equal("Blue 2 1 1; Red 1 0 1", Rows(form, "TblStatistics"));
                     Ui.Get<DateTimePicker>(form, "DtDate").Value = DateTime.Today.AddDays(-1);
                     Assert.Equal("Blue 2 0 2; Red 1 0 1", Rows(form, "TblStatistics"));
@@ -89,7 +83,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {
-                var form = Open<Screens.Teachers.TeacherAttendance_Report>(dash, "attantanceReportToolStripMenuItem_Click");
+                var form = Ui.Open<Screens.Teachers.TeacherAttendance_Report>(dash, "attantanceReportToolStripMenuItem_Click");
                 Ui.Get<DateTimePicker>(form, "DtFrom").Value = DateTime.Today.AddDays(-7);
                 Ui.Call(form, "BtnGenerate_Click");
                 Assert.Equal("7 Tina Moyo Teacher 2; 8 Tom Banda Teacher 1", Rows(form, "TblAttendance"));
@@ -121,7 +115,7 @@ namespace LannoRio.Tests
             {
                 using (var admin = new Dashboards.Admin_dashboard())
                 {
-                    var form = Open<Screens.Student_FRM.Black_Book>(admin, "blackBookToolStripMenuItem_Click");
+                    var form = Ui.Open<Screens.Student_FRM.Black_Book>(admin, "blackBookToolStripMenuItem_Click");
                     foreach (var (person, notes) in new[] { ("Ann Moyo", "Fought at break"), ("Ben Dube", ""), ("Ben Dube", "Late three times") })
                     {
                         Ui.Get<TextBox>(form, "TxtPerson").Text = person;
@@ -150,7 +144,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {
-                var manage = Open<ManageStudent>(dash, "manageStudentsToolStripMenuItem_Click");
+                var manage = Ui.Open<ManageStudent>(dash, "manageStudentsToolStripMenuItem_Click");
                 var list = Ui.Get<DataGridView>(manage, "DTstudentsList");
                 list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Id"].Value.ToString() == "P2").Cells["Name"];
                 Ui.Call(manage, "StudentsList_CellContentClick", null, new DataGridViewCellEventArgs(1, list.CurrentCell.RowIndex));
@@ -183,7 +177,7 @@ namespace LannoRio.Tests
         /// <summary>Maths and English for Blue through Subject Management, then the national exam's marks of Blue through Create Analysis Sheet.</summary>
         static Form EnterNationalResults(User_Dashboard dash, params string[] marks)
         {
-            using (var subjects = Open<Screens.TextBooks.Subject_Management>(dash, "subjectManagementToolStripMenuItem_Click"))
+            using (var subjects = Ui.Open<Screens.TextBooks.Subject_Management>(dash, "subjectManagementToolStripMenuItem_Click"))
                 foreach (var name in new[] { "Maths", "English" })
                 {
                     Ui.Get<TextBox>(subjects, "TxtName").Text = name;
@@ -193,7 +187,7 @@ namespace LannoRio.Tests
                     subject.SelectedIndex = subject.FindStringExact(name);
                     Ui.Call(subjects, "BtnAddToClass_Click");
                 }
-            var form = Open<ZimSec_Analysis.Add_Results>(dash, "createAnalysisSheetToolStripMenuItem_Click");
+            var form = Ui.Open<ZimSec_Analysis.Add_Results>(dash, "createAnalysisSheetToolStripMenuItem_Click");
             Ui.Get<ComboBox>(form, "CmbExam").Text = "ZIMSEC O Level";
             Ui.Get<ComboBox>(form, "CmbClass").SelectedValue = "CL1";
             var sheet = Ui.Get<DataGridView>(form, "TblResults");
@@ -235,7 +229,7 @@ namespace LannoRio.Tests
             using (var dash = new User_Dashboard())
             {
                 EnterNationalResults(dash, "80", "90", "30", "60").Close();
-                var form = Open<Xam_Analito.Grades_Analysis_Report>(dash, "gradingAnalysisReportToolStripMenuItem_Click");
+                var form = Ui.Open<Xam_Analito.Grades_Analysis_Report>(dash, "gradingAnalysisReportToolStripMenuItem_Click");
                 Ui.Call(form, "BtnGenerate_Click");
                 Ui.Get<ComboBox>(form, "CmbExam").SelectedIndex = 0;
                 Ui.Call(form, "BtnGenerate_Click");
@@ -266,7 +260,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {
-                var form = Open<Screens.Student_FRM.Import_Pupils>(dash, "importFromExcellToolStripMenuItem_Click");
+                var form = Ui.Open<Screens.Student_FRM.Import_Pupils>(dash, "importFromExcellToolStripMenuItem_Click");
                 Ui.Call(form, "BtnImport_Click");
                 Ui.Call(form, "LoadSheet", file);
                 Assert.Equal(3, Ui.Get<DataGridView>(form, "TblPupils").Rows.Count);
@@ -293,7 +287,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {
-                var form = Open<Screens.Student_FRM.Enrolment_File.Enroll_Online_Student>(dash, "enrolOnlineStudentToolStripMenuItem_Click");
+                var form = Ui.Open<Screens.Student_FRM.Enrolment_File.Enroll_Online_Student>(dash, "enrolOnlineStudentToolStripMenuItem_Click");
                 var grid = Ui.Get<DataGridView>(form, "DtApplications");
                 Assert.True(Ui.Pump(() => grid.Rows.Count == 2), string.Join("\n", answer.Shown));
                 grid.CurrentCell = null;

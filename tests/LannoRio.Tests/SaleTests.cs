@@ -11,17 +11,11 @@ namespace LannoRio.Tests
     /// <summary>Point of sale (issue 26): Make Sale, opened from the Finance dashboard, sells products made with Add Products.</summary>
     public class SaleTests
     {
-        internal static T Open<T>(Form dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         /// <summary>Pens (cost 1, price 5) and Paper (cost 1, price 2), 20 of each, added with Add Products from an approved supplier; USD at 1 and ZAR at 18.</summary>
         internal static void AddProducts(Form dash)
         {
             TestDb.Exec("INSERT INTO dealers_suppliers (name, status, state) VALUES ('Stationers', 'Approved', 'Contracted'); INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZAR', 18)");
-            using (var products = Open<Add_Products>(dash, "productManagementToolStripMenuItem_Click"))
+            using (var products = Ui.Open<Add_Products>(dash, "productManagementToolStripMenuItem_Click"))
                 foreach (var (name, price) in new[] { ("Pens", "5.00"), ("Paper", "2.00") })
                 {
                     Ui.Get<TextBox>(products, "TxtName").Text = name;
@@ -46,7 +40,7 @@ namespace LannoRio.Tests
             using (var dash = new Finance_Dashboard())
             {
                 AddProducts(dash);
-                var sale = Open<Make_Sale>(dash, "makeSaleToolStripMenuItem_Click");
+                var sale = Ui.Open<Make_Sale>(dash, "makeSaleToolStripMenuItem_Click");
                 var product = Ui.Get<ComboBox>(sale, "CmbProduct");
                 var currency = Ui.Get<ComboBox>(sale, "CmbCurrency");
                 Assert.True(Ui.Pump(() => product.Items.Count == 2 && currency.Items.Count == 2), string.Join("\n", answer.Shown));

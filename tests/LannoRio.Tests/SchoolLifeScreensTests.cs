@@ -14,12 +14,6 @@ namespace LannoRio.Tests
     /// <summary>Issue 34 (tasks, newsletters, quizzes, visitors, hostels, library): the screens behind the menus, on data made through the program's own screens.</summary>
     public class SchoolLifeScreensTests
     {
-        static T Open<T>(Form dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         static string[] Column(Form form, string grid, string column) =>
             Ui.Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].FormattedValue.ToString()).ToArray();
 
@@ -35,7 +29,7 @@ namespace LannoRio.Tests
             DashboardTests.SchoolDb(db);
             Vals.recby = "US-1";
             var dash = new User_Dashboard();
-            using (var task = Open<New_Task>(dash, "newTaskToolStripMenuItem_Click"))
+            using (var task = Ui.Open<New_Task>(dash, "newTaskToolStripMenuItem_Click"))
                 foreach (var name in new[] { "Mark Books", "Call Parents" })
                 {
                     Ui.Get<TextBox>(task, "TxtName").Text = name;
@@ -51,7 +45,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = TwoTasks("e2_tasklist"))
             {
-                var list = Open<Task_List>(dash, "taskListToolStripMenuItem_Click");
+                var list = Ui.Open<Task_List>(dash, "taskListToolStripMenuItem_Click");
                 Assert.Equal(new[] { "Mark Books", "Call Parents" }, Column(list, "DtTasks", "Task"));
                 Select(list, "DtTasks", "Task", "Call Parents");
                 Ui.Call(list, "BtnDone_Click");
@@ -69,7 +63,7 @@ namespace LannoRio.Tests
             using (var dash = TwoTasks("e2_managetask"))
             {
                 TestDb.Exec("INSERT INTO task (id, name, task_details, sender, receiver, Accessor, action_trigga, task_date, date_created, added_by) VALUES (9, 'Not mine', '', 'US-2', 'US-1', '', '', CURDATE(), CURDATE(), 'US-2')");
-                var manage = Open<ManageTask>(dash, "manageTaskToolStripMenuItem_Click");
+                var manage = Ui.Open<ManageTask>(dash, "manageTaskToolStripMenuItem_Click");
                 Assert.Equal(new[] { "Mark Books", "Call Parents" }, Column(manage, "DtTasks", "Task"));
                 Select(manage, "DtTasks", "Task", "Mark Books");
                 Ui.Call(manage, "BtnDelete_Click");
@@ -81,7 +75,7 @@ namespace LannoRio.Tests
         /// <summary>Two visitors signed in with New Visitor, from the User dashboard, after one refused without its fields.</summary>
         static New_Visitor TwoVisitors(User_Dashboard dash, Ui.Answer answer)
         {
-            var visitor = Open<New_Visitor>(dash, "newVisitorToolStripMenuItem_Click");
+            var visitor = Ui.Open<New_Visitor>(dash, "newVisitorToolStripMenuItem_Click");
             Ui.Call(visitor, "BtnSave_Click");
             foreach (var (name, idNo) in new[] { ("ruth banda", "63-1"), ("Joe Phiri", "63-2") })
             {
@@ -127,7 +121,7 @@ namespace LannoRio.Tests
                 {
                     TwoVisitors(dash, answer).Dispose();
                     TestDb.Exec("UPDATE visitors SET time_in = time_in - INTERVAL 1 DAY WHERE name = 'Joe Phiri'");
-                    var all = Open<All_Visitors>(dash, "allVisitorsToolStripMenuItem_Click");
+                    var all = Ui.Open<All_Visitors>(dash, "allVisitorsToolStripMenuItem_Click");
                     Assert.Equal(new[] { "Ruth Banda" }, Column(all, "DtVisitors", "Name"));
                     Ui.Get<DateTimePicker>(all, "DtpDate").Value = DateTime.Today.AddDays(-1);
                     Assert.Equal(new[] { "Joe Phiri" }, Column(all, "DtVisitors", "Name"));
@@ -150,7 +144,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {
-                var hostels = Open<Hostels_Management>(dash, "hostelsManagementToolStripMenuItem_Click");
+                var hostels = Ui.Open<Hostels_Management>(dash, "hostelsManagementToolStripMenuItem_Click");
                 foreach (var (pupil, bed) in new[] { ("Ann Moyo", ""), ("Ann Moyo", "B1"), ("Ben Dube", "B1"), ("Ben Dube", "B2"), ("Ann Moyo", "B3") })
                 {
                     Select(hostels, "DtBoarders", "Full Name", pupil);
@@ -175,7 +169,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {
-                var letters = Open<News_Letters>(dash, "newsLettersToolStripMenuItem_Click");
+                var letters = Ui.Open<News_Letters>(dash, "newsLettersToolStripMenuItem_Click");
                 Ui.Call(letters, "BtnSave_Click");
                 foreach (var (title, grade, cls) in new[] { ("Sports Day", "Grade 1", "Blue"), ("Exams", "Form 1", "All") })
                 {
@@ -202,7 +196,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {
-                var quiz = Open<Quiz_Questions>(dash, "quizManagementToolStripMenuItem_Click");
+                var quiz = Ui.Open<Quiz_Questions>(dash, "quizManagementToolStripMenuItem_Click");
                 foreach (var (title, time) in new[] { ("Maths", "x"), ("Maths", "30"), ("Science", "20") })
                 {
                     Ui.Get<TextBox>(quiz, "TxtTitle").Text = title;

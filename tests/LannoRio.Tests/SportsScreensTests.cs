@@ -11,12 +11,6 @@ namespace LannoRio.Tests
     /// <summary>The sports screens (issue 34) opened from the Sports dashboard's menus: teams, their pupils, competitions, events, participants and scores.</summary>
     public class SportsScreensTests
     {
-        static T Open<T>(Form dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         static string[] Rows(DataGridView grid, params string[] columns) =>
             grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", columns.Select(c => r.Cells[c].FormattedValue))).ToArray();
 
@@ -57,7 +51,7 @@ namespace LannoRio.Tests
                 "('P2', 'Ben', 'Dube', 'Male', '2015-03-04', 'Grade 1', 'CL1', 'Student', 'Active'), ('P3', 'Cy', 'Ncube', 'Male', '2014-05-06', 'Grade 2', 'CL2', 'Student', 'Active')");
             var dash = new SportsDashboard();
             using (new Ui.Answer())
-            using (var teams = Open<Teams>(dash, "AssignStudentToolStripMenuItem_Click"))
+            using (var teams = Ui.Open<Teams>(dash, "AssignStudentToolStripMenuItem_Click"))
             {
                 SaveTeam(teams, "Lions", "Roar", "House", "Red");
                 SaveTeam(teams, "Eagles", "Soar", "House", "Blue");
@@ -68,7 +62,7 @@ namespace LannoRio.Tests
         /// <summary>Ticks the class's pupils given in Assign Students and assigns them to the team.</summary>
         static Form Assign(Form dash, string cls, string team, params string[] pupils)
         {
-            var form = Open<E_Sports.School_Sports.Assign_Students_To_Team>(dash, "AssignStudentsToolStripMenuItem_Click");
+            var form = Ui.Open<E_Sports.School_Sports.Assign_Students_To_Team>(dash, "AssignStudentsToolStripMenuItem_Click");
             Ui.Get<ComboBox>(form, "CmbClass").SelectedValue = cls;
             Ui.Get<ComboBox>(form, "CmbTeam").Text = team;
             foreach (DataGridViewRow row in Ui.Get<DataGridView>(form, "StudentsList").Rows)
@@ -82,12 +76,12 @@ namespace LannoRio.Tests
         {
             using (new Ui.Answer())
             {
-                using (var competitions = Open<E_Sports.School_Sports.Manage_Competitions>(dash, "AddTextbookToolStripMenuItem1_Click"))
+                using (var competitions = Ui.Open<E_Sports.School_Sports.Manage_Competitions>(dash, "AddTextbookToolStripMenuItem1_Click"))
                 {
                     SaveCompetition(competitions, "Athletics Day", "Main Field", "2026-03-10", "2026-03-11");
                     SaveCompetition(competitions, "Swimming Gala", "Pool", "2026-02-01", "2026-02-01");
                 }
-                var form = Open<E_Sports.School_Sports.Assign_Teams>(dash, "DispatchBooksToolStripMenuItem1_Click");
+                var form = Ui.Open<E_Sports.School_Sports.Assign_Teams>(dash, "DispatchBooksToolStripMenuItem1_Click");
                 Ui.Get<ComboBox>(form, "CmbCompetition").Text = "Athletics Day";
                 foreach (var team in teams)
                 {
@@ -117,7 +111,7 @@ namespace LannoRio.Tests
                 Assign(dash, "CL1", "Lions", "P1", "P2").Dispose();
                 Assign(dash, "CL2", "Eagles", "P3").Dispose();
                 EnterTeams(dash, "Lions", "Eagles").Dispose();
-                using (var events = Open<E_Sports.School_Sports.Competitions_Events>(dash, "EventsToolStripMenuItem1_Click"))
+                using (var events = Ui.Open<E_Sports.School_Sports.Competitions_Events>(dash, "EventsToolStripMenuItem1_Click"))
                 {
                     SaveEvent(events, "100m", "10", "2", "1");
                     SaveEvent(events, "Long Jump", "5", "4", "2");
@@ -129,7 +123,7 @@ namespace LannoRio.Tests
         /// <summary>Enters each pupil (shown as "name - house") into the event through Event Participants.</summary>
         static Form EnterPupils(Form dash, string sportEvent, params string[] pupils)
         {
-            var form = Open<E_Sports.School_Sports.Event_Participants>(dash, "EventParticipantsToolStripMenuItem1_Click");
+            var form = Ui.Open<E_Sports.School_Sports.Event_Participants>(dash, "EventParticipantsToolStripMenuItem1_Click");
             Ui.Get<ComboBox>(form, "CmbEvent").Text = sportEvent;
             foreach (var pupil in pupils)
             {
@@ -147,7 +141,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer(DialogResult.Yes))
             using (var dash = new SportsDashboard())
             {
-                var teams = Open<Teams>(dash, "AssignStudentToolStripMenuItem_Click");
+                var teams = Ui.Open<Teams>(dash, "AssignStudentToolStripMenuItem_Click");
                 SaveTeam(teams, "", "Onward", "House", "Red");
                 Assert.Equal("Team name is required.", Ui.Get<ErrorProvider>(teams, "errorProvider1").GetError(Ui.Get<Control>(teams, "TxtName")));
                 SaveTeam(teams, "Lions", "Onward", "House", "Red");
@@ -174,7 +168,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new SportsDashboard())
             {
-                var form = Open<E_Sports.School_Sports.Manage_Competitions>(dash, "AddTextbookToolStripMenuItem1_Click");
+                var form = Ui.Open<E_Sports.School_Sports.Manage_Competitions>(dash, "AddTextbookToolStripMenuItem1_Click");
                 SaveCompetition(form, "Athletics Day", "Main Field", "2026-03-10", "2026-03-09");
                 Assert.Equal("The competition cannot end before it starts.", Ui.Get<ErrorProvider>(form, "errorProvider1").GetError(Ui.Get<Control>(form, "DtEnd")));
                 SaveCompetition(form, "Athletics Day", "Main Field", "2026-03-10", "2026-03-11");
@@ -230,7 +224,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             {
                 EnterTeams(dash).Dispose();
-                var form = Open<E_Sports.School_Sports.Competitions_Events>(dash, "EventsToolStripMenuItem1_Click");
+                var form = Ui.Open<E_Sports.School_Sports.Competitions_Events>(dash, "EventsToolStripMenuItem1_Click");
                 Ui.Get<ComboBox>(form, "CmbCompetition").Text = "Athletics Day";
                 SaveEvent(form, "100m", "ten", "8", "2");
                 Assert.Equal("Please provide a whole number.", Ui.Get<ErrorProvider>(form, "errorProvider1").GetError(Ui.Get<Control>(form, "TxtPoint")));
@@ -276,7 +270,7 @@ namespace LannoRio.Tests
                 }
                 using (var answer = new Ui.Answer())
                 {
-                    var form = Open<E_Sports.School_Sports.Local_Scores>(dash, "LocalEventToolStripMenuItem_Click");
+                    var form = Ui.Open<E_Sports.School_Sports.Local_Scores>(dash, "LocalEventToolStripMenuItem_Click");
                     var sheet = Ui.Get<DataGridView>(form, "DGVParticipants");
                     foreach (var (sportEvent, points) in new[] { ("100m (Under 9)", new[] { "10", "11" }), ("100m (Under 9)", new[] { "10", "6" }), ("Long Jump (Under 9)", new[] { "5", "3" }) })
                     {
@@ -300,13 +294,13 @@ namespace LannoRio.Tests
                 {
                     EnterPupils(dash, "100m (Under 9)", "Ann Moyo - Lions").Dispose();
                     EnterPupils(dash, "Long Jump (Under 9)", "Ann Moyo - Lions", "Ben Dube - Lions").Dispose();
-                    using (var scores = Open<E_Sports.School_Sports.Local_Scores>(dash, "LocalEventToolStripMenuItem_Click"))
+                    using (var scores = Ui.Open<E_Sports.School_Sports.Local_Scores>(dash, "LocalEventToolStripMenuItem_Click"))
                     {
                         Ui.Get<ComboBox>(scores, "CmbEvent").Text = "Long Jump (Under 9)";
                         Ui.Get<DataGridView>(scores, "DGVParticipants").Rows[0].Cells["Column5"].Value = "4";
                         Ui.Call(scores, "BtnSave_Click");
                     }
-                    using (var bmi = Open<BMI_Infor>(dash, "ScoreBoardToolStripMenuItem_Click"))
+                    using (var bmi = Ui.Open<BMI_Infor>(dash, "ScoreBoardToolStripMenuItem_Click"))
                     {
                         var students = Ui.Get<ComboBox>(bmi, "cmbStudent");
                         students.SelectedIndex = students.FindStringExact("Ann Moyo");
@@ -332,7 +326,7 @@ namespace LannoRio.Tests
                 using (var answer = new Ui.Answer())
                 using (var users = new Screens.User_Dashboard())
                 {
-                    var manage = Open<Screens.ManageStudent>(users, "manageStudentsToolStripMenuItem_Click");
+                    var manage = Ui.Open<Screens.ManageStudent>(users, "manageStudentsToolStripMenuItem_Click");
                     var list = Ui.Get<DataGridView>(manage, "DTstudentsList");
                     list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Id"].Value.ToString() == "P1").Cells["Name"];
                     Ui.Call(manage, "StudentsList_CellContentClick", null, null);

@@ -16,12 +16,6 @@ namespace LannoRio.Tests
     /// <summary>Users, school data, services, change logs, the Security and Maintenance dashboards and the licence screens (issue 35).</summary>
     public class SystemScreensTests
     {
-        static T Open<T>(Form dash, string handler) where T : Form
-        {
-            Ui.Call(dash, handler);
-            return Application.OpenForms.OfType<T>().Single();
-        }
-
         /// <summary>Runs open, which shows a modal T; act runs on the shown form, which is then closed.</summary>
         static void WhileOpen<T>(Action open, Action<T> act) where T : Form
         {
@@ -50,7 +44,7 @@ namespace LannoRio.Tests
         static void AddUsers(Admin_dashboard dash, params (string name, string type)[] users)
         {
             foreach (var (name, type) in users)
-                using (var account = Open<Account>(dash, "addNewToolStripMenuItem_Click"))
+                using (var account = Ui.Open<Account>(dash, "addNewToolStripMenuItem_Click"))
                 {
                     account.Show();
                     Ui.Get<TextBox>(account, "TxtUsername").Text = name;
@@ -108,7 +102,7 @@ namespace LannoRio.Tests
                 Vals.recby = TestDb.Scalar("SELECT id FROM users WHERE username = 'Grace'").ToString();
                 dash.Show();
                 Ui.Get<Timer>(dash, "SyncUpdates").Stop();
-                using (var status = Open<Users_Status>(dash, "userActivitiesToolStripMenuItem_Click"))
+                using (var status = Ui.Open<Users_Status>(dash, "userActivitiesToolStripMenuItem_Click"))
                     Assert.True(Ui.Pump(() => Rows(Ui.Get<DataGridView>(status, "DtUsers"), "Username", "User Type", "Activity") == "Grace Admin Online; Tino Security Offline"), string.Join("\n", answer.Shown));
             }
         }
@@ -128,7 +122,7 @@ namespace LannoRio.Tests
                     Ui.Call(reset, "BtnRequest_Click");
                 }
                 answer.Shown.Clear();
-                using (var users = Open<addNewUser>(dash, "manageUsersToolStripMenuItem_Click"))
+                using (var users = Ui.Open<addNewUser>(dash, "manageUsersToolStripMenuItem_Click"))
                 {
                     var grid = Ui.Get<DataGridView>(users, "DtUsers");
                     Assert.Equal("Grace User Active; Tino User Pass reset", Rows(grid, "Username", "User Type", "Status"));
@@ -156,7 +150,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new Admin_dashboard())
             {
-                using (var school = Open<Xu_Register>(dash, "editSchoolDataToolStripMenuItem_Click"))
+                using (var school = Ui.Open<Xu_Register>(dash, "editSchoolDataToolStripMenuItem_Click"))
                 {
                     Assert.Equal("Hill School 0771 000 office@hill.example", string.Join(" ", new[] { "TxtName", "TxtPhone", "TxtEmail" }.Select(t => Ui.Get<TextBox>(school, t).Text)));
                     Ui.Get<TextBox>(school, "TxtName").Text = "";
@@ -178,14 +172,14 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new Admin_dashboard())
             {
-                using (var ngrok = Open<Ngrok_Key>(dash, "ngrokConfigToolStripMenuItem_Click"))
+                using (var ngrok = Ui.Open<Ngrok_Key>(dash, "ngrokConfigToolStripMenuItem_Click"))
                 {
                     ngrok.Show();
                     Ui.Call(ngrok, "BtnSave_Click");
                     Ui.Get<TextBox>(ngrok, "TxtAuthToken").Text = "2abcToken";
                     Ui.Call(ngrok, "BtnSave_Click");
                 }
-                using (var ngrok = Open<Ngrok_Key>(dash, "ngrokConfigToolStripMenuItem_Click"))
+                using (var ngrok = Ui.Open<Ngrok_Key>(dash, "ngrokConfigToolStripMenuItem_Click"))
                 {
                     ngrok.Show();
                     Assert.Equal("2abcToken", Ui.Get<TextBox>(ngrok, "TxtAuthToken").Text);
@@ -232,7 +226,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new Admin_dashboard())
             {
-                using (var online = Open<Online_Site_Configurations>(dash, "updateDorvitorOnlineLinkToolStripMenuItem_Click"))
+                using (var online = Ui.Open<Online_Site_Configurations>(dash, "updateDorvitorOnlineLinkToolStripMenuItem_Click"))
                 {
                     Ui.Call(online, "BtnSave_Click");
                     Ui.Get<TextBox>(online, "TxtOnlineId").Text = "HILL-77";
@@ -252,7 +246,7 @@ namespace LannoRio.Tests
             var shown = new System.Collections.Generic.List<string>();
             using (var answer = new Ui.Answer())
             using (var dash = new Admin_dashboard())
-            using (var packages = Open<Software_Packages>(dash, "BtnUpgradeSystem_Click"))
+            using (var packages = Ui.Open<Software_Packages>(dash, "BtnUpgradeSystem_Click"))
             {
                 WhileOpen<Offline_Register>(() => Ui.Call(packages, "BtnIHaveACode_Click"), register =>
                 {
@@ -305,7 +299,7 @@ namespace LannoRio.Tests
             string before = LicenceState(), details = null, shown = null;
             using (var answer = new Ui.Answer(DialogResult.Yes))
             using (var dash = new Admin_dashboard())
-            using (var invoices = Open<Subscription_Invoices>(dash, "BtnSubInvoices_Click"))
+            using (var invoices = Ui.Open<Subscription_Invoices>(dash, "BtnSubInvoices_Click"))
             {
                 var grid = Ui.Get<DataGridView>(invoices, "DGInvoices");
                 Assert.True(Ui.Pump(() => grid.Rows.Count == 2));
@@ -334,7 +328,7 @@ namespace LannoRio.Tests
             {
                 using (var finance = new Finance_Dashboard())
                     foreach (var (name, state) in new[] { ("Mower", "Broken"), ("Projector", "Working") })
-                        using (var asset = Open<Finance_Department_Dashboard_UI.Assets_Mng.New_Asset>(finance, "newAssetToolStripMenuItem_Click"))
+                        using (var asset = Ui.Open<Finance_Department_Dashboard_UI.Assets_Mng.New_Asset>(finance, "newAssetToolStripMenuItem_Click"))
                         {
                             foreach (var (field, text) in new[] { ("txtname", name), ("cmbCategory", "Equipment"), ("cmbstate", state), ("txtavailable", "1"), ("txtBcost", "300"), ("txtDepletionPerc", "10") })
                                 Ui.Get<Control>(asset, field).Text = text;
@@ -342,7 +336,7 @@ namespace LannoRio.Tests
                         }
                 answer.Shown.Clear();
                 using (var admin = new Admin_dashboard())
-                using (var dash = Open<Maintenance_Dashboard>(admin, "guna2Button1_Click"))
+                using (var dash = Ui.Open<Maintenance_Dashboard>(admin, "guna2Button1_Click"))
                 {
                     Assert.Equal("Mower Broken; Projector Working", Rows(Ui.Get<DataGridView>(dash, "DtAssets"), "name", "state"));
                     var asset = Ui.Get<ComboBox>(dash, "CmbAsset");

@@ -47,6 +47,13 @@ namespace LannoRio.Tests
             return r;
         }
 
+        /// <summary>Runs a dashboard's menu handler and returns the one screen of that type it opened.</summary>
+        public static T Open<T>(Form dash, string handler) where T : Form
+        {
+            Call(dash, handler);
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
         /// <summary>Lets the message loop run until the condition holds or the time is up.</summary>
         public static bool Pump(Func<bool> done, int ms = 20000)
         {

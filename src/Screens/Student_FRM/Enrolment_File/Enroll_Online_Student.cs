@@ -22,14 +22,7 @@ namespace LannoRio.Screens.Student_FRM.Enrolment_File
 
         private void Enroll_Online_Student_Load(object sender, EventArgs e)
         {
-            DataTable classes = Functions.Get_the_list("SELECT Id, class_name FROM class WHERE state = 'Available'");
-            DataRow noClass = classes.NewRow();
-            noClass["Id"] = "No Class";
-            noClass["class_name"] = "No Class";
-            classes.Rows.InsertAt(noClass, 0);
-            CmbClass.DisplayMember = "class_name";
-            CmbClass.ValueMember = "Id";
-            CmbClass.DataSource = classes;
+            Student_Enrollment.ListClasses(CmbClass, Functions.Get_the_list("SELECT Id, class_name FROM class WHERE state = 'Available'"));
             LoadApplications();
         }
 
