@@ -1357,6 +1357,7 @@ namespace LannoRio.Classes
                         if (Balance_updater(student_id, pupil["grade"].ToString(), SelectedYear, false))
                         {
                             Vals.value_of_student_updated_++;
+                            inserted = true;
                         }
                         else
                         {
@@ -1364,7 +1365,6 @@ namespace LannoRio.Classes
                             Vals.list_of_student_of_not_updated = Vals.list_of_student_of_not_updated + "," + student_id;
                         }
                     }
-                    inserted = Vals.value_of_student_updated_ > 0;
                 }
                 catch (Exception er)
                 {
