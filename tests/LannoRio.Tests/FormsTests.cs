@@ -66,7 +66,8 @@ namespace LannoRio.Tests
         [Fact]
         public void EveryFormWithAParameterlessConstructorCanBeMade()
         {
-            TestDb.Use("tq_forms");
+            // The connection that the start saves: a form that reads it finds it, as in the program after its first start.
+            new AppSetting().SaveConnectionStrings("cn", TestDb.Use("tq_forms"));
             TestDb.School();
             LannoRio.TeacherDashBoard_UI.teacher_vals.class_name = "1A";
             var failures = new List<string>();
