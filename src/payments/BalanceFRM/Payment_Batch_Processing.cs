@@ -38,7 +38,8 @@ namespace LannoRio.payments.BalanceFRM
             {
                 foreach (DataGridViewRow row in DtStatement.Rows)
                 {
-                    string student = row.Cells["ColStudent"].Value?.ToString(), currency = row.Cells["Currency"].Value.ToString();
+                    // Under Mono a pick leaves the shown text ("Id Name Surname") in the cell, not the Id: the Id is its first word.
+                    string student = row.Cells["ColStudent"].Value?.ToString().Split(' ')[0], currency = row.Cells["Currency"].Value.ToString();
                     if (string.IsNullOrEmpty(student))
                     {
                         left++;
