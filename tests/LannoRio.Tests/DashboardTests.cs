@@ -63,7 +63,7 @@ namespace LannoRio.Tests
         public void UserDashboardListsPupilsAndFiltersAsYouType()
         {
             SchoolDb("td_grid");
-            TestDb.Exec("INSERT INTO class (Id, class_name, class_grade) VALUES ('CL1', 'Blue', 'Grade 1'), ('CL2', 'Red', 'Grade 2');" +
+            TestDb.Exec("INSERT INTO class (Id, class_name, class_grade) VALUES ('CL1', 'Blue', '1'), ('CL2', 'Red', '2');" +
                 "INSERT INTO pupils (Id, Name, Surname, Gender, grade, Class, Status, State) VALUES " +
                 "('P1', 'Tendai', 'Moyo', 'Male', 'Grade 1', 'CL1', 'Student', 'Active'), ('P2', 'Rudo', 'Dube', 'Female', 'Grade 2', 'CL2', 'Student', 'Active')," +
                 "('P3', 'Old', 'Boy', 'Male', 'Grade 2', 'CL2', 'Former', 'Active')");
@@ -89,7 +89,7 @@ namespace LannoRio.Tests
         {
             SchoolDb("td_stats");
             string today = DateTime.Today.ToString("yyyy-MM-dd"), year = DateTime.Today.Year.ToString();
-            TestDb.Exec("INSERT INTO class (Id, class_name, class_grade) VALUES ('CL1', 'Blue', 'Grade 1');" +
+            TestDb.Exec("INSERT INTO class (Id, class_name, class_grade) VALUES ('CL1', 'Blue', '1');" +
                 "INSERT INTO pupils (Id, Name, Surname, Gender, grade, Class, Status, State) VALUES ('P1', 'Ann', 'A', 'Female', 'Grade 1', 'CL1', 'Student', 'Active')," +
                 "('P2', 'Bea', 'B', 'Female', 'Grade 1', 'CL1', 'Student', 'Active'), ('P3', 'Carl', 'C', 'Male', 'Grade 1', 'CL1', 'Student', 'Active'), ('P4', 'Dan', 'D', 'Male', 'Grade 1', 'CL1', 'Former', 'Active');" +
                 "INSERT INTO teachers (Name, Gender) VALUES ('T', 'Male');" +

@@ -77,7 +77,7 @@ namespace LannoRio.Tests
         public void GatePassesPrintTheCurrentTermAndItsClosingDate()
         {
             TestDb.Use("f17_gatepass");
-            TestDb.Exec("INSERT INTO students_level_grade (Name, status) VALUES ('Grade 1', 'Allowed'); INSERT INTO class (Id, class_name, class_grade, state) VALUES ('CL-1', '1A', 'Grade 1', 'Available');" +
+            TestDb.Exec("INSERT INTO students_level_grade (Name, status) VALUES ('Grade 1', 'Allowed'); INSERT INTO class (Id, class_name, class_grade, state) VALUES ('CL-1', '1A', '1', 'Available');" +
                         "INSERT INTO pupils (Id, Name, Surname, Class, grade, Status) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1', 'Grade 1', 'Student');" +
                         "INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal) VALUES ('ST-1', 'Tuition', 'USD', YEAR(CURDATE()), 'Term 2', 100, 100, 0);" +
                         "INSERT INTO school_calender (Item, starting_date, ending_date, Year) VALUES ('Term 2', '2099-05-04', '2099-08-07', '2099'), ('Term 2', CURDATE() - INTERVAL 9 DAY, CURDATE() + INTERVAL 9 DAY, YEAR(CURDATE()))");

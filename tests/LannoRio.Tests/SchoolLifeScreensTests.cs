@@ -164,7 +164,7 @@ namespace LannoRio.Tests
             DashboardTests.SchoolDb("e2_newsletters");
             Vals.recby = "US-1";
             TestDb.Exec("INSERT INTO school_level_grade (Id, Name) VALUES (1, 'Primary'), (2, 'Secondary'); INSERT INTO students_level_grade (Name, Category) VALUES ('Grade 1', '1'), ('Form 1', '2');" +
-                "INSERT INTO class (Id, class_name, class_grade) VALUES ('CL1', 'Blue', 'Grade 1'), ('CL2', 'East', 'Form 1')");
+                "INSERT INTO class (Id, class_name, class_grade) VALUES ('CL1', 'Blue', '1'), ('CL2', 'East', '2')");
             Functions.GetStudentsGrade();
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())

@@ -31,7 +31,7 @@ namespace LannoRio.Screens.Reminders
         {
             CmbClass.DisplayMember = "class_name";
             CmbClass.ValueMember = "Id";
-            CmbClass.DataSource = Functions.ListParams("SELECT 'All' AS Id, 'All' AS class_name UNION ALL SELECT Id, class_name FROM class WHERE class_grade = @p0", CmbGrade.Text);
+            CmbClass.DataSource = Functions.ListParams("SELECT 'All' AS Id, 'All' AS class_name UNION ALL SELECT class.Id, class_name FROM class, students_level_grade WHERE class_grade = students_level_grade.Id AND students_level_grade.Name = @p0", CmbGrade.Text);
         }
 
         private void BtnFile_Click(object sender, EventArgs e)
