@@ -23,7 +23,7 @@ namespace LannoRio.Xam_Analito
 
         /// <summary>
         /// Records each marked pupil's analysis row for the exam (subjects, subjects passed, marks) anew, then counts the pupils
-        /// whose overall percentage falls in each marking grade's band.
+        /// whose overall percentage falls in each active overall marking grade's band (a subject's bands are left out).
         /// </summary>
         private void BtnGenerate_Click(object sender, EventArgs e)
         {
@@ -46,7 +46,7 @@ namespace LannoRio.Xam_Analito
                 LblSubjects.Text = "Subjects: " + subjects;
                 TblGrades.DataSource = Functions.ListParams("SELECT m.Grade, m.category AS 'Category', m.To_P AS 'From %', m.From_P AS 'To %', " +
                     "(SELECT COUNT(*) FROM student_results_analysis a WHERE a.exam = @p0 AND ROUND(a.total_scored_marks / a.total_point_marks * 100) BETWEEN m.To_P AND m.From_P) AS 'Pupils' " +
-                    "FROM markinggrades m ORDER BY m.From_P DESC", exam);
+                    "FROM markinggrades m WHERE m.Subject = '' AND m.status = 'Active' ORDER BY m.From_P DESC", exam);
             }
             catch (Exception ex)
             {

@@ -223,8 +223,8 @@ namespace LannoRio.Tests
         public void GradingAnalysisCountsThePupilsInEachGradesBand()
         {
             School("d2_grading");
-            // frmmg records marking grades for a school level; the bands alone are needed here.
-            TestDb.Exec("INSERT INTO markinggrades (Grade, category, From_P, To_P) VALUES ('A', 'Pass', 100, 70), ('C', 'Pass', 69, 50), ('U', 'Fail', 49, 0)");
+            // The overall bands and a subject's band, as Making Grades and Subject Making Grades (frmmg) save them.
+            TestDb.Exec("INSERT INTO markinggrades (Grade, Subject, category, From_P, To_P, status, Level) VALUES ('A', '', 'Pass', 100, 70, 'Active', 'Primary'), ('C', '', 'Pass', 69, 50, 'Active', 'Primary'), ('U', '', 'Fail', 49, 0, 'Active', 'Primary'), ('B', 'Maths', 'Pass', 90, 80, 'Active', 'Primary')");
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {
