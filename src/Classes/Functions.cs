@@ -660,7 +660,15 @@ namespace LannoRio.Classes
 
                         if (command.ExecuteNonQuery() == 1)
                         {
-                            if (Balance_updater(value, CapzFW(Vals.level_name_grade).ToString(), DateTime.Now.ToString("yyyy"), false))
+                            // The registration fee (Registration_Fee_Management) is charged once, on enrolment, in its currency.
+                            Vals.Regfees = null;
+                            GetRegFees();
+                            if (Vals.Regfees != null)
+                                ExecuteParams("INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal, Type, added_by) SELECT @p0, payment_category.Name, payment_currency.Name, @p1, @p2, @p3, 0, @p3, 'Fees', @p4 FROM payment_category, payment_currency WHERE payment_category.Name = 'Registration Fee' AND payment_category.currency = payment_currency.Id",
+                                    value, DateTime.Now.ToString("yyyy"), Vals.ThisTerm, Vals.Regfees, Vals.recby);
+                            // A grade with no fee types bills nothing, which is no failure.
+                            Balance_updater(value, CapzFW(Vals.level_name_grade).ToString(), DateTime.Now.ToString("yyyy"), false, out bool failed);
+                            if (!failed)
                             {
                                 new Dialogs.AlertBar("Student is enrolled successfully.", 500).Show();
 
@@ -1278,10 +1286,14 @@ namespace LannoRio.Classes
             return info;
         }
 
-        internal static bool Balance_updater(string student, string studentClass, string SelectedYear, bool update_all)
+        internal static bool Balance_updater(string student, string studentClass, string SelectedYear, bool update_all) => Balance_updater(student, studentClass, SelectedYear, update_all, out _);
+
+        /// <summary>Whether a line was added; failed tells an insert or query that failed from a pupil with nothing (more) to bill.</summary>
+        internal static bool Balance_updater(string student, string studentClass, string SelectedYear, bool update_all, out bool failed)
         {
             // CheckerClassBG also sets the shared results: whether a line was added is kept apart.
             bool inserted = false;
+            failed = false;
             if (!update_all)
             {
                 if (!string.IsNullOrEmpty(student))
@@ -1327,7 +1339,7 @@ namespace LannoRio.Classes
                                 else
                                 {
                                     results = false;
-
+                                    failed = true;
                                 }
                             }
                         }
@@ -1335,6 +1347,7 @@ namespace LannoRio.Classes
                     }
                     catch (Exception ex)
                     {
+                        failed = true;
                         MessageBox.Show(ex.Message);
                         SaveErrorMessage(ex.Message);
                     }

@@ -12,7 +12,7 @@ namespace LannoRio.Tests
     {
         internal static void SeedInvoice(bool multiCurrency = true)
         {
-            TestDb.Exec("INSERT INTO class (Id, class_name, class_grade) VALUES ('CL-1', '1A', 'Grade 1');" +
+            TestDb.Exec("INSERT INTO class (Id, class_name, class_grade) VALUES ('CL-1', '1A', '1');" +
                         "INSERT INTO pupils (Id, Name, Surname, Class, Status) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1', 'Student');" +
                         "INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZAR', 18);" +
                         "INSERT INTO payment_category (Name, Amount, currency, status) VALUES ('Tuition', 100, '1', 'Active'), ('Tuition', 1800, '2', '" + (multiCurrency ? "Active" : "Inactive") + "');" +
@@ -164,27 +164,36 @@ namespace LannoRio.Tests
                         "INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1); INSERT INTO payment_category (Name, Amount, currency, status, level_target, Type) VALUES ('Tuition', 100, '1', 'Active', 'Grade 1', 'Fees')");
             Functions.Check_other_required_thing();
             Assert.True(Ui.Pump(() => Vals.ThisTerm == "Term 1"));
+            bool Enrol(string name)
+            {
+                using (var enrol = new Student_Enrollment(false))
+                {
+                    enrol.Show();
+                    Ui.Get<ComboBox>(enrol, "CmbClass").SelectedValue = "CL-1";
+                    Ui.Get<ComboBox>(enrol, "CmbGender").SelectedItem = "Female";
+                    foreach (var (field, text) in new[] { ("TxtName", name), ("TxtSurname", "Banda"), ("TxtPName", "Tino"), ("TxtPPhone", "0771"), ("TxtCity", "Harare") })
+                        Ui.Get<TextBox>(enrol, field).Text = text;
+                    Ui.Call(enrol, "BtnEnroll_Click");
+                    return !enrol.Visible;
+                }
+            }
             using (var answer = new Ui.Answer())
             {
-                for (int i = 0; i < 2; i++)
-                    using (var enrol = new Student_Enrollment(false))
-                    {
-                        enrol.Show();
-                        Ui.Get<ComboBox>(enrol, "CmbClass").SelectedValue = "CL-1";
-                        Ui.Get<ComboBox>(enrol, "CmbGender").SelectedItem = "Female";
-                        foreach (var (field, text) in new[] { ("TxtName", "rudo"), ("TxtSurname", "Banda"), ("TxtPName", "Tino"), ("TxtPPhone", "0771"), ("TxtCity", "Harare") })
-                            Ui.Get<TextBox>(enrol, field).Text = text;
-                        Ui.Call(enrol, "BtnEnroll_Click");
-                        Assert.Equal(i == 1, enrol.Visible);
-                    }
+                Assert.True(Enrol("rudo"));
+                Assert.False(Enrol("rudo"));
                 Assert.Empty(answer.Shown);
+                // A fee line that the server refuses is still told.
+                TestDb.Exec("CREATE TRIGGER refuse_fees BEFORE INSERT ON payment_invoice FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No fee lines'");
+                Enrol("tari");
+                Assert.True(Ui.Pump(() => answer.Shown.Count == 2));
+                Assert.Equal("ERROR: Failed to update balances please check your connection. OK", answer.Shown[1]);
             }
             foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-            Assert.Equal(1L, TestDb.Scalar("SELECT COUNT(*) FROM pupils"));
+            Assert.Equal(2L, TestDb.Scalar("SELECT COUNT(*) FROM pupils"));
             Assert.Equal("Rudo Banda Female Tino 0771 Harare Grade 1 CL-1 Student US-1",
-                TestDb.Scalar("SELECT CONCAT_WS(' ', Name, Surname, Gender, Pname, Pphone, city, grade, Class, Status, added_by) FROM pupils"));
+                TestDb.Scalar("SELECT CONCAT_WS(' ', Name, Surname, Gender, Pname, Pphone, city, grade, Class, Status, added_by) FROM pupils WHERE Name = 'Rudo'"));
             Assert.Equal("Tuition USD Term 1 " + DateTime.Now.Year + " 100.00",
-                TestDb.Scalar("SELECT CONCAT_WS(' ', item, currency, Term, Year, Closing_Bal) FROM payment_invoice WHERE Student_Id = (SELECT Id FROM pupils)"));
+                TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', item, currency, Term, Year, Closing_Bal)) FROM payment_invoice"));
         }
     }
 }

@@ -282,7 +282,7 @@ namespace LannoRio.Tests
             // The applications made on the portal, as its stand-in keeps them.
             System.IO.File.WriteAllText(Standin.File("portal/enrolments.json"), "[" +
                 $"{{\"Id\": \"A1\", \"SchoolId\": \"{school}\", \"Name\": \"Tari\", \"Surname\": \"Zulu\", \"Gender\": \"Male\", \"dob\": \"2014-02-03\", \"grade\": \"Grade 1\", \"email\": \"tz@mail.example\", \"Pname\": \"Rita\", \"Psurname\": \"Zulu\", \"Pphone\": \"0772 1\", \"Status\": \"Applied\"}}," +
-                $"{{\"Id\": \"A2\", \"SchoolId\": \"{school}\", \"Name\": \"Kuda\", \"Surname\": \"Phiri\", \"Gender\": \"Female\", \"dob\": \"2014-05-06\", \"grade\": \"Grade 1\", \"email\": \"kp@mail.example\", \"Pname\": \"Joe\", \"Psurname\": \"Phiri\", \"Pphone\": \"0772 2\", \"Status\": \"Applied\"}}," +
+                $"{{\"Id\": \"A2\", \"SchoolId\": \"{school}\", \"Name\": \"Kuda\", \"Surname\": \"Phiri\", \"Gender\": \"Female\", \"dob\": \"2014-05-06\", \"grade\": \"Grade 2\", \"email\": \"kp@mail.example\", \"Pname\": \"Joe\", \"Psurname\": \"Phiri\", \"Pphone\": \"0772 2\", \"Status\": \"Applied\"}}," +
                 "{\"Id\": \"B1\", \"SchoolId\": \"OTHER\", \"Name\": \"Not\", \"Surname\": \"Ours\", \"Status\": \"Applied\"}]");
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
@@ -305,8 +305,9 @@ namespace LannoRio.Tests
                 Assert.True(Ui.Pump(() => Rows(form, "DtApplications").Contains("Enrolled")));
                 Assert.Equal(new[] { "A1 Enrolled Enrolled", "A2 Enrolled On Waiting List" }, grid.Rows.Cast<DataGridViewRow>().Select(r => $"{r.Cells["Id"].Value} {r.Cells["Status"].Value} {r.Cells["school_status"].Value}"));
             }
-            Assert.Equal("Kuda Phiri No Class New Student 100.00; Tari Zulu CL1 Student 100.00",
-                TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', p.Name, p.Surname, p.Class, p.Status, i.Closing_Bal) ORDER BY p.Name SEPARATOR '; ') FROM pupils p JOIN payment_invoice i ON i.Student_Id = p.Id WHERE p.Pphone LIKE '0772%'"));
+            // Grade 2 has no fee type: Kuda is billed nothing, which is no failure.
+            Assert.Equal("Kuda Phiri No Class New Student; Tari Zulu CL1 Student 100.00",
+                TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', p.Name, p.Surname, p.Class, p.Status, i.Closing_Bal) ORDER BY p.Name SEPARATOR '; ') FROM pupils p LEFT JOIN payment_invoice i ON i.Student_Id = p.Id WHERE p.Pphone LIKE '0772%'"));
         }
     }
 }
