@@ -32,7 +32,8 @@ namespace LannoRio.payments
             this.DtInvoice.ReadOnly = true;
             this.DtInvoice.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.panel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel.Height = 40;
+            // Grows to a second row where the balance wraps, which the window's width does not give it.
+            this.panel.AutoSize = true;
             this.panel.Padding = new System.Windows.Forms.Padding(5);
             this.panel.Controls.Add(new System.Windows.Forms.Label { Text = "Student", AutoSize = true, Padding = new System.Windows.Forms.Padding(0, 6, 0, 0) });
             this.panel.Controls.Add(this.CmbStudent);

@@ -18,7 +18,7 @@ namespace LannoRio.Tests
         {
             DashboardTests.SchoolDb(db);
             Vals.recby = "US-1";
-            // Each grade has its fee, which enrolment bills (Balance_updater reports a pupil it bills nothing as not updated).
+            // Each grade has its fee, which enrolment bills.
             TestDb.Exec("INSERT INTO students_level_grade (Id, Name, status) VALUES (1, 'Grade 1', 'Allowed'), (2, 'Grade 2', 'Allowed');" +
                 "INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1);" +
                 "INSERT INTO payment_category (Name, Amount, currency, status, level_target, Type) VALUES ('Tuition', 100, '1', 'Active', 'Grade 1', 'Fees'), ('Tuition', 100, '1', 'Active', 'Grade 2', 'Fees')");

@@ -105,7 +105,7 @@ namespace LannoRio.Tests
         }
 
         [Fact]
-        public void RegistrationFeeManagementSetsTheFeeThatGetRegFeesLoads()
+        public void RegistrationFeeManagementSetsTheFeeThatEnrolmentCharges()
         {
             DashboardTests.SchoolDb("a_reg_fee");
             Vals.recby = "US-1";
@@ -126,6 +126,18 @@ namespace LannoRio.Tests
             }
             Assert.Equal("20.00", Vals.Regfees);
             Assert.Equal("Registration Fee 20.00 2 Active Fees", TestDb.Scalar("SELECT CONCAT_WS(' ', Name, Amount, currency, status, Type) FROM payment_category WHERE Name = 'Registration Fee'"));
+            // A pupil enrolled now is charged it once, in its currency, beside the grade's fees.
+            using (new Ui.Answer())
+            using (var enrol = new Screens.Student_Enrollment(false))
+            {
+                enrol.Show();
+                Ui.Get<ComboBox>(enrol, "CmbGrade").Text = "Grade 1";
+                foreach (var (field, text) in new[] { ("TxtName", "Rudo"), ("TxtSurname", "Banda"), ("TxtPPhone", "0771") })
+                    Ui.Get<TextBox>(enrol, field).Text = text;
+                Ui.Call(enrol, "BtnEnroll_Click");
+            }
+            Assert.Equal($"Registration Fee ZAR {DateTime.Today.Year} Term 1 20.00 Fees, Tuition USD {DateTime.Today.Year} Term 1 100.00 Fees",
+                TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', item, currency, Year, Term, Closing_Bal, Type) ORDER BY item SEPARATOR ', ') FROM payment_invoice"));
         }
 
         /// <summary>Runs the dashboard handler that shows a screen modally, and the action on that screen once it shows; then closes it.</summary>
@@ -149,7 +161,7 @@ namespace LannoRio.Tests
         {
             FeeTypes(dash, fees.Length > 0 ? fees : new[] { ("Tuition", "100", "USD", "Grade 1"), ("Levy", "25.50", "USD", "Grade 1"), ("Tuition", "1800", "ZAR", "Grade 1"), ("Sports", "20", "USD", "Grade 2") });
             // No screen here enrols a pupil without the enrolment's own fees and forms; the rows it would write.
-            TestDb.Exec("INSERT INTO class (Id, class_name, class_grade, state) VALUES ('CL-1', '1A', 'Grade 1', 'Available'), ('CL-2', '2A', 'Grade 2', 'Available');" +
+            TestDb.Exec("INSERT INTO class (Id, class_name, class_grade, state) VALUES ('CL-1', '1A', '1', 'Available'), ('CL-2', '2A', '2', 'Available');" +
                 "INSERT INTO pupils (Id, Name, Surname, Class, grade, Status) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1', 'Grade 1', 'Student'), ('ST-2', 'Rudo', 'Dube', 'CL-1', 'Grade 1', 'Student'), ('ST-3', 'Farai', 'Ncube', 'CL-2', 'Grade 2', 'Student')");
         }
 
@@ -271,7 +283,10 @@ namespace LannoRio.Tests
                     Assert.Equal(year, Ui.Get<ComboBox>(form, "CmbYear").Text);
                     Assert.Equal("Term 1 Levy USD 25.50 0.00 25.50, Term 1 Tuition USD 100.00 60.00 40.00, Term 1 Tuition ZAR 1800.00 0.00 1800.00",
                         Rows(Ui.Get<DataGridView>(form, "DtInvoice"), "Term", "Item", "Currency", "Charged", "Paid", "Balance"));
-                    Assert.Equal("Balance : 65.50 USD, 1,800.00 ZAR", Ui.Get<Label>(form, "LblBalance").Text);
+                    var balance = Ui.Get<Label>(form, "LblBalance");
+                    Assert.Equal("Balance : 65.50 USD, 1,800.00 ZAR", balance.Text);
+                    // It is seen at the size the window opens with: it wraps into a row that the top panel shows.
+                    Assert.True(balance.Bottom <= balance.Parent.ClientSize.Height && balance.Right <= balance.Parent.ClientSize.Width, balance.Bounds + " in " + balance.Parent.ClientSize);
                     string invoice = null;
                     Modal<InvoiceParameters>(form, "BtnTermInvoice_Click", parameters =>
                     {
@@ -463,8 +478,15 @@ namespace LannoRio.Tests
                 {
                     var grid = Ui.Get<DataGridView>(form, "DtStatement");
                     Assert.Equal("T1 150.00 USD, T2 500.00 ZAR, T3 900.00 ZAR", Rows(grid, "Ref", "Amount", "Currency"));
-                    grid.Rows[0].Cells["ColStudent"].Value = "ST-1";
-                    grid.Rows[2].Cells["ColStudent"].Value = "ST-2";
+                    // A user's pick in the row's Student dropdown.
+                    foreach (var (row, pupil) in new[] { (0, "ST-1 Tendai Moyo"), (2, "ST-2 Rudo Dube") })
+                    {
+                        grid.CurrentCell = grid.Rows[row].Cells["ColStudent"];
+                        grid.BeginEdit(true);
+                        ((ComboBox)grid.EditingControl).Text = pupil;
+                        grid.EndEdit();
+                    }
+                    Assert.Equal("ST-1 Tendai Moyo", grid.Rows[0].Cells["ColStudent"].Value);
                     Ui.Call(form, "BtnProcess_Click");
                     Assert.Equal("2 posted, 1 without a student; save the posted payments on Payments", Ui.Get<Label>(form, "LblResult").Text);
                     Assert.Equal("T2 500.00 ZAR", Rows(grid, "Ref", "Amount", "Currency"));
