@@ -57,7 +57,7 @@ namespace LannoRio.Tests
         static string ClassId(string name) => TestDb.Scalar($"SELECT Id FROM class WHERE class_name = '{name}'").ToString();
 
         /// <summary>Enrols a pupil through Student_Enrollment as a bursar does.</summary>
-        static void Enrol(string name, string surname, string gender, string grade, string className, string status = "Student")
+        internal static void Enrol(string name, string surname, string gender, string grade, string className, string status = "Student")
         {
             using (new Ui.Answer())
             using (var enrol = new Student_Enrollment(false))

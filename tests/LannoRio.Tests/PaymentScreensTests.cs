@@ -127,15 +127,7 @@ namespace LannoRio.Tests
             Assert.Equal("20.00", Vals.Regfees);
             Assert.Equal("Registration Fee 20.00 2 Active Fees", TestDb.Scalar("SELECT CONCAT_WS(' ', Name, Amount, currency, status, Type) FROM payment_category WHERE Name = 'Registration Fee'"));
             // A pupil enrolled now is charged it once, in its currency, beside the grade's fees.
-            using (new Ui.Answer())
-            using (var enrol = new Screens.Student_Enrollment(false))
-            {
-                enrol.Show();
-                Ui.Get<ComboBox>(enrol, "CmbGrade").Text = "Grade 1";
-                foreach (var (field, text) in new[] { ("TxtName", "Rudo"), ("TxtSurname", "Banda"), ("TxtPPhone", "0771") })
-                    Ui.Get<TextBox>(enrol, field).Text = text;
-                Ui.Call(enrol, "BtnEnroll_Click");
-            }
+            ClassPupilScreensTests.Enrol("Rudo", "Banda", "Female", "Grade 1", "No Class");
             Assert.Equal($"Registration Fee ZAR {DateTime.Today.Year} Term 1 20.00 Fees, Tuition USD {DateTime.Today.Year} Term 1 100.00 Fees",
                 TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', item, currency, Year, Term, Closing_Bal, Type) ORDER BY item SEPARATOR ', ') FROM payment_invoice"));
         }
