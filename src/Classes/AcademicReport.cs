@@ -303,9 +303,14 @@ namespace LannoRio.Classes
             catch (Exception ex)
             {
                 MessageBox.Show("Error : " + ex.Message + $"\nOption 1 : Please Use digits on the scored !\nOption 2 : If the error Persist Call 0700000000");
+                ValueTOpost = "";
+                grade = "";
+                comments = "";
+                return;
             }
             try
             {
+                bool countedPass = false;
                 for (int i = 0; i < MySubjectsMaking.Rows.Count; i++)
                 {
                     decimal from = Convert.ToDecimal(MySubjectsMaking.Rows[i]["From_P"].ToString());
@@ -321,11 +326,11 @@ namespace LannoRio.Classes
                     {
                         comments = MySubjectsMaking.Rows[i]["comment"].ToString();
                         grade = MySubjectsMaking.Rows[i]["Grade"].ToString();
-                        if (category == "pass")
+                        if (category == "pass" && !countedPass)
                         {
-                            // Every matching band whose category is "pass" adds one, so
-                            // overlapping pass bands count a subject more than once.
+                            // Overlapping pass bands count a subject once.
                             passed++;
+                            countedPass = true;
                         }
                     }
                 }
@@ -356,9 +361,7 @@ namespace LannoRio.Classes
             string mygrade = "";
             foreach (DataRow dr in Vals.StudentList.Rows)
             {
-                // Matching uses Contains, so an ID that holds the given ID as a substring also
-                // matches. The last matching row wins.
-                if (dr["ID #"].ToString().Contains(studentID))
+                if (dr["ID #"].ToString() == studentID)
                 {
                     // "Grade & Class" is split on commas. The part before the first comma is
                     // compared with the Grades column, ignoring case.
@@ -400,9 +403,8 @@ namespace LannoRio.Classes
                     // Values are escaped with MySqlHelper.EscapeString before being placed inside
                     // the quoted literals.
                     DataRow y = Functions.get__the__sums($"SELECT SUM(Total_Marks) AS 'TotalMarks', SUM(Scored_) AS 'scored' FROM examsres WHERE Exam = '{safeExam}' AND `Subject_` = '{safeSubject}' AND Student_id = '{safeStudent}'");
-                    // Total marks add up every timetable row whose exam code contains this exam
-                    // ID, not only exact matches.
-                    DataRow z = Functions.get__the__sums($"SELECT SUM(`subject_marks`) AS 'TotalMarks' FROM exam_time_table WHERE  `exam_target_code` LIKE '%{safeExam}%' AND `subject` = '{safeSubject}'");
+                    // Total marks add up the timetable rows of this exam ID only.
+                    DataRow z = Functions.get__the__sums($"SELECT SUM(`subject_marks`) AS 'TotalMarks' FROM exam_time_table WHERE  `exam_target_code` = '{safeExam}' AND `subject` = '{safeSubject}'");
                     get__comment__and_symbols(y["scored"].ToString(),z["TotalMarks"].ToString());
                     string grades = grade; string coms = comments;
                     // Convert.ToInt32 on the decimal rounds to the nearest whole number, ties to
@@ -473,7 +475,7 @@ namespace LannoRio.Classes
 
             foreach (DataRow dr in Vals.StudentList.Rows)
             {
-                if (dr["ID #"].ToString().Contains(studentID))
+                if (dr["ID #"].ToString() == studentID)
                 {
                     lblName = dr["Full Name"].ToString();
                     lblclass = dr["Grade & Class"].ToString();

@@ -110,7 +110,8 @@ namespace LannoRio.Tests
             TestDb.Exec(@"INSERT INTO subjects (Id, Name) VALUES (1, 'Maths'), (2, 'English'), (3, 'History');
                 INSERT INTO class_subjects (subject_id, class_id) VALUES ('1', 'C1'), ('2', 'C1'), ('3', 'C1');
                 INSERT INTO markinggrades (Grade, category, From_P, To_P, comment, status, Level) VALUES
-                  ('B', 'Pass', 100, 50, 'Good work', 'Active', 'Secondary'), ('E', 'Fail', 49, 0, 'Try harder', 'Active', 'Secondary');");
+                  ('B', 'Pass', 100, 50, 'Good work', 'Active', 'Secondary'), ('E', 'Fail', 49, 0, 'Try harder', 'Active', 'Secondary');
+                INSERT INTO pupils (Id, Name, Surname, Gender, dob, grade, Class, Status, State) VALUES ('ST-10', 'Ben', 'Dube', 'Male', '2010-05-02', 'Form 2', 'C1', 'Student', 'Active');");
             Functions.GetStudentsGrade();
             Functions.GetClassSubjects();
             using (var dash = new User_Dashboard()) Ui.Call(dash, "FillDGV2", "");
@@ -123,6 +124,7 @@ namespace LannoRio.Tests
             Assert.ThrowsAny<Exception>(() => PdfReader.Open(file, PdfDocumentOpenMode.Import));
             Assert.Equal(1, PdfReader.Open(file, "PDF_PASSWORD", PdfDocumentOpenMode.Import).PageCount);
             string text = PdfText(file, "PDF_PASSWORD");
+            Assert.DoesNotContain("Ben Dube", text);
             foreach (string s in new[] { "Name: Ann Moyo", "Grade: Form 2, East", "Exam: Midterm 2024", "Passed: 1 Out of 3", "Maths", "72%", "Good work", "45%", "Try harder", "Subject not found" })
                 Assert.Contains(s, text);
         }
