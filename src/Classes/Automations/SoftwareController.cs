@@ -17,9 +17,8 @@ namespace LannoRio.Classes.Automations
         /// </summary>
         public async static void GetSoftwareController()
         {
-            // The controller timer is stopped for the length of the poll. The catch block does not
-            // restart it, so after any exception remote commands stop being polled until the
-            // services are started again.
+            // The controller timer is stopped for the length of the poll. The catch block restarts
+            // it as well, so remote commands keep being polled after an exception.
             ServiceTriggar._timerServiceController.Stop();
             try
             {
@@ -28,8 +27,8 @@ namespace LannoRio.Classes.Automations
                 // then.
                 force_restart = new Timer(6000) { AutoReset = true };
                 force_restart.Elapsed += TimerElapsed;
-                // The table is cleared at the end of each successful poll, so this check is
-                // normally true. After a failed poll the rows stay and no more queries run.
+                // The table is cleared at the end of each poll, successful or failed, so this check is
+                // normally true.
                 if (table.Rows.Count <= 0)
                 {
                     string sqlQuery = "SELECT `cmd_Id`, `command_`, `target_function`, `cmd_time_to_initiate` FROM `software_controller_do_not_edit_or_delete`";
@@ -62,14 +61,13 @@ namespace LannoRio.Classes.Automations
                                 conn = new MySqlConnection(Vals.conStr);
                                 using (conn)
                                 {
-                                    // Vals.recby is concatenated into the SQL text rather than
-                                    // passed as a parameter, so a quote in it changes the query.
-                                    string cmdIsOnline = "SELECT `cmd_time_to_initiate` FROM `software_controller_do_not_edit_or_delete` WHERE `command_` = 'IsOnline' AND `target_function` = '" + Vals.recby + "'";
+                                    // Vals.recby is escaped before it is concatenated into the SQL text.
+                                    string cmdIsOnline = "SELECT `cmd_time_to_initiate` FROM `software_controller_do_not_edit_or_delete` WHERE `command_` = 'IsOnline' AND `target_function` = '" + MySqlHelper.EscapeString(Vals.recby) + "'";
                                     DataTable IsOnline = await Functions.ServicesDbListAsync(cmdIsOnline, conn);
 
-                                    // The IsOnline reply row is inserted only when no such row
-                                    // exists, which keeps a single row per user.
-                                    if (IsOnline.Rows.Count <= 0)
+                                    // The IsOnline reply row is inserted only when the triggering
+                                    // row is the only such row, which keeps a single reply per user.
+                                    if (IsOnline.Rows.Count <= 1)
                                     {
                                         Functions.InsertControllerCommand("IsOnline", Vals.recby, "0");
                                     }
@@ -95,6 +93,8 @@ namespace LannoRio.Classes.Automations
             catch (Exception ex)
             {
                 Functions.SaveErrorMessage(ex.Message);
+                table.Rows.Clear();
+                ServiceTriggar._timerServiceController.Start();
             }
         }
 
