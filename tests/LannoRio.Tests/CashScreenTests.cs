@@ -96,20 +96,28 @@ namespace LannoRio.Tests
             DashboardTests.SchoolDb("m21b_task");
             Vals.recby = "US-1";
             TestDb.Exec("INSERT INTO users (id, username, acc_type) VALUES ('US-T', 'Temp', 'Temporary'), ('US-1', 'Boss', 'Permanent')");
-            using (var dash = new User_Dashboard())
+            void SaveTaskAndRunTheHandler(DateTime day)
             {
-                var task = Ui.Open<Screens.Reminders.New_Task>(dash, "newTaskToolStripMenuItem_Click");
-                Ui.Get<TextBox>(task, "TxtName").Text = "clear temporary users";
-                Ui.Get<ComboBox>(task, "CmbAction").Text = "Delete Temp Users";
-                using (var answer = new Ui.Answer())
+                using (var dash = new User_Dashboard())
                 {
-                    Ui.Call(task, "BtnSave_Click");
-                    Assert.StartsWith("SUCCESS", answer.Shown.Single());
+                    var task = Ui.Open<Screens.Reminders.New_Task>(dash, "newTaskToolStripMenuItem_Click");
+                    Ui.Get<TextBox>(task, "TxtName").Text = "clear temporary users";
+                    Ui.Get<ComboBox>(task, "CmbAction").Text = "Delete Temp Users";
+                    Ui.Get<Guna.UI2.WinForms.Guna2DateTimePicker>(task, "DtTaskDate").Value = day;
+                    using (var answer = new Ui.Answer())
+                    {
+                        Ui.Call(task, "BtnSave_Click");
+                        Assert.StartsWith("SUCCESS", answer.Shown.Single());
+                    }
                 }
+                ServiceTriggar.ServiceTriggerFun();
+                TaskHandler.GetMyTask();
+                ServiceTriggar.Stop();
             }
-            ServiceTriggar.ServiceTriggerFun();
-            TaskHandler.GetMyTask();
-            ServiceTriggar.Stop();
+            // a task set for tomorrow is not run today
+            SaveTaskAndRunTheHandler(DateTime.Today.AddDays(1));
+            Assert.Equal("US-1,US-T", TestDb.Scalar("SELECT GROUP_CONCAT(id ORDER BY id) FROM users"));
+            SaveTaskAndRunTheHandler(DateTime.Today);
             Assert.Equal("US-1", TestDb.Scalar("SELECT GROUP_CONCAT(id) FROM users"));
         }
 

@@ -12,7 +12,7 @@ namespace LannoRio.Classes.Automations
         /// keeps the old date.
         /// </summary>
         static string CurrentDate = DateTime.Now.ToString("yyyy-MM-dd");
-        static string GetTaskListOfToday = "SELECT `id`, `name`, `task_details`, `sender`, `receiver`, `action_trigga`, `Accessor`, `task_period`, `task_type`, `status`, `task_date`, `date_created`, `added_by` FROM `task` ";
+        static string GetTaskListOfToday = "SELECT `id`, `name`, `task_details`, `sender`, `receiver`, `action_trigga`, `Accessor`, `task_period`, `task_type`, `status`, `task_date`, `date_created`, `added_by` FROM `task` WHERE `task_date` = @Date";
 
         static DataTable DataToWorkOn = new DataTable();
 
