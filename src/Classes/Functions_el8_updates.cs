@@ -47,7 +47,7 @@ namespace LannoRio.Classes
                         string link = (dataNode["link"]).ToString();
                         string new_version_code = dataNode["update_version"].ToString();
                         string UpdateMessage = dataNode["whats_new"].ToString();
-                        if (Convert.ToInt32(new_version_code.Replace(".", "")) > Convert.ToInt32(Vals.AssemblyVersion.Replace(".", "")))
+                        if (CompareVersions(new_version_code, Vals.AssemblyVersion) > 0)
                         {
                             if (MessageBox.Show("New update available, please update the system.\nUpdate Version : '" + new_version_code + "'", "UPDATE CHACKER", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
                             {
@@ -74,6 +74,18 @@ namespace LannoRio.Classes
                 status += er.ToString();
             }
             Functions.SaveLogs(status);
+        }
+        private static int CompareVersions(string a, string b)
+        {
+            string[] x = a.Split('.');
+            string[] y = b.Split('.');
+            for (int i = 0; i < Math.Max(x.Length, y.Length); i++)
+            {
+                int p = i < x.Length ? Convert.ToInt32(x[i]) : 0;
+                int q = i < y.Length ? Convert.ToInt32(y[i]) : 0;
+                if (p != q) return p.CompareTo(q);
+            }
+            return 0;
         }
         internal static bool CheckCombo(ComboBox.ObjectCollection items, string Search)
         {
@@ -102,7 +114,7 @@ namespace LannoRio.Classes
             bool value = false;
             if (!string.IsNullOrEmpty(Search))
             {
-                if (items.Equals(Search))
+                if (items.Contains(Search))
                 {
                     value = true;
                     return value;
@@ -123,14 +135,14 @@ namespace LannoRio.Classes
         
         internal static DataRow GetStudentsMarks(string subject, string ExamId, string StudentSelected)
         {
-            return get__the__sums("SELECT SUM(Total_Marks) AS 'TotalMarks', SUM(Scored_) AS 'scored' FROM examsres WHERE Exam = '" + ExamId + "' AND `Subject_` = '" + subject + "' AND Student_id = '" + StudentSelected + "'");
+            return get__the__sums("SELECT SUM(Total_Marks) AS 'TotalMarks', SUM(Scored_) AS 'scored' FROM examsres WHERE Exam = '" + MySqlHelper.EscapeString(ExamId) + "' AND `Subject_` = '" + MySqlHelper.EscapeString(subject) + "' AND Student_id = '" + MySqlHelper.EscapeString(StudentSelected) + "'");
         }
 
         internal static void GenerateSupplierInvoice(string PO_Id)
         {
             try
             {
-                var table = Get_the_list("SELECT `id`, `dealer`, `po_id`, `amount`, `qty`, `payment_type` FROM `expenses` WHERE `status` = 'Complete' AND  po_id = '" + PO_Id + "'");
+                var table = Get_the_list("SELECT `id`, `dealer`, `po_id`, `amount`, `qty`, `payment_type` FROM `expenses` WHERE `status` = 'Complete' AND  po_id = '" + MySqlHelper.EscapeString(PO_Id) + "'");
                 foreach (DataRow row in table.Rows)
                 {
                     string Cmd = "INSERT INTO `suppliers_invoice`(`supplier`, `po_Id`, `item_id`, `grand_total`, `paid`, `balance`, `created_by`, `entry_date`) VALUES (@supplier, @po_Id, @item_id, @grand_total, @paid, @balance, @created_by, @entry_date)";
@@ -169,7 +181,7 @@ namespace LannoRio.Classes
         }
         internal static async Task UpdateApplication(object Id, string Status, string School_status, string Email)
         {
-            Uri baseAdress = new Uri("https://portal.example/");
+            Uri baseAdress = new Uri("http://portal.example/");
             var cook = new CookieContainer();
 
             #region eliminate screen loading with an ansynchronous connection
