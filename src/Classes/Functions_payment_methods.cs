@@ -13,10 +13,10 @@ namespace LannoRio.Classes
             bool results = false;
             try
             {
-                if (CheckerClass("SELECT NULL FROM `suspense_account_payments` WHERE `status`='Complete Payment' AND `student`='" + student + "' AND id='" + PaymentRowId + "'"))
+                if (CheckerClass("SELECT NULL FROM `suspense_account_payments` WHERE `status`='Complete Payment' AND `student`='" + MySqlHelper.EscapeString(student) + "' AND id='" + MySqlHelper.EscapeString(PaymentRowId) + "'"))
                 {
                     string message = "";
-                    if (CheckerClass("SELECT NULL FROM `suspense_account` WHERE `student` = '" + student + "' AND `currency` = '" + CurrencyUsed + "'"))
+                    if (CheckerClass("SELECT NULL FROM `suspense_account` WHERE `student` = '" + MySqlHelper.EscapeString(student) + "' AND `currency` = '" + MySqlHelper.EscapeString(CurrencyUsed) + "'"))
                     {
                         MySqlCommand myCom = new MySqlCommand("INSERT INTO `suspense_account`(`student`, `currency`, `Amount`, `Date_Opened`) VALUES (@student, @currency, @Amount, @Date_Opened)", connection);
                         myCom.Parameters.Add("@student", MySqlDbType.VarChar).Value = student;
