@@ -493,7 +493,6 @@ CREATE TABLE products (
   interactions LONGTEXT DEFAULT ''
 );
 
--- pos_payment_details.rate: DECIMAL(10,10) in AddAllTBLs, which holds no rate of 1 or more; as wide as payment_currency.Rates here.
 CREATE TABLE pos_payment_details (
   Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   amount_paid DECIMAL(32,2) NOT NULL,
