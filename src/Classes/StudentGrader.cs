@@ -41,10 +41,12 @@ namespace LannoRio.Classes
             catch (Exception ex)
             {
                 MessageBox.Show("Error : " + ex.Message + "\nOption 1 : Please Use digits on the scored !" + "\nOption 2 : If the error Persist Call 0700000000");
+                return;
             }
 
             try
             {
+                bool countedPass = false;
                 for (int i = 0; i < MySubjectsMaking.Rows.Count; i++)
                 {
                     decimal From_P = Convert.ToDecimal(MySubjectsMaking.Rows[i]["From_P"].ToString());
@@ -58,9 +60,10 @@ namespace LannoRio.Classes
                         comments = MySubjectsMaking.Rows[i]["comment"].ToString();
                         grade = MySubjectsMaking.Rows[i]["Grade"].ToString();
 
-                        if (category.ToLower() == "pass".ToLower() || category == "Pass")
+                        if ((category.ToLower() == "pass".ToLower() || category == "Pass") && !countedPass)
                         {
                             passed++;
+                            countedPass = true;
                         }
                     }
 
@@ -68,9 +71,10 @@ namespace LannoRio.Classes
                     {
                         comments = MySubjectsMaking.Rows[i]["comment"].ToString();
                         grade = MySubjectsMaking.Rows[i]["Grade"].ToString();
-                        if (category.ToLower() == "pass".ToLower() || category == "Pass")
+                        if ((category.ToLower() == "pass".ToLower() || category == "Pass") && !countedPass)
                         {
                             passed++;
+                            countedPass = true;
                         }
                     }
                 }
@@ -151,7 +155,8 @@ namespace LannoRio.Classes
             computedResults.Columns.Add("totalMarks", typeof(decimal));
             if (!string.IsNullOrEmpty(Studentclass))
             {
-                newStudList = Vals.StudentList.Select("[Grade & Class] LIKE '%" + Studentclass + "%'").CopyToDataTable();
+                DataRow[] matchedStudents = Vals.StudentList.Select("[Grade & Class] LIKE '%" + Studentclass + "%'");
+                newStudList = matchedStudents.Length > 0 ? matchedStudents.CopyToDataTable() : Vals.StudentList.Clone();
             }
             else
             {
@@ -281,6 +286,7 @@ namespace LannoRio.Classes
                 MySqlCommand command = new MySqlCommand(query, Functions.connection);
                 command.Parameters.AddWithValue("@level", myLevel);
                 MySqlDataAdapter adapter = new MySqlDataAdapter(command);
+                MySubjectsMaking.Clear();
                 adapter.Fill(MySubjectsMaking);
             }
             catch (Exception ex)
@@ -302,7 +308,7 @@ namespace LannoRio.Classes
             {
                 string id = Row["IdStudent"].ToString();
                 string Positions = Row["No."].ToString();
-                if (StudentID.Contains(id))
+                if (StudentID == id)
                 {
                     position = Positions;
                 }
