@@ -154,7 +154,7 @@ namespace LannoRio.Classes
             }
 
             JsonElement root = JsonSerializer.Deserialize<JsonElement>(Json);
-            if (root.ValueKind != JsonValueKind.Array)
+            if (root.ValueKind != JsonValueKind.Array || root.GetArrayLength() == 0)
             {
                 return dt;
             }
