@@ -50,10 +50,10 @@ namespace LannoRio.Dashboards
 
 
                 // Only today's rows are counted. The date is formatted yyyy-MM-dd so it compares
-                // with the Date column as a plain date string. Rows are grouped by Description,
-                // and each label joins Description and payment_type with a space. Two descriptions
+                // with the Date column as a plain date string. Rows are grouped by Description and
+                // payment_type, and each label joins the two with a space. Two descriptions
                 // paid 150 and 200 today give two points, 150 and 200.
-                string query = "SELECT CONCAT(Description,' ',payment_type) AS 'Name', SUM(amount_paid) AS 'Paid' FROM `payments` WHERE Date = '" + DateTime.Now.ToString("yyyy-MM-dd") + "' GROUP BY payments.Description;";
+                string query = "SELECT CONCAT(Description,' ',payment_type) AS 'Name', SUM(amount_paid) AS 'Paid' FROM `payments` WHERE Date = '" + DateTime.Now.ToString("yyyy-MM-dd") + "' GROUP BY payments.Description, payments.payment_type;";
                 // The query runs on a pool thread so the window stays responsive while MySQL
                 // answers. The code after the await resumes on the captured UI context.
                 DataTable dt = await Task.Run(() => Classes.Functions.Get_listAdmin(query));

@@ -208,11 +208,13 @@ namespace LannoRio.Dashboards
         private async void GtExpenseSummery()
         {
             // Dates are compared as yyyy-MM-dd strings with both ends inclusive. Example: on
-            // 2024-03-15 the range is 2024-02-15 to 2024-03-15. Grouping is by category only, so
-            // rows with different payment types in one category are summed under one label.
-            string ExpenseQuery = "SELECT CONCAT(`category`,' ',`payment_type`) AS 'category', SUM(`amount`) AS 'Amount' FROM `expenses` WHERE `status` = 'Complete' AND `payment_date` >= '" + DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd") + "' AND `payment_date` <= '" + DateTime.Now.ToString("yyyy-MM-dd") + "' GROUP BY `category`";
+            // 2024-03-15 the range is 2024-02-15 to 2024-03-15. Grouping is by category and
+            // payment type, so each payment type in a category gets its own label.
+            string ExpenseQuery = "SELECT CONCAT(`category`,' ',`payment_type`) AS 'category', SUM(`amount`) AS 'Amount' FROM `expenses` WHERE `status` = 'Complete' AND `payment_date` >= '" + DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd") + "' AND `payment_date` <= '" + DateTime.Now.ToString("yyyy-MM-dd") + "' GROUP BY `category`, `payment_type`";
             // The Pay Out expense
             string PayOut = "SELECT `category`, SUM(`amount`*`rate`) AS 'Amount' FROM `cash_movement` WHERE `type` = 'Payout' AND `status` = 'Completed' AND `date_added` >= '" + DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd") + "' AND `date_added` <= '" + DateTime.Now.ToString("yyyy-MM-dd") + "' GROUP BY `category`";
+            try
+            {
             DataTable dtPayOut = await Task.Run(() => Functions.Get_listAdmin(PayOut));
             DataTable dt = await Task.Run(() => Functions.Get_listAdmin(ExpenseQuery));
 
@@ -238,6 +240,11 @@ namespace LannoRio.Dashboards
             ExpenseGraph.Update();
             dtPayOut.Dispose();
             dt.Dispose();
+            }
+            catch (Exception ex)
+            {
+                Functions.SaveErrorMessage(ex.ToString());
+            }
         }
         /// <summary>
         /// On Retry the method calls itself again. Each retry is a new async void call, so it can
@@ -493,9 +500,8 @@ namespace LannoRio.Dashboards
             }
         }
         /// <summary>
-        /// Returns the last register row whose `student` text contains the given ID, or null when
-        /// the ID is empty or nothing matches. The match is by substring, so ID 12 also matches a
-        /// `student` value holding 112 or 120.
+        /// Returns the register row whose `student` is the given ID, or null when the ID is empty
+        /// or nothing matches.
         /// </summary>
         DataRow getMyKid(string id)
         {
@@ -504,7 +510,7 @@ namespace LannoRio.Dashboards
             {
                 foreach (DataRow dr in register.Rows)
                 {
-                    if (dr["student"].ToString().Contains(id))
+                    if (dr["student"].ToString() == id)
                     {
                         dataRow = dr;
                     }
@@ -513,19 +519,17 @@ namespace LannoRio.Dashboards
             return dataRow;
         }
         /// <summary>
-        /// Draws fees expected against paid per item for the current term and year. It has no
-        /// catch, so on failure the expense chart is still drawn through finally and the error goes
-        /// on to the async void caller.
+        /// Draws fees expected against paid per item for the current term and year. Failures are
+        /// logged, and the expense chart is still drawn through finally.
         /// </summary>
         private async void GetTheCurrentPaymentGem()
         {
             try
             {
                 label9.Text = "Fees - " + Vals.ThisTerm + " " + Vals.ThisTermYear;
-                // Rows are grouped by item only. When one item has invoices in more than one
-                // currency, the amounts are added across currencies and the label shows the
-                // currency of just one row.
-                string query = "SELECT CONCAT(`item`,' ',`currency`) AS 'Item', `Year`, SUM(`Opening_Bal`) AS 'Fees', SUM(`Paid`) AS 'Paid', SUM(`Closing_Bal`)  AS 'Balance' FROM `payment_invoice` WHERE `Year` = '" + MySqlHelper.EscapeString(Vals.ThisTermYear ?? "") + "' AND `Term` = '" + MySqlHelper.EscapeString(Vals.ThisTerm ?? "") + "' GROUP BY `item`;";
+                // Rows are grouped by item and currency, so amounts in different currencies are
+                // never added together.
+                string query = "SELECT CONCAT(`item`,' ',`currency`) AS 'Item', `Year`, SUM(`Opening_Bal`) AS 'Fees', SUM(`Paid`) AS 'Paid', SUM(`Closing_Bal`)  AS 'Balance' FROM `payment_invoice` WHERE `Year` = '" + MySqlHelper.EscapeString(Vals.ThisTermYear ?? "") + "' AND `Term` = '" + MySqlHelper.EscapeString(Vals.ThisTerm ?? "") + "' GROUP BY `item`, `currency`;";
                 DataTable dt = await Task.Run(() => Functions.Get_listAdmin(query));
 
 
@@ -550,6 +554,10 @@ namespace LannoRio.Dashboards
                 MyFeesUpdates.Datasets.Add(Fees);
                 MyFeesUpdates.Datasets.Add(Paid);
                 MyFeesUpdates.Update();
+            }
+            catch (Exception ex)
+            {
+                Functions.SaveErrorMessage(ex.ToString());
             }
             finally
             {

@@ -86,8 +86,12 @@ namespace LannoRio.Tests
         {
             CashDb("m21b_expense");
             using (var dash = new Admin_dashboard())
+            {
                 Fill(Ui.Open<New_Espenses>(dash, "approveExpensesToolStripMenuItem_Click"), "Fuel", "42", "USD");
-            Assert.Equal("Fuel USD=42", ExpenseChart());
+                // the same category paid in another currency is a bar of its own
+                Fill(Ui.Open<New_Espenses>(dash, "approveExpensesToolStripMenuItem_Click"), "Fuel", "10", "ZWG");
+            }
+            Assert.Equal("Fuel USD=42, Fuel ZWG=10", ExpenseChart());
         }
 
         [Fact]
