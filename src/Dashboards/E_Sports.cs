@@ -86,18 +86,18 @@ namespace LannoRio.Dashboards
         {
             // The dialog opens on the strip's current colour, so pressing OK without changing
             // anything keeps the same value.
-            System.Windows.Forms.ColorDialog colorDialog = new System.Windows.Forms.ColorDialog { Color = this.panelcontener.BackColor };
+            System.Windows.Forms.ColorDialog colorDialog = new System.Windows.Forms.ColorDialog { Color = this.panel3.BackColor };
             // Only an OK result changes the strip. After Cancel the code below still runs and
             // saves the colour the strip already has.
             if (colorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK) 
             {
-                this.panelcontener.BackColor = colorDialog.Color;
+                this.panel3.BackColor = colorDialog.Color;
             }
             // This builds a separate Settings object rather than using Settings.Default. Panel3
             // and the theme button are bound to Settings.Default, so this assignment does not
             // raise a change on their bindings.
             LannoRio.Properties.Settings @default = new LannoRio.Properties.Settings {
-                HEADER_PNL_COLOR = this.panelcontener.BackColor
+                HEADER_PNL_COLOR = this.panel3.BackColor
             };
             // Save writes the value to the user settings store. That store is where the
             // HEADER_PNL_COLOR bindings read their starting value the next time the form is built.
