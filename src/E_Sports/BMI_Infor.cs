@@ -319,10 +319,14 @@ namespace LannoRio.E_Sports
             StudentsList.ThemeStyle.GridColor = Settings.Default.HEADER_PNL_COLOR;
             StudentsList.Rows.Clear();
             // This is an inner join on pupils.Id, so a record whose student is no longer in pupils
-            // does not appear. ValueToSearch is not used in the query.
+            // does not appear. A non-empty ValueToSearch limits the list to matching student names.
             var query = "SELECT student_bmi_records.Id, CONCAT(pupils.Name,' ',pupils.Surname) AS Student, pupils.Gender, " +
                         "`height`, `weight`, `triceps`, `calf`, `fitness`, student_bmi_records.date_added FROM `student_bmi_records`, `pupils` " +
                         "WHERE pupils.Id = student_bmi_records.student";
+            if (!string.IsNullOrEmpty(ValueToSearch))
+            {
+                query += " AND CONCAT(pupils.Name,' ',pupils.Surname) LIKE '%" + MySqlHelper.EscapeString(ValueToSearch) + "%'";
+            }
             foreach (DataRow row in Functions.Get_the_list(query).Rows)
             {
                 var bmi = SportFunctions.MakeBMICalculations(row["height"]?.ToString() ?? "", row["weight"]?.ToString() ?? "");
