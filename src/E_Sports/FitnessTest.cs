@@ -25,7 +25,7 @@ namespace LannoRio.E_Sports
 
         public double CalculateHarvardStepTest(int pulse1, int pulse2, int pulse3)
         {
-            return 3000.0 / (pulse1 + pulse2 + pulse3);
+            return 15000.0 / (pulse1 + pulse2 + pulse3);
         }
 
         public double CalculateMultiStageFitnessTest(int totalShuttles)
