@@ -24,6 +24,7 @@ namespace LannoRio.E_Sports.School_Sports.OnlineSports
     {
         private string SelectedEvent;
         private DataTable ParticipantsData;
+        private int loadVersion;
 
         private IContainer components;
         private Guna2Panel header;
@@ -64,6 +65,7 @@ namespace LannoRio.E_Sports.School_Sports.OnlineSports
 
         private async void LoadGames()
         {
+            int version = ++loadVersion;
             try
             {
                 // The rows are cleared before fetching so a reload or scope toggle replaces the
@@ -91,6 +93,10 @@ namespace LannoRio.E_Sports.School_Sports.OnlineSports
                     string requestUrl = $"php/API/Event-Game-Points-Scored.php";
 
                     HttpResponseMessage response = await client.PostAsync(requestUrl, content);
+                    if (version != loadVersion)
+                    {
+                        return;
+                    }
                     string responseString = response.Content.ReadAsStringAsync().Result;
 
                     JsonNode wholething = JsonNode.Parse(responseString);
