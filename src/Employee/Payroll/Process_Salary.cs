@@ -24,7 +24,10 @@ namespace LannoRio.Employee.Payroll
             // The school logo is decoded once here and drawn on every payslip.
             using (System.IO.MemoryStream Ms = new System.IO.MemoryStream(Vals.img))
             {
-                Lgo.Image = System.Drawing.Image.FromStream(Ms);
+                using (System.Drawing.Image decoded = System.Drawing.Image.FromStream(Ms))
+                {
+                    Lgo.Image = new Bitmap(decoded);
+                }
             }
         }
         private void Process_Salary_Load(object sender, EventArgs e)
