@@ -97,7 +97,7 @@ namespace LannoRio.Employee_Management
                         // connection, using the file path stored in the first matching row.
                         using (MemoryStream ms = new MemoryStream(client.DownloadData("http://" + Functions.connection.DataSource + "/dorvitor/" + EmployeePicFile.Rows[0]["file"].ToString())))
                         {
-                            EmployeePic.Image = Image.FromStream(ms);
+                            using (Image img = Image.FromStream(ms)) EmployeePic.Image = new Bitmap(img);
                             ms.Dispose();
                             client.Dispose();
                         }
