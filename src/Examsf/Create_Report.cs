@@ -123,8 +123,8 @@ namespace LannoRio.Examsf
             {
                 // Percentage is scored / marks × 100, rounded and shown with at least two digits.
                 // For example, 45 of 60 gives "75" and 7 of 100 gives "07". If marks is zero or
-                // either value is not numeric, this throws and is caught below. ValueToPost then
-                // keeps the value from the previous subject.
+                // either value is not numeric, this throws and is caught below, and the subject is
+                // left ungraded.
                 string Percentage = (Convert.ToDecimal(scored) / Convert.ToDecimal(marks) * Ratio).ToString("00");
 
                this.ValueToPost = Percentage;
@@ -132,6 +132,10 @@ namespace LannoRio.Examsf
             catch (Exception es)
             {
                 MessageBox.Show("Error : " + es.Message + "\nOption 1 : Please Use digits on the scored !\nOption 2 : If the error Persist Call 0700000000");
+                this.ValueToPost = "";
+                comments = "";
+                grade = "";
+                return;
             }
             try
             {
@@ -230,16 +234,12 @@ namespace LannoRio.Examsf
             }
         }
 
-        /// <summary>
-        /// IDs are matched with Contains, so one ID that is a substring of another also matches.
-        /// The last match wins.
-        /// </summary>
         string GetMyGrades(string studentID)
         {
             string Mylevel = "";
             foreach (DataRow item in Vals.StudentList.Rows)
             {
-                if (item["ID #"].ToString().Contains(studentID))
+                if (item["ID #"].ToString() == studentID)
                 {
                     string[] myGA = item["Grade & Class"].ToString().Split(',');
 
@@ -413,7 +413,7 @@ namespace LannoRio.Examsf
                     }
                     else
                     {
-                        lblnumPassed.Text = passed.ToString() + " out of " + (ResultsTable.RowCount + 1).ToString();
+                        lblnumPassed.Text = passed.ToString() + " out of " + ResultsTable.RowCount.ToString();
                     }
 
 					// Position is reported against a class size counted from the cached student
@@ -468,9 +468,12 @@ namespace LannoRio.Examsf
             return counter.ToString() ?? "";
         }
 
+        // Kept across the pages of one print job so the table continues where the last page stopped.
+        private DGVPrinterHelper.DGVPrinter printer;
+
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            DGVPrinterHelper.DGVPrinter printer = new DGVPrinterHelper.DGVPrinter();
+            if (printer == null) printer = new DGVPrinterHelper.DGVPrinter();
 
             Font bs = new Font("Segoe UI Black", 15, FontStyle.Italic);
 
@@ -569,6 +572,10 @@ namespace LannoRio.Examsf
             if (printer.EmbeddedPrint(ResultsTable, e.Graphics, new Rectangle(SubMarks, v, (Thewidth + 5), Theheight-10)))
             {
                 e.HasMorePages = true;
+            }
+            else
+            {
+                printer = null;
             }
 
             string ldk = "KEYS: \t";
