@@ -32,6 +32,7 @@ namespace LannoRio.Examsf
         string var_exam_year;
 
         DataTable table = new DataTable();
+        DGVPrinter embeddedPrinter;
         public Exam_Timetable()
         {
             InitializeComponent();
@@ -52,7 +53,7 @@ namespace LannoRio.Examsf
                    "WHERE exam_target_code LIKE @exam AND level_grade LIKE @level AND Grade LIKE @form"+
                     " ORDER BY `Date` ASC";
 
-             // With no grade chosen, "%%" matches every Grade, so rows from several grades mix.
+             // With no grade chosen, "%" matches every Grade, so rows from several grades mix.
              // This query also selects Grade, and the table gets an extra Form column to tell them
              // apart.
              if (string.IsNullOrEmpty(form))
@@ -87,11 +88,11 @@ namespace LannoRio.Examsf
             table.Rows.Clear();
 
             MySqlCommand command = new MySqlCommand(query, Functions.connection);
-            // Each filter is wrapped in % on both sides, so it matches any value that contains the
-            // text. An empty filter matches everything.
-            command.Parameters.AddWithValue("@exam", "%" + exam + "%");
-            command.Parameters.AddWithValue("@level", "%" + grade + "%");
-            command.Parameters.AddWithValue("@form", "%" + form + "%");
+            // Each filter matches the exact value. An empty filter becomes % and matches
+            // everything.
+            command.Parameters.AddWithValue("@exam", string.IsNullOrEmpty(exam) ? "%" : exam);
+            command.Parameters.AddWithValue("@level", string.IsNullOrEmpty(grade) ? "%" : grade);
+            command.Parameters.AddWithValue("@form", string.IsNullOrEmpty(form) ? "%" : form);
             DataTable results = new DataTable();
             new MySqlDataAdapter(command).Fill(results);
   
@@ -290,7 +291,7 @@ namespace LannoRio.Examsf
         {
             //Print it well
 
-            DGVPrinter printer = new DGVPrinter();
+            DGVPrinter printer = embeddedPrinter ?? (embeddedPrinter = new DGVPrinter());
             // 25 matches the row height set on load, so the drawn area grows by one row height per
             // row. The 15 per column is extra width padding.
             int gridH = Convert.ToInt32(TimeTable.Rows.Count*25)+TimeTable.Height;
@@ -312,6 +313,10 @@ namespace LannoRio.Examsf
             {
                 e.HasMorePages = true;
             }
+            else
+            {
+                embeddedPrinter = null;
+            }
         }
         private void CmdForm_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -322,7 +327,7 @@ namespace LannoRio.Examsf
             TxtLevel.Text = grade.Level;
             TxtLevel.Text = grade.Level;
             // Choosing a grade loads at once with the stored exam id. If no exam has been picked,
-            // that id is null and the filter becomes "%%", which matches all exams.
+            // that id is null and the filter becomes "%", which matches all exams.
             Load_exams("",var_selected_exam, TxtLevel.Text, CmdForm.Text);
         }
         private void Get_student_level()
