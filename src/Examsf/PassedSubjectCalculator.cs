@@ -84,12 +84,16 @@ namespace LannoRio.Examsf
                 int interpolate = 100;
                 // The "00" format rounds to a whole number: 45 of 60 gives "75", and 7 of 60
                 // (11.67) gives "12". If the conversion or division fails, for example when marks
-                // is zero, ValueTOpost keeps its previous value.
+                // is zero, ValueTOpost, comments and grade are cleared and nothing is graded.
                 ValueTOpost = ((Convert.ToDecimal(scored) / Convert.ToDecimal(marks)) * interpolate).ToString("00");
             }
             catch (Exception skip)
             {
                 Functions.SaveErrorMessage("Error : " + skip.Message + "\nOption 1 : Please Use digits on the scored !\nOption 2 : If the error Persist Call 0700000000");
+                ValueTOpost = "";
+                comments = "";
+                grade = "";
+                return;
             }
 
             // The scheme is fetched only while the cached table is empty, so a loaded scheme stays
