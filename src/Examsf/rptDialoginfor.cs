@@ -592,9 +592,9 @@ namespace LannoRio.Examsf
                         students_already_in_class = ""
                     };
 
-                    // Deduplicates by class name, not id. If two classes share a name, only the
-                    // first one read gets a combo entry.
-                    if (cmbItem.Items.OfType<class_data>().FirstOrDefault(p => p.ATC_name.Equals(class_name)) == null)
+                    // Deduplicates by class id, so classes that share a name each get a combo
+                    // entry.
+                    if (cmbItem.Items.OfType<class_data>().FirstOrDefault(p => p.ATCLASS_ID.Equals(ID_)) == null)
                     {
                         cmbItem.Items.Add(model);
                     }
