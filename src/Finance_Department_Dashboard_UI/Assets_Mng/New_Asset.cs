@@ -246,8 +246,9 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Assets_Mng
 
         private void tblAssets_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Cells are read by position, so indices 0 to 8 must follow the grid's column order:
-            // Id, Name, Category, Qty, Cost Value, Depletion(%), Allocated, Sub Allocation, State.
+            // Cells are read by position, so indices 0 to 10 must follow the grid's column order:
+            // Id, Name, Category, Qty, Cost Value, Depletion(%), Allocated, Sub Allocation, State,
+            // Added By, Date Recieved.
             // Reordering the designer columns shifts every field loaded here.
             Ast_id = tblAssets.CurrentRow.Cells[0].Value.ToString();
             txtname.Text = tblAssets.CurrentRow.Cells[1].Value.ToString();
@@ -258,6 +259,17 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Assets_Mng
             cmballocatedIn.Text = tblAssets.CurrentRow.Cells[6].Value.ToString();
             cmbAllocationsInside.Text = tblAssets.CurrentRow.Cells[7].Value.ToString();
             cmbstate.Text = tblAssets.CurrentRow.Cells[8].Value.ToString();
+            object dateCell = tblAssets.CurrentRow.Cells[10].Value;
+            DateTime received;
+            if (dateCell is DateTime)
+            {
+                txtDateRecieved.Value = (DateTime)dateCell;
+            }
+            else if (DateTime.TryParse(Convert.ToString(dateCell), out received)
+                || DateTime.TryParseExact(Convert.ToString(dateCell), txtDateRecieved.CustomFormat, null, System.Globalization.DateTimeStyles.None, out received))
+            {
+                txtDateRecieved.Value = received;
+            }
             // The clicked row is removed from the grid while its values sit in the form. A
             // successful update adds a fresh row in its place, so the grid does not show the same
             // asset twice.
