@@ -90,8 +90,16 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Expense
             // With an empty path the request still goes out, carrying an empty file field.
             if(!String.IsNullOrEmpty(doc))
             {
-                image = File.ReadAllBytes(doc);
-                StringImage = Convert.ToBase64String(image, 0, image.Length);
+                try
+                {
+                    image = File.ReadAllBytes(doc);
+                    StringImage = Convert.ToBase64String(image, 0, image.Length);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
             
             Uri baseAddress = new Uri("http://" + Functions.connection.DataSource + "/");
