@@ -202,7 +202,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI
         private void cmbStudentID_SelectedIndexChanged(object sender, EventArgs e)
         {
             var item = cmbStudentID.SelectedItem as MyClass;
-            StudentID = item.ATC_STUDENT_ID;
+            StudentID = item != null ? item.ATC_STUDENT_ID : "";
         }
 
         private void BtnInsert_Click(object sender, EventArgs e)
@@ -311,7 +311,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI
             // is not possible.
             if (valueToSearch.Length < 1 && TblTemplate.Rows.Count >= 1)
             {
-                TblTemplate.FirstDisplayedScrollingRowIndex = RowIndex;
+                TblTemplate.FirstDisplayedScrollingRowIndex = Math.Min(RowIndex, TblTemplate.Rows.Count - 1);
             }
         }
 
@@ -325,6 +325,8 @@ namespace LannoRio.Finance_Department_Dashboard_UI
             // Name plus gender matches the student list's display text, so the combo can line up
             // with the matching entry.
             cmbStudentID.Text = TblTemplate.CurrentRow.Cells["Student"].Value + " " + TblTemplate.CurrentRow.Cells["Gender"].Value;
+            var shown = cmbStudentID.SelectedItem as MyClass;
+            StudentID = shown != null && string.Equals(shown.ATC_STUDENT_TO_DISPLAY, cmbStudentID.Text, StringComparison.OrdinalIgnoreCase) ? shown.ATC_STUDENT_ID : "";
             txtTitle.Text = TblTemplate.CurrentRow.Cells["Item"].Value.ToString();
             cmbPaymentType.Text = TblTemplate.CurrentRow.Cells["currency"].Value.ToString();
             // The form edits the charged amount; the paid and balance columns are not loaded.
@@ -343,7 +345,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI
             {
                 try
                 {
-                    var comd = new MySqlCommand("UPDATE `payment_invoice` SET `Student_Id`=@Student_Id, `item`=@item, `currency`=@currency, `Year`=@Year, `Term`=@Term, `Opening_Bal`=@Opening_Bal, `Closing_Bal`=@Closing_Bal WHERE Id = @Id", Functions.connection);
+                    var comd = new MySqlCommand("UPDATE `payment_invoice` SET `Student_Id`=@Student_Id, `item`=@item, `currency`=@currency, `Year`=@Year, `Term`=@Term, `Opening_Bal`=@Opening_Bal, `Closing_Bal`=@Closing_Bal - IFNULL(`Paid`, 0) WHERE Id = @Id", Functions.connection);
                     comd.Parameters.Add("@Student_Id", MySqlDbType.VarChar).Value = StudentID.Trim();
                     comd.Parameters.AddWithValue("@item", txtTitle.Text);
                     comd.Parameters.AddWithValue("@currency", cmbPaymentType.Text);

@@ -211,6 +211,28 @@ namespace LannoRio.Tests
         }
 
         [Fact]
+        public void TurnOverBalanceUpdateKeepsWhatWasPaidOffTheNewBalance()
+        {
+            TestDb.Use("turnover_update");
+            Vals.recby = "US-1";
+            TestDb.Exec("INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1); INSERT INTO students_level_grade (Id, Name) VALUES (1, 'Grade 1'); INSERT INTO class (Id, class_name, class_grade, state) VALUES ('CL-1', '1A', '1', 'Available');" +
+                        "INSERT INTO pupils (Id, Name, Surname, Gender, Class, grade, Status) VALUES ('ST-1', 'Tendai', 'Moyo', 'Male', 'CL-1', 'Grade 1', 'Student');" +
+                        "INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal, added_by) VALUES ('ST-1', 'Old fees', 'USD', YEAR(CURDATE()), 'Prev Terms', 100, 40, 60, 'US-1')");
+            using (var answer = new Ui.Answer())
+            using (var dash = new Finance_Dashboard())
+            using (var balances = Ui.Open<Finance_Department_Dashboard_UI.Insert_Balances>(dash, "turnOverBalancesToolStripMenuItem_Click"))
+            {
+                var grid = Ui.Get<DataGridView>(balances, "TblTemplate");
+                grid.CurrentCell = grid.Rows[0].Cells["Student"];
+                Ui.Call(balances, "TblTemplate_CellContentClick", null, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0));
+                Ui.Get<Control>(balances, "TxtAmount").Text = "120";
+                Ui.Call(balances, "BtnUpdate_Click");
+                Assert.Equal(new[] { "SUCCESS: Record updated successfully OK" }, answer.Shown);
+            }
+            Assert.Equal("ST-1 120.00 40.00 80.00", TestDb.Scalar("SELECT CONCAT_WS(' ', Student_Id, Opening_Bal, Paid, Closing_Bal) FROM payment_invoice"));
+        }
+
+        [Fact]
         public void BankRefusesAFeePaymentIntoAnAccountItNeverSaw()
         {
             TestDb.Use("f17_bank");
