@@ -125,13 +125,16 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Invoice
 
         }
 
+        // Kept across the pages of one print job so the table continues where the last page stopped.
+        private DGVPrinterHelper.DGVPrinter printer;
+
         /// <summary>
         /// Draws the on-screen layout onto the page by reusing each control's form position, so
         /// moving a control in the designer also moves it on the printout.
         /// </summary>
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            DGVPrinterHelper.DGVPrinter printer = new DGVPrinterHelper.DGVPrinter();
+            if (printer == null) printer = new DGVPrinterHelper.DGVPrinter();
             // Reserves 25 units per row on top of the grid's own height. With 4 rows and a grid
             // height of 238, the table rectangle is 4*25 + 238 = 338 tall. Everything drawn below
             // the table is pushed down by this amount.
@@ -165,6 +168,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Invoice
             // EmbeddedPrint's result becomes HasMorePages, so if the table does not fit, PrintPage
             // runs again and the whole header is redrawn on the next page.
             e.HasMorePages = printer.EmbeddedPrint(TBLshowingBalances, e.Graphics, new Rectangle(centerpoin_fortables, TablestartingPoint,Total_Table_width,Total_Table_length));
+            if (!e.HasMorePages) printer = null;
             // The labels below the grid keep their form Y positions and are shifted by
             // Total_Table_length so they land under the printed table rather than on top of it.
             e.Graphics.DrawString(lblXuBankingInfor.Text, lblXuBankingInfor.Font, new SolidBrush(lblXuBankingInfor.ForeColor), lblXuBankingInfor.Location.X, lblXuBankingInfor.Location.Y + Total_Table_length);// passing text's values.
