@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using System.Text.Json.Nodes;
+using System.Threading.Tasks;
 using System.Web;
 using System.Windows.Forms;
 
@@ -19,6 +20,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
         private string DealerId;
         private string DealerName;
         private string imgStr;
+        private TaskCompletionSource<bool> uploadDone;
         /// <summary>
         /// View buttons for the profile and contract are enabled only when a non-empty link is
         /// passed in. Otherwise the link field stays null. The logo view button is not gated this
@@ -67,7 +69,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
             pdfDocumentViewer1.Visible = true;
         }
 
-        private void BtnUpdateContract_Click(object sender, EventArgs e)
+        private async void BtnUpdateContract_Click(object sender, EventArgs e)
         {
             try
             {
@@ -80,7 +82,9 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
                     SrcPath = ofd.FileName;
 
                     // Upload
+                    uploadDone = new TaskCompletionSource<bool>();
                     UploadFile(SrcPath, "contract");
+                    await uploadDone.Task;
                     LogoPic.Visible = false;
                     // Re-Load
                     LoadDocument("http://" + Functions.connection.DataSource + "/dorvitor/API/" + ContractLink, "");
@@ -111,7 +115,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
             }
         }
 
-        private void BtnUpdateLogo_Click(object sender, EventArgs e)
+        private async void BtnUpdateLogo_Click(object sender, EventArgs e)
         {
             try
             {
@@ -124,7 +128,9 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
                     SrcPath = ofd.FileName;
 
                     // Upload
+                    uploadDone = new TaskCompletionSource<bool>();
                     UploadFile(SrcPath, "img");
+                    await uploadDone.Task;
                     LogoPic.Visible = true;
                     // Re-Load
                     LogoPic.Load("http://" + Functions.connection.DataSource + "/dorvitor/API/" + imgStr);
@@ -150,7 +156,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
             pdfDocumentViewer1.Visible = true;
         }
 
-        private void BtnUpdateProfile_Click(object sender, EventArgs e)
+        private async void BtnUpdateProfile_Click(object sender, EventArgs e)
         {
             try
             {
@@ -163,7 +169,9 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
                     SrcPath = ofd.FileName;
 
                     // Upload
+                    uploadDone = new TaskCompletionSource<bool>();
                     UploadFile(SrcPath, "profile");
+                    await uploadDone.Task;
                     LogoPic.Visible = false;
                     // Re-Load
                     LoadDocument("http://" + Functions.connection.DataSource + "/dorvitor/API/" + ProfileLink, "");
@@ -190,7 +198,16 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
             // With an empty path the data field is sent as an empty string.
             if (!string.IsNullOrEmpty(doc))
             {
-                byteFile = File.ReadAllBytes(doc);
+                try
+                {
+                    byteFile = File.ReadAllBytes(doc);
+                }
+                catch (Exception exe)
+                {
+                    MessageBox.Show(exe.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    uploadDone?.TrySetResult(true);
+                    return;
+                }
                 base64file = Convert.ToBase64String(byteFile, 0, byteFile.Length);
             }
             // Missing links are sent as empty strings so every field is always present in the
@@ -240,6 +257,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
                     {
                         MessageBox.Show(respo["message"].ToString(), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
+                    uploadDone?.TrySetResult(true);
 
                 }
                 catch (Exception ex)
@@ -248,6 +266,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
                     // file from disk again.
                     if (MessageBox.Show(ex.Message.ToString(), "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                     { UploadFile(doc, cmd); }
+                    else { uploadDone?.TrySetResult(true); }
                 }
 
             }
@@ -270,7 +289,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
 
                     if (fr == "img")
                     {
-                        LogoPic.Image = Image.FromStream(file);
+                        using (Image img = Image.FromStream(file)) LogoPic.Image = new Bitmap(img);
                     }
                     else
                     {
