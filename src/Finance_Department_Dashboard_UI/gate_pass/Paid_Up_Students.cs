@@ -35,10 +35,13 @@ namespace LannoRio.Finance_Department_Dashboard_UI.gate_pass
         {
             DtPaidStudents.ColumnHeadersDefaultCellStyle.BackColor = LannoRio.Properties.Settings.Default.HEADER_PNL_COLOR;
             DtPaidStudents.GridColor = LannoRio.Properties.Settings.Default.HEADER_PNL_COLOR;
-            // An empty box means a limit of 0. Text that is not a number throws a FormatException
-            // here, and no query is run. With the default "100", only students whose summed
+            // An empty box means a limit of 0. Text that is not a number leaves the grid as it is,
+            // and no query is run. With the default "100", only students whose summed
             // Closing_Bal per currency is at most 100 are listed.
-            string Balance = (String.IsNullOrEmpty(TxtBalanceAllowedDown.Text)) ? "0" : Convert.ToDecimal(TxtBalanceAllowedDown.Text).ToString();
+            decimal balanceValue = 0;
+            if (!String.IsNullOrEmpty(TxtBalanceAllowedDown.Text) && !decimal.TryParse(TxtBalanceAllowedDown.Text, out balanceValue))
+                return;
+            string Balance = balanceValue.ToString();
             // The search text is escaped before it goes into the LIKE pattern. The class id is
             // escaped the same way below.
             string search = MySqlHelper.EscapeString(ValueToSearch ?? "");
@@ -325,9 +328,11 @@ namespace LannoRio.Finance_Department_Dashboard_UI.gate_pass
                 {
                     numberOfItemsPerPage = 0;
                     e.HasMorePages = true;
+                    pass.barCodeControl1.Dispose(); // Dispose to free up barcode control resources
                     return;
                 }
             }
+            pass.barCodeControl1.Dispose(); // Dispose to free up barcode control resources
         }
         private void MyPrintingFN(PrintPageEventArgs e, int pnlX, int pnlY, int pnlW, PassDesign pass, int i)
         {
@@ -356,10 +361,8 @@ namespace LannoRio.Finance_Department_Dashboard_UI.gate_pass
             // call renders the barcode again from the Data set above.
             e.Graphics.DrawImage(pass.barCodeControl1.GenerateImage(), new Rectangle(pass.barCodeControl1.Location.X + (pnlX + 10), pass.barCodeControl1.Location.Y + pnlY - 10,
                 pass.barCodeControl1.GenerateImage().Width - 20, pass.barCodeControl1.GenerateImage().Height));
-            // The barcode control is disposed after its image is drawn, yet a PassDesign is shared
-            // by every pass on a page. Any change that reads barCodeControl1 after this point on a
-            // later pass runs against a disposed control.
-            pass.barCodeControl1.Dispose(); // Dispose to free up barcode control resources
+            // A PassDesign is shared by every pass on a page, so its barcode control is disposed
+            // once the whole page has been drawn.
 
             // Draw text
             pass.LblSchoolName.Text = Vals.SchoolName;
