@@ -62,9 +62,11 @@ namespace LannoRio.OblaVel
 
 		private void DGInvoices_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
-			var msg = DGInvoices.CurrentRow.Cells["Id"].Value.ToString();
+			if (e.RowIndex < 0) return;
+			var row = DGInvoices.Rows[e.RowIndex];
+			var msg = row.Cells["Id"].Value.ToString();
 			if (MessageBox.Show(
-				    $"Do you wish to view the invoice for '{DGInvoices.CurrentRow.Cells["INV No."].Value}'", "CONFIRM",
+				    $"Do you wish to view the invoice for '{row.Cells["INV No."].Value}'", "CONFIRM",
 				    MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				new LicensePaymentForm(msg).ShowDialog();
 		}
