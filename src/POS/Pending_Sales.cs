@@ -34,9 +34,9 @@ namespace LannoRio.POS
 
         private void DtPendingPayments_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Reads the current row, not e.RowIndex; a header click can still set the id of
-            // whichever row is current.
-            Vals.selectedSaleId = DtPendingPayments.CurrentRow.Cells["Id"].Value.ToString();
+            // Reads the clicked row; a header click (row index below zero) picks nothing.
+            if (e.RowIndex < 0) return;
+            Vals.selectedSaleId = DtPendingPayments.Rows[e.RowIndex].Cells["Id"].Value.ToString();
         }
     }
 }
