@@ -120,8 +120,8 @@ namespace LannoRio.Period
         }
         private void termsorperiods_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Clicks on a header leave no current row to load from.
-            if (termsorperiods.CurrentRow == null) return;
+            // Clicks on a header, or with no current row, load nothing.
+            if (e.RowIndex < 0 || termsorperiods.CurrentRow == null) return;
             // Switches the save button to editing this row until cleare_fields resets the form.
             plan_of_action = "update";
             txtperiod.Text = termsorperiods.CurrentRow.Cells["Item"].Value.ToString();
