@@ -57,6 +57,12 @@ namespace LannoRio.Screens.ClassCreation
                 var class_from  = var_lavendar_id;
                 var class_to    = var_lavendar_idToclass;
 
+                if (string.IsNullOrEmpty(class_from) || string.IsNullOrEmpty(class_to) || class_from == class_to)
+                {
+                    MessageBox.Show("Please choose two different classes.", "WARNING", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+
                 // The move goes ahead only when the check takes the first branch. The else branch
                 // treats that pair of classes as already moved in the current calendar year, so
                 // the same pair can be moved again in a later year.
