@@ -139,8 +139,8 @@ namespace LannoRio.Screens.HOD
                 if (selectedCource != null)
                 {
                     ClassId = selectedCource.ClassId;
-                    // The sheet is built only from a class change, and only once an exam is
-                    // already chosen; picking an exam after the class does not rebuild it.
+                    // The sheet is built from a class or exam change, and only once both a class
+                    // and an exam are chosen.
                     if (!string.IsNullOrEmpty(ExamId))
                     {
                         await GenerateMarkSheet();
@@ -340,6 +340,10 @@ namespace LannoRio.Screens.HOD
                 if (selectedCource != null)
                 {
                     ExamId = selectedCource.id;
+                    if (!string.IsNullOrEmpty(ClassId))
+                    {
+                        GenerateMarkSheet();
+                    }
 
                 }
             }
