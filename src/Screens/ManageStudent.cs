@@ -176,6 +176,7 @@ namespace LannoRio.Screens
                         // started at row 40 and now has 12 rows lands on row 11.
                         DTstudentsList.FirstDisplayedScrollingRowIndex = Math.Max(0, Math.Min(lastRowScroll, DTstudentsList.Rows.Count - 1));
                     }
+                    DTstudentsList.ResumeLayout(false);
                     DTstudentsList.ResumeLayout();
                     DTstudentsList.PerformLayout();
                 }
