@@ -129,6 +129,8 @@ namespace LannoRio.Screens.Student_FRM.Student_ID_making
                         }
                     }
                 }
+                for (int c = guna2CustomGradientPanel1.Controls.Count - 1; c >= 0; c--)
+                    guna2CustomGradientPanel1.Controls[c].Dispose();
                 guna2CustomGradientPanel1.Controls.Clear();
                 int y = 10;
                 int x = 10;
@@ -177,6 +179,7 @@ namespace LannoRio.Screens.Student_FRM.Student_ID_making
             }
             catch (Exception ex)
             {
+                Vals.IsUpdate = false;
                 MessageBox.Show(ex.Message);
             }
             finally
