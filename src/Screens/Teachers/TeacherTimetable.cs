@@ -249,10 +249,9 @@ namespace LannoRio.Screens.Teachers
                 string name = myClass["Name"].ToString();
                 string myCLassId = myClass["Id"].ToString();
 
-                // This matches by substring, not by equality, and the last matching row wins. For
-                // example, a stored "12" contains the ids "1", "2" and "12", so the result depends
-                // on row order.
-                if (ClasId.Contains(myCLassId))
+                // This matches by equality, not by substring. For example, a stored "12" matches
+                // only the id "12", whatever the row order.
+                if (ClasId == myCLassId)
                 {
                     class_name = name;
                 }//if
@@ -268,10 +267,9 @@ namespace LannoRio.Screens.Teachers
                 string name = row["Name"].ToString();
                 string Id = row["Id"].ToString();
 
-                // This matches by substring in the same way as GetClass. The last subject whose Id
-                // appears inside the stored value gives the name, and an empty string is returned
-                // when none does.
-                if (Subj.Contains(Id))
+                // This matches by equality in the same way as GetClass. The subject whose Id equals
+                // the stored value gives the name, and an empty string is returned when none does.
+                if (Subj == Id)
                 {
                     Name = name;
                 }//if
