@@ -159,14 +159,14 @@ namespace LannoRio.TeacherDashBoard_UI
             }
             catch (Exception ex)
             {
+                isDone = false;
                 Functions.SaveErrorMessage(ex.ToString());
             }
             finally
             {
                 conn.Close();
             }    
-            // isDone is shared static state, so when the insert throws, the value left by the
-            // previous call is returned instead of false.
+            // isDone is shared static state, so it is reset to false when the insert throws.
             return isDone;
         }
         private static void Update_my_stock(string idStock, int qty)
@@ -221,14 +221,14 @@ namespace LannoRio.TeacherDashBoard_UI
             }
             catch (Exception ExDB)
             {
+                isDone = false;
                 Functions.SaveErrorMessage(ExDB.ToString());
             }
             finally
             {
                 conn.Close();
             }
-            // On a database error isDone is not reset here either, so the result can be the one
-            // from an earlier call.
+            // On a database error isDone is reset to false, as in Add_book.
             return isDone;
         }
         internal static void get_my_books()
