@@ -138,17 +138,20 @@ namespace LannoRio.Xam_Analito.Class
             catch (Exception ex)
             {
                 Classes.Functions.SaveErrorMessage("Error : "+ex.Message + "\nOption 1 : Please Use digits on the scored !\nOption 2 : If the error Persist Call 0700000000");
+                grade = "";
+                return;
             }
             // The band is looked up with the percentage text from line 110. If that conversion
-            // threw, the percentage left from the previous call is used instead.
+            // threw, no band is looked up and the subject is not counted as passed.
             MySqlDataAdapter sda = new MySqlDataAdapter(new MySqlCommand("SELECT Grade, category FROM markinggrades WHERE From_P >= '" + ValueTOpost + "' AND To_P <='" + ValueTOpost + "'", Classes.Functions.connection));
             DataTable dt = new DataTable();
             sda.Fill(dt);
-            // When no band matches, grade keeps its earlier value, so the caller counts this
-            // subject by the previous result.
+            // When no band matches, grade is cleared, so the caller does not count this
+            // subject as passed.
             if (dt.Rows.Count <= 0)
             {
                 MessageBox.Show("No Data Found");
+                grade = "";
                 return;
             }
             else
