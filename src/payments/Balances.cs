@@ -87,9 +87,9 @@ namespace LannoRio.payments
                                 query = "SELECT DISTINCT pupils.Id AS 'Id', Employment_Infor, CONCAT(pupils.Name,' ',pupils.Surname) AS 'Name', CONCAT(Pname,' ',Psurname) AS 'Pnaame', Pphone, class.class_name AS 'class_name', students_level_grade.Name AS 'GD', House_number, Location, city, country, SUM(payment_invoice.Closing_Bal) AS 'Balance' FROM pupils, class, students_level_grade, `payment_invoice`  WHERE pupils.Class = class.Id AND pupils.grade = students_level_grade.Name AND E_sector = @sector AND student_category = @category AND payment_invoice.Student_Id = pupils.Id GROUP BY pupils.Id ORDER BY SUM(payment_invoice.Closing_Bal) DESC;";
                             }
                         }
-                        if (!string.IsNullOrEmpty(category))
+                        else if (!string.IsNullOrEmpty(category))
                         {
-                            query = "SELECT DISTINCT pupils.Id AS 'Id', Employment_Infor, CONCAT(pupils.Name,' ',pupils.Surname) AS 'Name', CONCAT(Pname,' ',Psurname) AS 'Pnaame', Pphone, class.class_name AS 'class_name', students_level_grade.Name AS 'GD', House_number, Location, city, country, SUM(payment_invoice.Closing_Bal) AS 'Balance' FROM pupils, class, students_level_grade, `payment_invoice`  WHERE pupils.Class = class.Id AND pupils.grade = students_level_grade.Name AND E_sector = @sector AND student_category = @category AND payment_invoice.Student_Id = pupils.Id GROUP BY pupils.Id ORDER BY SUM(payment_invoice.Closing_Bal) DESC;";
+                            query = "SELECT DISTINCT pupils.Id AS 'Id', Employment_Infor, CONCAT(pupils.Name,' ',pupils.Surname) AS 'Name', CONCAT(Pname,' ',Psurname) AS 'Pnaame', Pphone, class.class_name AS 'class_name', students_level_grade.Name AS 'GD', House_number, Location, city, country, SUM(payment_invoice.Closing_Bal) AS 'Balance' FROM pupils, class, students_level_grade, `payment_invoice`  WHERE pupils.Class = class.Id AND pupils.grade = students_level_grade.Name AND student_category = @category AND payment_invoice.Student_Id = pupils.Id GROUP BY pupils.Id ORDER BY SUM(payment_invoice.Closing_Bal) DESC;";
                         }
                     }
                     else
@@ -103,9 +103,9 @@ namespace LannoRio.payments
                                 query = "SELECT DISTINCT pupils.Id AS 'Id', Employment_Infor, CONCAT(pupils.Name,' ',pupils.Surname) AS 'Name', CONCAT(Pname,' ',Psurname) AS 'Pnaame', Pphone, class.class_name AS 'class_name', students_level_grade.Name AS 'GD', House_number, Location, city, country, SUM(payment_invoice.Closing_Bal) AS 'Balance' FROM pupils, class, students_level_grade, `payment_invoice`  WHERE pupils.E_sector = @sector AND student_category = @category AND pupils.Class = class.Id AND pupils.grade = students_level_grade.Name AND CONCAT(pupils.Id,pupils.Name,pupils.Surname) LIKE CONCAT('%', @search, '%') AND payment_invoice.Student_Id = pupils.Id GROUP BY pupils.Id ORDER BY SUM(payment_invoice.Closing_Bal) DESC;";
                             }
                         }
-                        if (!string.IsNullOrEmpty(category))
+                        else if (!string.IsNullOrEmpty(category))
                         {
-                            query = "SELECT DISTINCT pupils.Id AS 'Id', Employment_Infor, CONCAT(pupils.Name,' ',pupils.Surname) AS 'Name', CONCAT(Pname,' ',Psurname) AS 'Pnaame', Pphone, class.class_name AS 'class_name', students_level_grade.Name AS 'GD', House_number, Location, city, country, SUM(payment_invoice.Closing_Bal) AS 'Balance' FROM pupils, class, students_level_grade, `payment_invoice`  WHERE pupils.E_sector = @sector AND student_category = @category AND pupils.Class = class.Id AND pupils.grade = students_level_grade.Name AND CONCAT(pupils.Id,pupils.Name,pupils.Surname) LIKE CONCAT('%', @search, '%') AND payment_invoice.Student_Id = pupils.Id GROUP BY pupils.Id ORDER BY SUM(payment_invoice.Closing_Bal) DESC;";
+                            query = "SELECT DISTINCT pupils.Id AS 'Id', Employment_Infor, CONCAT(pupils.Name,' ',pupils.Surname) AS 'Name', CONCAT(Pname,' ',Psurname) AS 'Pnaame', Pphone, class.class_name AS 'class_name', students_level_grade.Name AS 'GD', House_number, Location, city, country, SUM(payment_invoice.Closing_Bal) AS 'Balance' FROM pupils, class, students_level_grade, `payment_invoice`  WHERE student_category = @category AND pupils.Class = class.Id AND pupils.grade = students_level_grade.Name AND CONCAT(pupils.Id,pupils.Name,pupils.Surname) LIKE CONCAT('%', @search, '%') AND payment_invoice.Student_Id = pupils.Id GROUP BY pupils.Id ORDER BY SUM(payment_invoice.Closing_Bal) DESC;";
                         }
                     }
                 }
@@ -122,9 +122,9 @@ namespace LannoRio.payments
                                 query = "SELECT DISTINCT pupils.Id AS 'Id', Employment_Infor, CONCAT(pupils.Name,' ',pupils.Surname) AS 'Name', CONCAT(Pname,' ',Psurname) AS 'Pnaame', Pphone, class.class_name AS 'class_name', students_level_grade.Name AS 'GD', House_number, Location, city, country, SUM(payment_invoice.Closing_Bal) AS 'Balance' FROM pupils, class, students_level_grade, `payment_invoice`  WHERE E_sector = @sector AND student_category = @category AND pupils.Class = class.Id AND pupils.grade = students_level_grade.Name AND class.class_name = @className AND payment_invoice.Student_Id = pupils.Id GROUP BY pupils.Id ORDER BY SUM(payment_invoice.Closing_Bal) DESC;";
                             }
                         }
-                        if (!string.IsNullOrEmpty(category))
+                        else if (!string.IsNullOrEmpty(category))
                         {
-                            query = "SELECT DISTINCT pupils.Id AS 'Id', Employment_Infor, CONCAT(pupils.Name,' ',pupils.Surname) AS 'Name', CONCAT(Pname,' ',Psurname) AS 'Pnaame', Pphone, class.class_name AS 'class_name', students_level_grade.Name AS 'GD', House_number, Location, city, country, SUM(payment_invoice.Closing_Bal) AS 'Balance' FROM pupils, class, students_level_grade, `payment_invoice`  WHERE E_sector = @sector AND student_category = @category AND pupils.Class = class.Id AND pupils.grade = students_level_grade.Name AND class.class_name = @className AND payment_invoice.Student_Id = pupils.Id GROUP BY pupils.Id ORDER BY SUM(payment_invoice.Closing_Bal) DESC;";
+                            query = "SELECT DISTINCT pupils.Id AS 'Id', Employment_Infor, CONCAT(pupils.Name,' ',pupils.Surname) AS 'Name', CONCAT(Pname,' ',Psurname) AS 'Pnaame', Pphone, class.class_name AS 'class_name', students_level_grade.Name AS 'GD', House_number, Location, city, country, SUM(payment_invoice.Closing_Bal) AS 'Balance' FROM pupils, class, students_level_grade, `payment_invoice`  WHERE student_category = @category AND pupils.Class = class.Id AND pupils.grade = students_level_grade.Name AND class.class_name = @className AND payment_invoice.Student_Id = pupils.Id GROUP BY pupils.Id ORDER BY SUM(payment_invoice.Closing_Bal) DESC;";
                         }
                     }
                     else
@@ -138,9 +138,9 @@ namespace LannoRio.payments
                                 query = "SELECT DISTINCT pupils.Id AS 'Id', Employment_Infor, CONCAT(pupils.Name,' ',pupils.Surname) AS 'Name', CONCAT(Pname,' ',Psurname) AS 'Pnaame', Pphone, class.class_name AS 'class_name', students_level_grade.Name AS 'GD', House_number, Location, city, country, SUM(payment_invoice.Closing_Bal) AS 'Balance' FROM pupils, class, students_level_grade, `payment_invoice`  WHERE E_sector = @sector AND student_category = @category AND pupils.Class = class.Id AND pupils.grade = students_level_grade.Name AND class.class_name = @className AND CONCAT(pupils.Id,pupils.Name,pupils.Surname) LIKE CONCAT('%', @search, '%') AND payment_invoice.Student_Id = pupils.Id GROUP BY pupils.Id ORDER BY SUM(payment_invoice.Closing_Bal) DESC;";
                             }
                         }
-                        if (!string.IsNullOrEmpty(category))
+                        else if (!string.IsNullOrEmpty(category))
                         {
-                            query = "SELECT DISTINCT pupils.Id AS 'Id', Employment_Infor, CONCAT(pupils.Name,' ',pupils.Surname) AS 'Name', CONCAT(Pname,' ',Psurname) AS 'Pnaame', Pphone, class.class_name AS 'class_name', students_level_grade.Name AS 'GD', House_number, Location, city, country, SUM(payment_invoice.Closing_Bal) AS 'Balance' FROM pupils, class, students_level_grade, `payment_invoice`  WHERE E_sector = @sector AND student_category = @category AND pupils.Class = class.Id AND pupils.grade = students_level_grade.Name AND class.class_name = @className AND CONCAT(pupils.Id,pupils.Name,pupils.Surname) LIKE CONCAT('%', @search, '%') AND payment_invoice.Student_Id = pupils.Id GROUP BY pupils.Id ORDER BY SUM(payment_invoice.Closing_Bal) DESC;";
+                            query = "SELECT DISTINCT pupils.Id AS 'Id', Employment_Infor, CONCAT(pupils.Name,' ',pupils.Surname) AS 'Name', CONCAT(Pname,' ',Psurname) AS 'Pnaame', Pphone, class.class_name AS 'class_name', students_level_grade.Name AS 'GD', House_number, Location, city, country, SUM(payment_invoice.Closing_Bal) AS 'Balance' FROM pupils, class, students_level_grade, `payment_invoice`  WHERE student_category = @category AND pupils.Class = class.Id AND pupils.grade = students_level_grade.Name AND class.class_name = @className AND CONCAT(pupils.Id,pupils.Name,pupils.Surname) LIKE CONCAT('%', @search, '%') AND payment_invoice.Student_Id = pupils.Id GROUP BY pupils.Id ORDER BY SUM(payment_invoice.Closing_Bal) DESC;";
                         }
                     }
                 }
@@ -163,6 +163,8 @@ namespace LannoRio.payments
                         new MySqlParameter("@category", category ?? ""),
                         new MySqlParameter("@search", valueToSearch),
                         new MySqlParameter("@className", Var_SELECTED_CLASS_ID ?? ""));
+
+                    TblStudent_Tbl.Rows.Clear();
 
                     if (FillDGVTable.Rows.Count >= 1)
                     {
@@ -317,7 +319,7 @@ namespace LannoRio.payments
                 StudentID = TblStudent_Tbl.CurrentRow.Cells[0].Value.ToString();
                 FUNAME = TblStudent_Tbl.CurrentRow.Cells[1].Value.ToString();
                 _class = TblStudent_Tbl.CurrentRow.Cells[2].Value.ToString();
-                address = TblStudent_Tbl.CurrentRow.Cells[4].Value.ToString();
+                address = TblStudent_Tbl.CurrentRow.Cells[5].Value.ToString();
 
                 Balance_Information info = new Balance_Information(StudentID, address, FUNAME, _class);
                 info.Show();
@@ -348,7 +350,7 @@ namespace LannoRio.payments
             FillCmbSector();
 
             MemoryStream ms = new MemoryStream(Vals.img);
-            Lgo.Image = Image.FromStream(ms);
+            using (Image logo = Image.FromStream(ms)) Lgo.Image = new Bitmap(logo);
 
             lblXuname.Text = Vals.SchoolName;
             lblXultel.Text = "Tel " + Vals.xucontact;

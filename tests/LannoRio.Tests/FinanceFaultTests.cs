@@ -159,7 +159,7 @@ namespace LannoRio.Tests
             TestDb.Use("f27_debtors");
             TestDb.School();
             TestDb.Exec("INSERT INTO students_level_grade (Id, Name) VALUES (1, 'Grade 1'); INSERT INTO class (Id, class_name, class_grade) VALUES ('CL-1', '1A', '1');" +
-                "INSERT INTO pupils (Id, Name, Surname, Class, grade, Status, Pname, Psurname, Pphone, House_number, Location, city, country) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1', 'Grade 1', 'Student', 'Tino', 'Moyo', '0771', '12', 'Avondale', 'Harare', 'Zimbabwe');" +
+                "INSERT INTO pupils (Id, Name, Surname, Class, grade, Status, Pname, Psurname, Pphone, House_number, Location, city, country, student_category, E_sector) VALUES ('ST-1', 'Tendai', 'Moyo', 'CL-1', 'Grade 1', 'Student', 'Tino', 'Moyo', '0771', '12', 'Avondale', 'Harare', 'Zimbabwe', 'Boarder', 'None');" +
                 "INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal, Type) VALUES ('ST-1', 'Tuition', 'USD', '2025', 'Term 1', 100, 0, 100, 'Fees')");
             Classes.Automations.ServiceTriggar.ServiceTriggerFun();
             using (var answer = new Ui.Answer())
@@ -174,6 +174,10 @@ namespace LannoRio.Tests
                 var address = row.Cells["AddressS"];
                 Assert.Equal("12\nAvondale\nHarare, Zimbabwe", address.Value);
                 Assert.True(row.Height - row.DividerHeight > TextRenderer.MeasureText(address.Value.ToString(), address.InheritedStyle.Font).Height, "row height " + row.Height);
+                // a category and a class picked with no sector list that category's debtors
+                Ui.Get<ComboBox>(debtors, "CmbStudentCategory").SelectedItem = "Boarder";
+                Ui.Get<ComboBox>(debtors, "CmbClasses").SelectedIndex = 0;
+                Assert.True(Ui.Pump(() => grid.Rows.Count == 1));
             }
         }
 
