@@ -30,10 +30,10 @@ namespace LannoRio.payments
             try
             {
                 MySqlCommand cmd = new MySqlCommand("SELECT `Id`, Student_Id, `term`, `year`," +
-                    "`Description`, `old_balance`, `amount_paid`, `balance`, `payment_type`, `Date`, `added_by` FROM `payments` WHERE CONCAT(transaction) LIKE @search", Functions.connection);
-                // The value is wrapped in wildcards, so any transaction containing it matches, and
+                    "`Description`, `old_balance`, `amount_paid`, `balance`, `payment_type`, `Date`, `added_by` FROM `payments` WHERE CONCAT(transaction) = @search", Functions.connection);
+                // Only rows of exactly this transaction match, and
                 // several rows may be listed and summed.
-                cmd.Parameters.AddWithValue("@search", "%" + valuetosearch + "%");
+                cmd.Parameters.AddWithValue("@search", valuetosearch);
                 MySqlDataAdapter sda = new MySqlDataAdapter(cmd);
                 DataSet ds = new DataSet();
                 sda.Fill(ds, "Persons");
@@ -122,8 +122,8 @@ namespace LannoRio.payments
 
         private void guna2Button1_Click(object sender, EventArgs e)
         {
-            // Shows the preview without blocking; printing happens from the dialog.
-            this.printPreviewDialog1.Show();
+            // Shows the preview as a modal dialog; printing happens from the dialog.
+            this.printPreviewDialog1.ShowDialog();
         }
     }
 }
