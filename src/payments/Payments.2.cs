@@ -13,6 +13,7 @@ namespace LannoRio.payments
     {
         private void Insert_Payment(string student_ID)
         {
+            bool invoiceUpdated = false;
             try
             {
                 // Generate Transaction Id===========================================
@@ -56,7 +57,9 @@ namespace LannoRio.payments
                     // The ledger row is logged in payments only when exactly one invoice row
                     // matched student, currency, item, year and term; zero or several matches skip
                     // the history insert and record an error instead.
-                    if (cmdUpdt.ExecuteNonQuery() == 1)
+                    int updatedRows = cmdUpdt.ExecuteNonQuery();
+                    if (updatedRows > 0) { invoiceUpdated = true; }
+                    if (updatedRows == 1)
                     {
 
                   string inst_mysql = "INSERT INTO payments(Student_Id, " +
@@ -229,8 +232,9 @@ namespace LannoRio.payments
             catch (Exception ex)
             {
                 // Retry calls this method again from the start, so the id is regenerated and any
-                // staged rows still present are applied again.
-                dialog = MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error);
+                // staged rows still present are applied again; it is offered only while no
+                // invoice update has run.
+                dialog = MessageBox.Show(ex.Message, "ERROR", invoiceUpdated ? MessageBoxButtons.OK : MessageBoxButtons.RetryCancel, MessageBoxIcon.Error);
                 if (dialog == DialogResult.Retry)
                 {
                     Insert_Payment(student_ID);

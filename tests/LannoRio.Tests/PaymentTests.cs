@@ -66,6 +66,23 @@ namespace LannoRio.Tests
         }
 
         [Fact]
+        public void ASaveRefusedAfterTheInvoiceWasCreditedOffersNoRetry()
+        {
+            TestDb.Use("tf_pay_refused");
+            SeedInvoice();
+            TestDb.Exec("CREATE TRIGGER refuse_payment BEFORE INSERT ON payments FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No payment row'");
+            using (var answer = new Ui.Answer())
+            {
+                var pay = OpenAndStage("Cash");
+                Ui.Call(pay, "BtnSavePayment_Click");
+                pay.Dispose();
+                // a retry would credit the invoice a second time
+                Assert.Contains("ERROR: No payment row OK", answer.Shown);
+            }
+            Assert.Equal("50.00 50.00", TestDb.Scalar("SELECT CONCAT(Paid, ' ', Closing_Bal) FROM payment_invoice WHERE Student_Id = 'ST-1'"));
+        }
+
+        [Fact]
         public void SaveAndPrintPreviewsTheReceiptOfTheSavedPayment()
         {
             TestDb.Use("tf_print");
