@@ -497,6 +497,7 @@ namespace LannoRio.payments
                     tblSummeries.Rows.Add("New Balance", currency, (closing_bal - amount_paid));
                 }
                 TOTAL_paid = totalPaid;
+                deducted_var_id = null;
                 return;
             }
             catch (Exception ex)

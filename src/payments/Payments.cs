@@ -40,6 +40,8 @@ namespace LannoRio.payments
             }
         }
 
+        private string deducted_var_id;
+
         private static string SqlText(string value)
         {
             return MySql.Data.MySqlClient.MySqlHelper.EscapeString(value ?? string.Empty);
@@ -71,6 +73,9 @@ namespace LannoRio.payments
             }
         }
 
+        // Kept across the pages of one print job so the table continues where the last page stopped.
+        private DGVPrinter printer;
+
         private void printDocument1_PrintPage_1(object sender, PrintPageEventArgs e)
         {
             try
@@ -78,7 +83,7 @@ namespace LannoRio.payments
                 var on = new Pen(header.BackColor);
                 if (cmbPrinterType.Text == "A4 Receipt")
                 {
-                    DGVPrinter printer = new DGVPrinter();
+                    if (printer == null) printer = new DGVPrinter();
                     int width = Convert.ToInt32(TBLshowingBalances.Rows.Count * 25) + TBLshowingBalances.Height;
                     int height = Convert.ToInt32(TBLshowingBalances.ColumnCount * 15) + TBLshowingBalances.Width;
                     int xd = Convert.ToInt32(Functions.CenterPrint(e.PageBounds.Right, TBLshowingBalances.Width)) - 10;
@@ -103,6 +108,7 @@ namespace LannoRio.payments
 
                     printer.RowHeight = DGVPrinter.RowHeightSetting.CellHeight;
                     e.HasMorePages = printer.EmbeddedPrint(TBLshowingBalances, e.Graphics, new Rectangle(xd, xy, height, width));
+                    if (!e.HasMorePages) printer = null;
                     int rightViewOne = lblXuBankingInfor.Location.Y + width - 100;
                     e.Graphics.DrawString("BANKING DETAILS", new Font("Microsoft Sans Serif", 12, FontStyle.Bold), new SolidBrush(on.Color), xd, rightViewOne + 10);
                     rightViewOne += 30;
@@ -130,7 +136,7 @@ namespace LannoRio.payments
                     Spire.Barcode.BarCodeGenerator generator = new Spire.Barcode.BarCodeGenerator(new BarcodeSettings()
                     {
                         Type = BarCodeType.QRCode,
-                        QRCodeDataMode = QRCodeDataMode.AlphaNumber,
+                        QRCodeDataMode = QRCodeDataMode.Byte,
                         X = 0.8f,
                         QRCodeECL = QRCodeECL.H,
                         ShowText = false,
@@ -197,7 +203,11 @@ namespace LannoRio.payments
                 if (TOTAL_paid >= 1)
                 {
                     TxtItemBalance.Text = Item_SELECT_OldBalance.ToString("C2");
-                    TOTAL_paid -= Item_SELECTED_amount_paid;
+                    if (deducted_var_id != payment_var_id)
+                    {
+                        TOTAL_paid -= Item_SELECTED_amount_paid;
+                        deducted_var_id = payment_var_id;
+                    }
                 }
                 else
                 {
@@ -298,7 +308,6 @@ namespace LannoRio.payments
             if (Functions.deletePayRow(payment_var_id))
             {
                 Fill_table_with_payments_done(selected_student_id);
-                TOTAL_paid -= Item_SELECTED_amount_paid;
                 CmbItem.SelectedIndex = -1;
                 CmbTerm.SelectedIndex = -1;
                 CmbYear.SelectedIndex = -1;
