@@ -180,6 +180,12 @@ namespace LannoRio.payments
                 // Matched by text, because the "Refresh" item has no payment behind it.
                 if (CmbStudent.Text == "Refresh")
                 {
+                    myPayment = null;
+                    TxtAmountPaid.Text = "0.00";
+                    TxtCurrency.Text = "";
+                    TxtRefNumber.Text = "";
+                    TxtStatus.Text = "";
+                    CmbTransactionType.Text = "";
                     GtStudent();
                     return;
                 }

@@ -145,6 +145,11 @@ namespace LannoRio.Tests
                 // the deposit screen offers the recorded payment and puts it into the suspense account
                 var deposits = Ui.Open<Suspense_Account>(dash, "suspenseAccountDepositsToolStripMenuItem_Click");
                 var pick = Ui.Get<ComboBox>(deposits, "CmbStudent");
+                // a payment picked and then left for "Refresh" is not deposited
+                pick.SelectedIndex = 1;
+                pick.SelectedIndex = 0;
+                Ui.Call(deposits, "BtnAddTOSuspenseAcc_Click");
+                Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM suspense_account"));
                 pick.SelectedIndex = 1;
                 Assert.Equal("Ann  Moyo", pick.Text);
                 Ui.Call(deposits, "BtnAddTOSuspenseAcc_Click");
