@@ -98,13 +98,16 @@ namespace LannoRio.payments
             this.Close();
         }
 
+        // Kept across the pages of one print job so the table continues where the last page stopped.
+        private DGVPrinter printer;
+
         /// <summary>
         /// Draws the receipt by copying each label's on-screen position to the page. Moving a
         /// control on the form moves it on the print too.
         /// </summary>
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            DGVPrinter printer = new DGVPrinter();
+            if (printer == null) printer = new DGVPrinter();
             // variable width , height , x and y coordinates //
          
             int tableHeight = Convert.ToInt32(TBLshowingBalances.Rows.Count * 25) + TBLshowingBalances.Height;
@@ -115,7 +118,7 @@ namespace LannoRio.payments
             int Y = TBLshowingBalances.Location.Y;
 
             //printing datagridview to e //
-            e.Graphics.DrawString(lblInvoiceHeader.Text, lblInvoiceHeader.Font, new SolidBrush(lblInvoiceHeader.ForeColor), lblInvoiceHeader.Location.X, e.PageBounds.Top - (lblInvoiceHeader.Height + 5));
+            e.Graphics.DrawString(lblInvoiceHeader.Text, lblInvoiceHeader.Font, new SolidBrush(lblInvoiceHeader.ForeColor), lblInvoiceHeader.Location.X, lblInvoiceHeader.Location.Y);
             // The separators run from their form X position to the right edge of the page, not to
             // the control width.
             int endPoint = Convert.ToInt32(e.PageBounds.Right);
@@ -138,6 +141,7 @@ namespace LannoRio.payments
             // HasMorePages comes straight from the embedded table print. Every item drawn on this
             // page is drawn again on each later page.
             e.HasMorePages = printer.EmbeddedPrint(TBLshowingBalances, e.Graphics, new Rectangle(X, Y, tableWidth, tableHeight));
+            if (!e.HasMorePages) printer = null;
 
             e.Graphics.DrawString(lblXuBankingInfor.Text, lblXuBankingInfor.Font, new SolidBrush(lblXuBankingInfor.ForeColor), lblXuBankingInfor.Location.X, lblXuBankingInfor.Location.Y + tableHeight);
             e.Graphics.DrawString(lblXulBank.Text, lblXulBank.Font, new SolidBrush(lblXulBank.ForeColor), lblXulBank.Location.X, lblXulBank.Location.Y + tableHeight);
