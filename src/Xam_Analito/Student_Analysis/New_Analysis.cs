@@ -198,8 +198,7 @@ namespace LannoRio.Xam_Analito.Student_Analysis
             {
                 int HUNDRED = 100;
                 // Percentage rounded to two digits, for example 45 of 60 gives "75" and 7.5 gives
-                // "08". A zero or non-numeric total throws here, so ValueTOpost keeps whatever the
-                // previous subject left in it.
+                // "08". A zero or non-numeric total throws here, and the subject is left ungraded.
                 string PERPAGE = (((Convert.ToDecimal(scored)) / Convert.ToDecimal(marks)) * HUNDRED).ToString("00");
                 // The band loop below reads ValueTOpost, so this assignment has to happen before
                 // that loop runs.
@@ -208,6 +207,10 @@ namespace LannoRio.Xam_Analito.Student_Analysis
             catch (Exception p)
             {
                 MessageBox.Show("Error : " + p.Message + "\nOption 1 : Please Use digits on the scored !\nOption 2 : If the error Persist Call 0700000000");
+                ValueTOpost = "";
+                comments = "";
+                grade = "";
+                return;
             }
             try
             {
