@@ -33,6 +33,7 @@ namespace LannoRio.Classes
         /// </summary>
         private void DtQueries_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             IdSelected = DtQueries.CurrentRow.Cells["Id"].Value.ToString();
             Txtname.Text = DtQueries.CurrentRow.Cells["Name"].Value.ToString();
             TxtSubject.Text = DtQueries.CurrentRow.Cells["Subject"].Value.ToString();

@@ -288,6 +288,7 @@ namespace LannoRio.E_Sports
 
         private void studentsList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             try
             {
                 // Cell indexes follow the designer column order: 0 Id, 1 Student, 3 Height, 4

@@ -59,7 +59,7 @@ namespace LannoRio.Examsf
         /// </summary>
         private void DtTimeTable_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (DtTimeTable.CurrentRow == null)
+            if (e.RowIndex < 0 || DtTimeTable.CurrentRow == null)
             {
                 return;
             }

@@ -738,6 +738,7 @@ namespace LannoRio.Examsf
 
         private void expensesList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             // Fires only on a click on cell content, and records the current row as the selected
             // student.
             Var_student_Id = TblStudents.CurrentRow.Cells["ID #"].Value.ToString();

@@ -158,8 +158,8 @@ namespace LannoRio.Finance_Department_Dashboard_UI
                         students_already_in_class = "",
                     };
 
-                    // Classes are de-duplicated by name, keeping the first in alphabetical order.
-                    var item = CmbItem.Items.OfType<Classes.data_holders_dll.class_data>().FirstOrDefault(p => p.ATC_name.Equals(myname));
+                    // Classes are de-duplicated by id, so classes sharing a name each get an entry.
+                    var item = CmbItem.Items.OfType<Classes.data_holders_dll.class_data>().FirstOrDefault(p => p.ATCLASS_ID.Equals(myid));
 
                     if (item == null)
                     {
@@ -320,6 +320,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI
         /// </summary>
         private void TblTemplate_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             RowID = TblTemplate.CurrentRow.Cells["Id"].Value.ToString();
 
             // Name plus gender matches the student list's display text, so the combo can line up

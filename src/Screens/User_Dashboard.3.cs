@@ -614,6 +614,7 @@ namespace LannoRio.Screens
 
         private void allstudent_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             // This needs a current row whose "ID #", "Full Name" and "Grade & Class" cells hold
             // non-null values. The column names must match the grid's column names exactly, or the
             // indexer throws.

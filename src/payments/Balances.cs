@@ -314,6 +314,7 @@ namespace LannoRio.payments
         /// </summary>
         private void TblStudent_Tbl_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             if (MessageBox.Show("Do you wish to view balance details?", "QUESTION", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 StudentID = TblStudent_Tbl.CurrentRow.Cells[0].Value.ToString();

@@ -188,6 +188,7 @@ namespace LannoRio.payments
 
         private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             payment_var_id = dataGridView1.CurrentRow.Cells[0].Value.ToString();
             var dv_rs = Functions.get_the_selected_var(payment_var_id);
             if (dv_rs != null)

@@ -32,6 +32,7 @@ namespace LannoRio.payments
 
         private void tblInterruptedPayment_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             // Reads the "Student" cell of the current row, so the bound table must have a column
             // by that name. A null cell value would throw here.
             string val = tblInterruptedPayment.CurrentRow.Cells["Student"].Value.ToString();

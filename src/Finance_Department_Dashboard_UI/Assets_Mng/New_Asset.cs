@@ -246,6 +246,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Assets_Mng
 
         private void tblAssets_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             // Cells are read by position, so indices 0 to 10 must follow the grid's column order:
             // Id, Name, Category, Qty, Cost Value, Depletion(%), Allocated, Sub Allocation, State,
             // Added By, Date Recieved.

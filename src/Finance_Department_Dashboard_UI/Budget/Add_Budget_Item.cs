@@ -294,6 +294,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Budget
 
         private void DtBudgetItems_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             BtnInsert.Text = "Update";
             // All fields are read from CurrentRow, so any cell clicked in a row loads that row
             // into the form.

@@ -89,7 +89,7 @@ namespace LannoRio.Screens.ClassCreation
                     Class_data suggestion = new Class_data() { ATCLASS_ID = ATCLASS_ID, ATC_name = ATC_name, ATC_grade = ATC_grade, ATC_teacher = "" };
 
                     //avoid duplicates on the combobox
-                    if (cmbFromClass.Items.OfType<Class_data>().FirstOrDefault(p => p.ATC_name.Equals(ATC_name)) == null)
+                    if (cmbFromClass.Items.OfType<Class_data>().FirstOrDefault(p => p.ATCLASS_ID.Equals(ATCLASS_ID)) == null)
                     {
                         cmbToclass.Items.Add(suggestion);
                         cmbFromClass.Items.Add(suggestion);
@@ -146,6 +146,7 @@ namespace LannoRio.Screens.ClassCreation
         }
         private void TblClassUpdateData_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
 
             // Cells[0] is the Id column, because Id is selected first in the grid query.
             selected_row = TblClassUpdateData.CurrentRow.Cells[0].Value.ToString();
@@ -324,6 +325,10 @@ namespace LannoRio.Screens.ClassCreation
             else if (cmbToclass.SelectedIndex == -1)
             {
                 error.SetError(cmbToclass, "Please select to class");
+            }
+            else if (var_lavender_id == var_lavender_idToClass)
+            {
+                error.SetError(cmbToclass, "Please choose two different classes.");
             }
             else
             {

@@ -184,9 +184,9 @@ namespace LannoRio.Screens.ClassCreation
                         ATC_teacher = "",
                     };
 
-                    // Classes are kept unique by name, and the first row with a given name wins.
+                    // Classes are kept unique by id, so classes sharing a name each get an entry.
                     // Both combos hold the same item objects.
-                    if (cmbFromClass.Items.OfType<Class_data>().FirstOrDefault(p => p.ATC_name.Equals(myName)) == null)
+                    if (cmbFromClass.Items.OfType<Class_data>().FirstOrDefault(p => p.ATCLASS_ID.Equals(myID)) == null)
                     {
                         cmbToclass.Items.Add(user);
                         cmbFromClass.Items.Add(user);

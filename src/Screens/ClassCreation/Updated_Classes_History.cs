@@ -211,9 +211,9 @@ namespace LannoRio.Screens.ClassCreation
                     string ATCLASS_grade = data.Rows[i]["Grade"].ToString();
                     Class_data data_elements = new Class_data { ATCLASS_ID = ATCLASS_ID, ATC_name = ATCLASS_name, ATC_grade = ATCLASS_grade, ATC_teacher = "" };
 
-                    // Classes are deduplicated by name, and the first row with a given name wins.
+                    // Classes are deduplicated by id, so classes sharing a name each get an entry.
                     // Both lists receive the same items.
-                    if (cmbFromClass.Items.OfType<Class_data>().FirstOrDefault(p => p.ATC_name.Equals(ATCLASS_name)) == null)
+                    if (cmbFromClass.Items.OfType<Class_data>().FirstOrDefault(p => p.ATCLASS_ID.Equals(ATCLASS_ID)) == null)
                     {
                         cmbToclass.Items.Add(data_elements);
                         cmbFromClass.Items.Add(data_elements);
@@ -260,6 +260,7 @@ namespace LannoRio.Screens.ClassCreation
 
         private void tblclassupdateData_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             selected_row = tblclassupdateData.CurrentRow.Cells[0].Value.ToString();
             // Setting Text selects the matching combo item. That fires SelectedIndexChanged, which
             // fills the id fields that UpdateClass uses. If no item matches, those fields keep

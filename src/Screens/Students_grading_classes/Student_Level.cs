@@ -125,7 +125,7 @@ namespace LannoRio.Screens.Students_grading_classes
 
         private void DtGrades_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (DtGrades.CurrentRow == null)
+            if (e.RowIndex < 0 || DtGrades.CurrentRow == null)
             {
                 return;
             }

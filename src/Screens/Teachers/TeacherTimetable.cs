@@ -120,9 +120,9 @@ namespace LannoRio.Screens.Teachers
                         ATC_teacher = teacher
                     };
 
-                    // Classes are kept unique by name, so a second class with the same name never
-                    // appears in the list. The first one read keeps its Id.
-                    if (cmbClass.Items.OfType<MyClasses>().FirstOrDefault(p => p.ATC_name.Equals(name)) == null)
+                    // Classes are kept unique by Id, so a second class with the same name still
+                    // appears in the list with its own Id.
+                    if (cmbClass.Items.OfType<MyClasses>().FirstOrDefault(p => p.ATCLASS_ID.Equals(Cid)) == null)
                     {
                         cmbClass.Items.Add(myClass);
                     }//if
@@ -422,6 +422,7 @@ namespace LannoRio.Screens.Teachers
 
         private void TimeTable_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             // The cell order Id, Day, Subject, Class, Start, End follows the grid's column order.
             // Reordering the columns breaks this mapping.
             Id = TimeTable.CurrentRow.Cells[0].Value.ToString();

@@ -123,7 +123,7 @@ namespace LannoRio.Screens.TextBooks
 
         private void DtSubjects_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (DtSubjects.CurrentRow == null)
+            if (e.RowIndex < 0 || DtSubjects.CurrentRow == null)
             {
                 return;
             }

@@ -109,9 +109,8 @@ namespace LannoRio.Xam_Analito.Student_Analysis
                     string _teacher = Functions.InitialGenerator(dt.Rows[i]["Teacher"].ToString());
                     string sna = dt.Rows[i]["SNA"].ToString();
                     Classes.data_holders_dll.class_data item = new Classes.data_holders_dll.class_data { ATCLASS_ID = id, ATC_name = name, ATC_grade = grade, ATC_teacher = _teacher, ATC_sna = sna, students_already_in_class = "" };
-                    // Classes are deduplicated by name only, so when two classes share a name with
-                    // different grades only the first one is listed.
-                    Classes.data_holders_dll.class_data data = cmbSelectedClass.Items.OfType<Classes.data_holders_dll.class_data>().FirstOrDefault(p => p.ATC_name.Equals(name));
+                    // Classes are deduplicated by id, so classes that share a name each get an entry.
+                    Classes.data_holders_dll.class_data data = cmbSelectedClass.Items.OfType<Classes.data_holders_dll.class_data>().FirstOrDefault(p => p.ATCLASS_ID.Equals(id));
                     if (data == null)
                     {
                         cmbSelectedClass.Items.Add(item);

@@ -469,6 +469,7 @@ namespace RenbeRio.Screens.Stores
         /// </summary>
         private void DtProducts_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             GetSelectedRow();
             // Without a stored supplier id, the supplier combo box keeps whatever it showed
             // before.
