@@ -12,7 +12,7 @@ using Xunit;
 
 namespace LannoRio.Tests
 {
-    /// <summary>Assets, repairs, goods received and the sales reports (issue 32), opened from the Finance dashboard.</summary>
+    /// <summary>Assets, repairs, goods received and the sales reports, opened from the Finance dashboard.</summary>
     public class AssetSaleScreensTests
     {
         /// <summary>Puts the products received on Product Receiving's list.</summary>

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace LannoRio.Tests
 {
-    /// <summary>The cash movement, expense, task and suspense screens of issue 21, opened from their dashboards.</summary>
+    /// <summary>The cash movement, expense, task and suspense screens opened from their dashboards.</summary>
     public class CashScreenTests
     {
         /// <summary>Fills a pay in / pay out / cash out / expense screen and saves it.</summary>
@@ -56,7 +56,7 @@ namespace LannoRio.Tests
         [Fact]
         public void PayinRecordsAMovementPaidIn()
         {
-            CashDb("m21b_payin");
+            CashDb("payin");
             using (var dash = new Finance_Dashboard())
                 Fill(Ui.Open<Payin>(dash, "payinToolStripMenuItem_Click"), "Donations", "80", "ZWG");
             Assert.Equal("Donations 80.00 ZWG 0.50 Payin Completed US-1 " + DateTime.Today.ToString("yyyy-MM-dd"),
@@ -66,7 +66,7 @@ namespace LannoRio.Tests
         [Fact]
         public void PayoutShowsInTheAdminExpenseChartAtItsRate()
         {
-            CashDb("m21b_payout");
+            CashDb("payout");
             using (var dash = new Finance_Dashboard())
                 Fill(Ui.Open<Payout>(dash, "payoutToolStripMenuItem_Click"), "Transport", "200", "ZWG");
             Assert.Equal("Transport=100", ExpenseChart());
@@ -75,7 +75,7 @@ namespace LannoRio.Tests
         [Fact]
         public void CashOutFromTheAdminDashboardShowsInItsExpenseChart()
         {
-            CashDb("m21b_cashout");
+            CashDb("cashout");
             using (var dash = new Admin_dashboard())
                 Fill(Ui.Open<CashOut>(dash, "cashOutToolStripMenuItem_Click"), "Petty Cash", "35", "USD");
             Assert.Equal("Petty Cash=35", ExpenseChart());
@@ -84,7 +84,7 @@ namespace LannoRio.Tests
         [Fact]
         public void NewExpenseShowsInTheAdminExpenseChart()
         {
-            CashDb("m21b_expense");
+            CashDb("expense");
             using (var dash = new Admin_dashboard())
             {
                 Fill(Ui.Open<New_Espenses>(dash, "approveExpensesToolStripMenuItem_Click"), "Fuel", "42", "USD");
@@ -97,7 +97,7 @@ namespace LannoRio.Tests
         [Fact]
         public void NewTaskIsRunByTheBackgroundTaskHandler()
         {
-            DashboardTests.SchoolDb("m21b_task");
+            DashboardTests.SchoolDb("task");
             Vals.recby = "US-1";
             TestDb.Exec("INSERT INTO users (id, username, acc_type) VALUES ('US-T', 'Temp', 'Temporary'), ('US-1', 'Boss', 'Permanent')");
             void SaveTaskAndRunTheHandler(DateTime day)
@@ -128,7 +128,7 @@ namespace LannoRio.Tests
         [Fact]
         public void SuspenseDepositIsDepositedThenAllocatedToAFee()
         {
-            DashboardTests.SchoolDb("m21b_suspense");
+            DashboardTests.SchoolDb("suspense");
             Vals.recby = "US-1";
             TestDb.Exec("INSERT INTO pupils (Id, Name, Surname, Status) VALUES ('P1', 'Ann', 'Moyo', 'Student');" +
                 "INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1); INSERT INTO banking_details (bank_name, acc_name) VALUES ('CBZ', 'School');" +
@@ -170,7 +170,7 @@ namespace LannoRio.Tests
         [Fact]
         public void StudentSuspenseAccountsListsTheBalances()
         {
-            DashboardTests.SchoolDb("m21b_suspense_list");
+            DashboardTests.SchoolDb("suspense_list");
             TestDb.Exec("INSERT INTO pupils (Id, Name, Surname, Status) VALUES ('P1', 'Ann', 'Moyo', 'Student');" +
                 "INSERT INTO suspense_account (student, currency, Amount, Date_Opened) VALUES ('P1', 'USD', 40, '2026-01-05')");
             using (new Ui.Answer())

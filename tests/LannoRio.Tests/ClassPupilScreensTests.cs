@@ -10,7 +10,7 @@ using Xunit;
 
 namespace LannoRio.Tests
 {
-    /// <summary>The pupil, class and teacher screens of issue 33 (first half), opened from the dashboards' menus, on data made through the program's own screens.</summary>
+    /// <summary>The pupil, class and teacher screens, opened from the dashboards' menus, on data made through the program's own screens.</summary>
     public class ClassPupilScreensTests
     {
         /// <summary>A school database with the grades Grade 1 and Grade 2 (Ids 1 and 2) and their fees, the teachers Grace Ncube and Tino Dube, and the classes 1 Blue and 2 Red.</summary>

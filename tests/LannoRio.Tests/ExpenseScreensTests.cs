@@ -14,7 +14,7 @@ using Xunit;
 
 namespace LannoRio.Tests
 {
-    /// <summary>Expenses, purchase orders, dealers and the financial reports (issue 31), opened from their dashboards' menus.</summary>
+    /// <summary>Expenses, purchase orders, dealers and the financial reports, opened from their dashboards' menus.</summary>
     public class ExpenseScreensTests
     {
         /// <summary>A grid's rows, each as its cells' shown text joined by spaces.</summary>

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace LannoRio.Tests
 {
-    /// <summary>Faults of the fees, finance and stores screens (issue 17), each through the dashboard that opens the screen.</summary>
+    /// <summary>Faults of the fees, finance and stores screens, each through the dashboard that opens the screen.</summary>
     public class FinanceFaultTests
     {
         [Fact]

@@ -14,7 +14,7 @@ namespace LannoRio.Tests
         [Fact]
         public void PaymentTypeMakesAFeeThatEnrolmentBillsAndRefusesItsDuplicate()
         {
-            DashboardTests.SchoolDb("m21a_feetype");
+            DashboardTests.SchoolDb("feetype");
             Vals.recby = "US-1";
             TestDb.Exec("INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1), ('ZAR', 18); INSERT INTO students_level_grade (Name, status) VALUES ('Grade 1', 'Allowed'), ('Grade 2', 'Allowed')");
             using (var answer = new Ui.Answer())
@@ -40,7 +40,7 @@ namespace LannoRio.Tests
         [Fact]
         public void NewEmployeeFromTheAdminDashboardIsOnThePayrollList()
         {
-            DashboardTests.SchoolDb("m21a_employee");
+            DashboardTests.SchoolDb("employee");
             Vals.recby = "US-1";
             Vals.UserType = "Admin";
             Vals.UserLevel = 5;
@@ -68,7 +68,7 @@ namespace LannoRio.Tests
         [Fact]
         public void NewDealerApprovedAndContractedIsOfferedAsAProductsSupplier()
         {
-            DashboardTests.SchoolDb("m21a_dealer");
+            DashboardTests.SchoolDb("dealer");
             Vals.recby = "US-1";
             TestDb.Exec("INSERT INTO dealers_category (name, role, status, date_added, added_by) VALUES ('Stationery', 'Product', 'Active', CURDATE(), 'US-1')");
             using (var answer = new Ui.Answer(DialogResult.OK, "System_Change_Logs"))
@@ -101,7 +101,7 @@ namespace LannoRio.Tests
         [Fact]
         public void AddCategoryFromAddProductsAddsRenamesAndDeletesCategoriesThatTheListReloads()
         {
-            DashboardTests.SchoolDb("m21a_category");
+            DashboardTests.SchoolDb("category");
             Vals.recby = "US-1";
             var fill = new Timer { Interval = 100 };
             fill.Tick += (s, e) =>
@@ -142,7 +142,7 @@ namespace LannoRio.Tests
         [Fact]
         public void NewBudgetFromAddBudgetItemIsInItsBudgetList()
         {
-            DashboardTests.SchoolDb("m21a_budget");
+            DashboardTests.SchoolDb("budget");
             string year = DateTime.Today.Year.ToString();
             var fill = new Timer { Interval = 100 };
             fill.Tick += (s, e) =>

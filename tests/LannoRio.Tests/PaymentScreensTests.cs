@@ -8,7 +8,7 @@ using Xunit;
 
 namespace LannoRio.Tests
 {
-    /// <summary>The payments, fees and balances screens of issue 30, opened from the Finance dashboard's menus.</summary>
+    /// <summary>The payments, fees and balances screens opened from the Finance dashboard's menus.</summary>
     public class PaymentScreensTests
     {
         static string Rows(DataGridView grid, params string[] columns) =>

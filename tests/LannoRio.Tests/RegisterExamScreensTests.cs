@@ -9,7 +9,7 @@ using Xunit;
 
 namespace LannoRio.Tests
 {
-    /// <summary>Issue 33 (second half): pupils' records, the register and exam analysis screens, opened from the dashboards.</summary>
+    /// <summary>Pupils' records, the register and exam analysis screens, opened from the dashboards.</summary>
     public class RegisterExamScreensTests : IClassFixture<Standin>
     {
         /// <summary>A school database with two classes, two pupils in Blue and one in Red, and a user signed in.</summary>

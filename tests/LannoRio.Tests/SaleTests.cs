@@ -8,7 +8,7 @@ using Xunit;
 
 namespace LannoRio.Tests
 {
-    /// <summary>Point of sale (issue 26): Make Sale, opened from the Finance dashboard, sells products made with Add Products.</summary>
+    /// <summary>Point of sale: Make Sale, opened from the Finance dashboard, sells products made with Add Products.</summary>
     public class SaleTests
     {
         /// <summary>Pens (cost 1, price 5) and Paper (cost 1, price 2), 20 of each, added with Add Products from an approved supplier; USD at 1 and ZAR at 18.</summary>

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace LannoRio.Tests
 {
-    /// <summary>Issue 34 (tasks, newsletters, quizzes, visitors, hostels, library): the screens behind the menus, on data made through the program's own screens.</summary>
+    /// <summary>Tasks, newsletters, quizzes, visitors, hostels and the library: the screens behind the menus, on data made through the program's own screens.</summary>
     public class SchoolLifeScreensTests
     {
         static string[] Column(Form form, string grid, string column) =>

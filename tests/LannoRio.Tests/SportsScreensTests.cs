@@ -8,7 +8,7 @@ using SportsDashboard = LannoRio.Dashboards.E_Sports;
 
 namespace LannoRio.Tests
 {
-    /// <summary>The sports screens (issue 34) opened from the Sports dashboard's menus: teams, their pupils, competitions, events, participants and scores.</summary>
+    /// <summary>The sports screens opened from the Sports dashboard's menus: teams, their pupils, competitions, events, participants and scores.</summary>
     public class SportsScreensTests
     {
         static string[] Rows(DataGridView grid, params string[] columns) =>

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace LannoRio.Tests
 {
-    /// <summary>Users, school data, services, change logs, the Security and Maintenance dashboards and the licence screens (issue 35).</summary>
+    /// <summary>Users, school data, services, change logs, the Security and Maintenance dashboards and the licence screens.</summary>
     public class SystemScreensTests
     {
         /// <summary>Runs open, which shows a modal T; act runs on the shown form, which is then closed.</summary>
