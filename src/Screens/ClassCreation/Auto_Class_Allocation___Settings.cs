@@ -37,10 +37,10 @@ namespace LannoRio.Screens.ClassCreation
         /// These hold the Id and name from the last combo selection and are what save and update
         /// write. They stay empty until a selection event fires.
         /// </summary>
-        private string var_lavender_id = "";
-        private string var_lavender_name = "";
-        private string var_lavender_idToClass = "";
-        private string var_lavender_nameToClass = "";
+        private string from_class_id = "";
+        private string from_class_name = "";
+        private string to_class_id = "";
+        private string to_class_name = "";
         /// <summary>
         /// Id of the last grid row clicked. Delete does nothing while this is null or empty.
         /// </summary>
@@ -169,7 +169,7 @@ namespace LannoRio.Screens.ClassCreation
 
                 // The insert runs only when CheckerClass returns true for this from/to Id pair.
                 // Otherwise the pair counts as an existing rule and is rejected.
-                if (Functions.CheckerClass("SELECT * FROM `class_updates_settings` WHERE `class_from` = '" + MySqlHelper.EscapeString(var_lavender_id ?? "") + "' AND `class_to`='" + MySqlHelper.EscapeString(var_lavender_idToClass ?? "") + "'"))
+                if (Functions.CheckerClass("SELECT * FROM `class_updates_settings` WHERE `class_from` = '" + MySqlHelper.EscapeString(from_class_id ?? "") + "' AND `class_to`='" + MySqlHelper.EscapeString(to_class_id ?? "") + "'"))
                 {
 
                     try
@@ -180,10 +180,10 @@ namespace LannoRio.Screens.ClassCreation
                         }
 
                         MySqlCommand cmd = new MySqlCommand("INSERT INTO `class_updates_settings`(`class_from`, `class_to`, `class_from_name`, `class_to_name`, `ct_function`, `added_by`) VALUES (@class_from, @class_to, @class_from_name, @class_to_name, @ct_function, @added_by)", connection);
-                        cmd.Parameters.Add("@class_from", MySqlDbType.VarChar).Value = var_lavender_id;
-                        cmd.Parameters.Add("@class_to", MySqlDbType.VarChar).Value = var_lavender_idToClass;
-                        cmd.Parameters.Add("@class_from_name", MySqlDbType.VarChar).Value = var_lavender_name;
-                        cmd.Parameters.Add("@class_to_name", MySqlDbType.VarChar).Value = var_lavender_nameToClass;
+                        cmd.Parameters.Add("@class_from", MySqlDbType.VarChar).Value = from_class_id;
+                        cmd.Parameters.Add("@class_to", MySqlDbType.VarChar).Value = to_class_id;
+                        cmd.Parameters.Add("@class_from_name", MySqlDbType.VarChar).Value = from_class_name;
+                        cmd.Parameters.Add("@class_to_name", MySqlDbType.VarChar).Value = to_class_name;
                         // AddWithValue sends the bool as-is, so ct_function gets the checkbox
                         // state.
                         cmd.Parameters.AddWithValue("@ct_function", checker);
@@ -287,10 +287,10 @@ namespace LannoRio.Screens.ClassCreation
                         checker = true;
                     }
                     MySqlCommand cmd = new MySqlCommand("UPDATE `class_updates_settings` SET `class_from`=@class_from, `class_to`=@class_to, `class_from_name`=@class_from_name, `class_to_name`=@class_to_name, `ct_function`=@ct_function WHERE id = @id", connection);
-                    cmd.Parameters.Add("@class_from", MySqlDbType.VarChar).Value = var_lavender_id;
-                    cmd.Parameters.Add("@class_to", MySqlDbType.VarChar).Value = var_lavender_idToClass;
-                    cmd.Parameters.Add("@class_from_name", MySqlDbType.VarChar).Value = var_lavender_name;
-                    cmd.Parameters.Add("@class_to_name", MySqlDbType.VarChar).Value = var_lavender_nameToClass;
+                    cmd.Parameters.Add("@class_from", MySqlDbType.VarChar).Value = from_class_id;
+                    cmd.Parameters.Add("@class_to", MySqlDbType.VarChar).Value = to_class_id;
+                    cmd.Parameters.Add("@class_from_name", MySqlDbType.VarChar).Value = from_class_name;
+                    cmd.Parameters.Add("@class_to_name", MySqlDbType.VarChar).Value = to_class_name;
                     cmd.Parameters.AddWithValue("@ct_function", checker);
                     cmd.Parameters.Add("@added_by", MySqlDbType.VarChar).Value = Vals.recby;
                     cmd.Parameters.AddWithValue("@id", selected_row);
@@ -326,7 +326,7 @@ namespace LannoRio.Screens.ClassCreation
             {
                 error.SetError(cmbToclass, "Please select to class");
             }
-            else if (var_lavender_id == var_lavender_idToClass)
+            else if (from_class_id == to_class_id)
             {
                 error.SetError(cmbToclass, "Please choose two different classes.");
             }
@@ -346,8 +346,8 @@ namespace LannoRio.Screens.ClassCreation
             if (cmbFromClass.SelectedIndex != -1)
             {
                 Class_data class_data = cmbFromClass.SelectedItem as Class_data;
-                var_lavender_id = class_data.ATCLASS_ID;
-                var_lavender_name = class_data.ATC_name;
+                from_class_id = class_data.ATCLASS_ID;
+                from_class_name = class_data.ATC_name;
             }
         }
 
@@ -356,8 +356,8 @@ namespace LannoRio.Screens.ClassCreation
             if (cmbToclass.SelectedIndex != -1)
             {
                 Class_data class_data = cmbToclass.SelectedItem as Class_data;
-                var_lavender_idToClass = class_data.ATCLASS_ID;
-                var_lavender_nameToClass = class_data.ATC_name;
+                to_class_id = class_data.ATCLASS_ID;
+                to_class_name = class_data.ATC_name;
 
             }
         }

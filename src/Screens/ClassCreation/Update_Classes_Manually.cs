@@ -10,11 +10,11 @@ namespace LannoRio.Screens.ClassCreation
 {
     public partial class Update_Classes_Manually : Form
     {
-        private string var_lavendar_id;
-        private string var_lavendar_name;
+        private string from_class_id;
+        private string from_class_name;
 
-        private string var_lavendar_idToclass;
-        private string var_lavendar_nameToclass;
+        private string to_class_id;
+        private string to_class_name;
         public Update_Classes_Manually()
         {
             InitializeComponent();
@@ -54,8 +54,8 @@ namespace LannoRio.Screens.ClassCreation
         {
             try
             {
-                var class_from  = var_lavendar_id;
-                var class_to    = var_lavendar_idToclass;
+                var class_from  = from_class_id;
+                var class_to    = to_class_id;
 
                 if (string.IsNullOrEmpty(class_from) || string.IsNullOrEmpty(class_to) || class_from == class_to)
                 {
@@ -86,7 +86,7 @@ namespace LannoRio.Screens.ClassCreation
                     
                     var updateClass = new MySqlCommand("UPDATE pupils SET grade = @grade, Class = @class_to WHERE Class = @class_from", Functions.connection);
                     updateClass.Parameters.AddWithValue("@grade", grade ?? "");
-                    updateClass.Parameters.AddWithValue("@class_to", var_lavendar_idToclass ?? "");
+                    updateClass.Parameters.AddWithValue("@class_to", to_class_id ?? "");
                     updateClass.Parameters.AddWithValue("@class_from", class_from ?? "");
 
                     // The shared connection may already be open from earlier calls, so it is
@@ -103,7 +103,7 @@ namespace LannoRio.Screens.ClassCreation
                     // again.
                     if (updateClass.ExecuteNonQuery() >= 1)
                     {
-                        if (Functions.InsertClassUpdateRecord(var_lavendar_id, var_lavendar_idToclass, with_class_teacher, cmbFromClass.Text, cmbToclass.Text))
+                        if (Functions.InsertClassUpdateRecord(from_class_id, to_class_id, with_class_teacher, cmbFromClass.Text, cmbToclass.Text))
                         {
                             MessageBox.Show("Class & Grade were updated successfully.", "SUCCESS", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             LoadTable("");
@@ -150,8 +150,8 @@ namespace LannoRio.Screens.ClassCreation
                 // leaves them unchanged.
                 if (cmbToclass.SelectedItem is Class_data classz) // Use pattern matching for safe type checking
                 {
-                    var_lavendar_idToclass = classz.ATCLASS_ID;
-                    var_lavendar_nameToclass = classz.ATC_name;
+                    to_class_id = classz.ATCLASS_ID;
+                    to_class_name = classz.ATC_name;
                 }
             }
         }
@@ -224,8 +224,8 @@ namespace LannoRio.Screens.ClassCreation
                 // leaves them unchanged.
                 if (cmbFromClass.SelectedItem is Class_data classz) // Use pattern matching for safe type checking
                 {
-                    var_lavendar_id = classz.ATCLASS_ID;
-                    var_lavendar_name = classz.ATC_name;
+                    from_class_id = classz.ATCLASS_ID;
+                    from_class_name = classz.ATC_name;
                 }
             }
         }

@@ -31,8 +31,8 @@ namespace LannoRio.Screens.ClassCreation
         }
 
         private string selected_row;
-        private string var_lavendar_id, var_lavendar_name;
-        private string var_lavendar_idToclass, var_lavendar_nameToclass;
+        private string from_class_id, from_class_name;
+        private string to_class_id, to_class_name;
         public Updated_Classes_History()
         {
             InitializeComponent();
@@ -67,8 +67,8 @@ namespace LannoRio.Screens.ClassCreation
         {
             try
             {
-                string classID = var_lavendar_id;
-                string oldclass = var_lavendar_idToclass;
+                string classID = from_class_id;
+                string oldclass = to_class_id;
                 // When the box is checked, the teacher of the class being emptied becomes the
                 // teacher of the restored class. This happens before pupils are moved.
                 if (updateWithTeacher.Checked)
@@ -243,8 +243,8 @@ namespace LannoRio.Screens.ClassCreation
             {
 
                 Class_data data = cmbFromClass.SelectedItem as Class_data;
-                var_lavendar_id = data.ATCLASS_ID;
-                var_lavendar_name = data.ATC_name;
+                from_class_id = data.ATCLASS_ID;
+                from_class_name = data.ATC_name;
             }
         }
 
@@ -253,8 +253,8 @@ namespace LannoRio.Screens.ClassCreation
             if (cmbToclass.SelectedIndex != -1)
             {
                 Class_data data = cmbToclass.SelectedItem as Class_data;
-                var_lavendar_idToclass = data.ATCLASS_ID;
-                var_lavendar_nameToclass = data.ATC_name;
+                to_class_id = data.ATCLASS_ID;
+                to_class_name = data.ATC_name;
             }
         }
 
