@@ -84,8 +84,8 @@ namespace LannoRio.payments
                 if (cmbPrinterType.Text == "A4 Receipt")
                 {
                     if (printer == null) printer = new DGVPrinter();
-                    int width = Convert.ToInt32(TBLshowingBalances.Rows.Count * 25) + TBLshowingBalances.Height;
-                    int height = Convert.ToInt32(TBLshowingBalances.ColumnCount * 15) + TBLshowingBalances.Width;
+                    int height = TBLshowingBalances.Rows.Count * 25 + TBLshowingBalances.Height;
+                    int width = TBLshowingBalances.ColumnCount * 15 + TBLshowingBalances.Width;
                     int xd = Convert.ToInt32(Functions.CenterPrint(e.PageBounds.Right, TBLshowingBalances.Width)) - 10;
                     int xy = TBLshowingBalances.Location.Y;
 
@@ -107,9 +107,9 @@ namespace LannoRio.payments
 
 
                     printer.RowHeight = DGVPrinter.RowHeightSetting.CellHeight;
-                    e.HasMorePages = printer.EmbeddedPrint(TBLshowingBalances, e.Graphics, new Rectangle(xd, xy, height, width));
+                    e.HasMorePages = printer.EmbeddedPrint(TBLshowingBalances, e.Graphics, new Rectangle(xd, xy, width, height));
                     if (!e.HasMorePages) printer = null;
-                    int rightViewOne = lblXuBankingInfor.Location.Y + width - 100;
+                    int rightViewOne = lblXuBankingInfor.Location.Y + height - 100;
                     e.Graphics.DrawString("BANKING DETAILS", new Font("Microsoft Sans Serif", 12, FontStyle.Bold), new SolidBrush(on.Color), xd, rightViewOne + 10);
                     rightViewOne += 30;
 
@@ -124,7 +124,7 @@ namespace LannoRio.payments
                         rightViewOne += (int)sizeF.Height + (int)sizeF.Height + (int)sizeF.Height + (int)sizeF.Height + (int)sizeF.Height + 15;
                     }
 
-                    int righttest = lblCharged.Location.Y + width - 100;
+                    int righttest = lblCharged.Location.Y + height - 100;
                     foreach (DataGridViewRow row in tblSummeries.Rows)
                     {
                         var sizeF = e.Graphics.MeasureString("" + row.Cells[1].Value?.ToString() + " " + row.Cells[0].Value?.ToString() + " " + row.Cells[2].Value?.ToString(), lblCharged.Font);
