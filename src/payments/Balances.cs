@@ -28,7 +28,7 @@ namespace LannoRio.payments
         /// Running row number printed in the first column of the debtors list; it carries across
         /// pages and is reset to 1 only in printDocument1_EndPrint.
         /// </summary>
-        private int markii = 1;
+        private int rowNumber = 1;
         string StudentID;
         string FUNAME;
         string _class;
@@ -37,7 +37,7 @@ namespace LannoRio.payments
         /// Holds the class name (ATC_name), not the class id, because the queries compare it with
         /// class.class_name.
         /// </summary>
-        string Var_SELECTED_CLASS_ID;
+        string selectedClassName;
 
         /// <summary>
         /// Approved bank accounts, at most three, drawn on every printed statement; filled at the
@@ -162,7 +162,7 @@ namespace LannoRio.payments
                         new MySqlParameter("@sector", sector ?? ""),
                         new MySqlParameter("@category", category ?? ""),
                         new MySqlParameter("@search", valueToSearch),
-                        new MySqlParameter("@className", Var_SELECTED_CLASS_ID ?? ""));
+                        new MySqlParameter("@className", selectedClassName ?? ""));
 
                     TblStudent_Tbl.Rows.Clear();
 
@@ -392,9 +392,9 @@ namespace LannoRio.payments
 
                 string query = "SELECT DISTINCT student_category FROM `pupils`";
 
-                foreach (DataRow stcat_Row in Functions.Get_list(query).Rows)
+                foreach (DataRow categoryRow in Functions.Get_list(query).Rows)
                 {
-                    string category = stcat_Row["student_category"].ToString();
+                    string category = categoryRow["student_category"].ToString();
 
                     if (!string.IsNullOrEmpty(category))
                     {
@@ -404,9 +404,9 @@ namespace LannoRio.payments
 
                 string query2 = "SELECT DISTINCT E_sector FROM `pupils`";
 
-                foreach (DataRow limisa_Row in Functions.Get_list(query2).Rows)
+                foreach (DataRow sectorRow in Functions.Get_list(query2).Rows)
                 {
-                    string category = limisa_Row["E_sector"].ToString();
+                    string category = sectorRow["E_sector"].ToString();
                     if (!string.IsNullOrEmpty(category))
                     {
                         CmbSector.Items.Add(category);
@@ -443,7 +443,7 @@ namespace LannoRio.payments
 
                 // The class name, not its id, is stored because the queries filter on
                 // class.class_name.
-                Var_SELECTED_CLASS_ID = value.ATC_name ?? "";
+                selectedClassName = value.ATC_name ?? "";
 
                 await FillDGV(TxtSearch.Text, CmbSector.Text, CmbStudentCategory.Text);
             }
@@ -460,12 +460,12 @@ namespace LannoRio.payments
             {
                 CmbClasses.SelectedIndex = -1;
 
-                DataTable idanda = Functions.Get_the_list("SELECT Class, class.class_name, Class.Teacher, Class.class_grade  FROM `pupils`, `class` WHERE pupils.Class = class.Id GROUP BY `Class` ORDER BY class.class_name ASC");
+                DataTable classes = Functions.Get_the_list("SELECT Class, class.class_name, Class.Teacher, Class.class_grade  FROM `pupils`, `class` WHERE pupils.Class = class.Id GROUP BY `Class` ORDER BY class.class_name ASC");
 
-                for (int k = 0; k <= idanda.Rows.Count - 1; k++)
+                for (int k = 0; k <= classes.Rows.Count - 1; k++)
                 {
-                    string id=idanda.Rows[k]["Class"].ToString();
-                    string name = idanda.Rows[k]["class_name"].ToString();
+                    string id=classes.Rows[k]["Class"].ToString();
+                    string name = classes.Rows[k]["class_name"].ToString();
 
                     class_data classess = new class_data{ATCLASS_ID=id, ATC_name=name};
 
@@ -478,7 +478,7 @@ namespace LannoRio.payments
                     }
                 }
 
-                idanda.Dispose();
+                classes.Dispose();
 
                 CmbClasses.DisplayMember = "ATC_TO_DISPLAY";
                 CmbClasses.SelectedValue = "ATCLASS_ID";
@@ -531,7 +531,7 @@ namespace LannoRio.payments
         {
             numberOfItemsPerPage = 0;
             numberOfItemsPrintedSoFar = 0;
-            markii = 1;
+            rowNumber = 1;
             toprint = 0;
 
             firstPagePrinted = false;
@@ -573,7 +573,7 @@ namespace LannoRio.payments
         {
             // Cleared before the combos are reset, so the refresh caused by emptying the search
             // box runs without a class filter.
-            Var_SELECTED_CLASS_ID = "";
+            selectedClassName = "";
             CmbSector.SelectedIndex = -1;
             CmbStudentCategory.SelectedIndex = -1;
             CmbClasses.SelectedIndex = -1;
@@ -605,12 +605,12 @@ namespace LannoRio.payments
             string xuemail = "Email " + Vals.Xuemail;
             string xuadd = Vals.Xuaddress;
 
-            Pen pen123 = new Pen(header.BackColor);
+            Pen headerPen = new Pen(header.BackColor);
             Font HeddingFont = new Font("Segoe UI Semibold", 20, System.Drawing.FontStyle.Bold);
             Font fonthedd = new Font("Microsoft Sans Serif", 9.75f);
-            Font contactParent = new Font("Microsoft Sans Serif", 10, System.Drawing.FontStyle.Bold);
+            Font columnHeaderFont = new Font("Microsoft Sans Serif", 10, System.Drawing.FontStyle.Bold);
             Font headFont = new Font("Segoe UI", 9, System.Drawing.FontStyle.Bold);
-            Font contactStudentcontact = new Font("Segoe UI Semibold", 9.75f);
+            Font schoolDetailsFont = new Font("Segoe UI Semibold", 9.75f);
 
             // The QR settings are reapplied on every page; error correction level H keeps the code
             // readable if part of it is damaged.
@@ -640,61 +640,61 @@ namespace LannoRio.payments
                         string safeStudID = MySqlHelper.EscapeString(studID);
 
                         SizeF stringLength = e.Graphics.MeasureString("BALANCE STATMENT / INVOICE", HeddingFont);
-                        e.Graphics.DrawString("BALANCE STATMENT / INVOICE".ToUpper(), HeddingFont, new SolidBrush(pen123.Color), new Point(18, 28));
+                        e.Graphics.DrawString("BALANCE STATMENT / INVOICE".ToUpper(), HeddingFont, new SolidBrush(headerPen.Color), new Point(18, 28));
                         e.Graphics.DrawLine(Pens.Black, 21, 62, stringLength.Width, 62);//heading
                         e.Graphics.DrawString("Reg Id: " + studID, fonthedd, Brushes.Black, 21, 77);
                         e.Graphics.DrawString("Student Name: " + FUNAME, fonthedd, Brushes.Black, 21, 97);
                         e.Graphics.DrawString("Grade & Class: " + _class_, fonthedd, Brushes.Black, 21, 117);
                         e.Graphics.DrawString(Addresss, fonthedd, Brushes.Black, 21, 137);
                         e.Graphics.DrawImage(Lgo.Image, new Rectangle(360, 75, 187, 145));
-                        e.Graphics.DrawString(xuname, contactStudentcontact, new SolidBrush(SystemColors.ActiveCaptionText), 551, 77);//xuname
-                        e.Graphics.DrawString(xuct, contactStudentcontact, new SolidBrush(SystemColors.GrayText), 553, 102);//xucontacts
-                        e.Graphics.DrawString(xuemail, contactStudentcontact, new SolidBrush(SystemColors.GrayText), 553, 119);//xuemail
-                        e.Graphics.DrawString(xuadd, contactStudentcontact, new SolidBrush(SystemColors.GrayText), 555, 136);//xuaddress
+                        e.Graphics.DrawString(xuname, schoolDetailsFont, new SolidBrush(SystemColors.ActiveCaptionText), 551, 77);//xuname
+                        e.Graphics.DrawString(xuct, schoolDetailsFont, new SolidBrush(SystemColors.GrayText), 553, 102);//xucontacts
+                        e.Graphics.DrawString(xuemail, schoolDetailsFont, new SolidBrush(SystemColors.GrayText), 553, 119);//xuemail
+                        e.Graphics.DrawString(xuadd, schoolDetailsFont, new SolidBrush(SystemColors.GrayText), 555, 136);//xuaddress
 
                         e.Graphics.DrawLine(new Pen(new SolidBrush(Color.Black), 2), new Point(18, 238), new Point(806, 238));
 
                         //drawing a fill rectangle
-                        e.Graphics.FillRectangle(new SolidBrush(pen123.Color), new Rectangle(24, 275, 783, 30));
+                        e.Graphics.FillRectangle(new SolidBrush(headerPen.Color), new Rectangle(24, 275, 783, 30));
 
                         //heading contents for table
-                        e.Graphics.DrawString("No.", contactParent, new SolidBrush(Color.White), 30, 285);
-                        e.Graphics.DrawString("Item", contactParent, new SolidBrush(Color.White), 124, 285);
-                        e.Graphics.DrawString("Charged", contactParent, new SolidBrush(Color.White), 374, 285);
-                        e.Graphics.DrawString("Paid", contactParent, new SolidBrush(Color.White), 514, 285);
-                        e.Graphics.DrawString("Balance", contactParent, new SolidBrush(Color.White), 689, 285);
+                        e.Graphics.DrawString("No.", columnHeaderFont, new SolidBrush(Color.White), 30, 285);
+                        e.Graphics.DrawString("Item", columnHeaderFont, new SolidBrush(Color.White), 124, 285);
+                        e.Graphics.DrawString("Charged", columnHeaderFont, new SolidBrush(Color.White), 374, 285);
+                        e.Graphics.DrawString("Paid", columnHeaderFont, new SolidBrush(Color.White), 514, 285);
+                        e.Graphics.DrawString("Balance", columnHeaderFont, new SolidBrush(Color.White), 689, 285);
 
-                        decimal stuOb = 0;
+                        decimal totalOpening = 0;
                         decimal stupDbsScs = 0;
 
                         // Lists every invoice of the pupil, all currencies mixed, one 20-unit line
                         // each starting at y 310.
-                        DataTable pins = Functions.Get_the_list("SELECT `Id`, `item`, `currency`, `Year`, `Term`, `Opening_Bal`, `Paid`, `Closing_Bal` FROM `payment_invoice` WHERE `Student_Id` = '" + safeStudID + "'");
+                        DataTable invoices = Functions.Get_the_list("SELECT `Id`, `item`, `currency`, `Year`, `Term`, `Opening_Bal`, `Paid`, `Closing_Bal` FROM `payment_invoice` WHERE `Student_Id` = '" + safeStudID + "'");
                         int incr = 310;
 
-                        foreach (DataRow pinsDr in pins.Rows)
+                        foreach (DataRow invoice in invoices.Rows)
                         {
-                            string description = Functions.CapzFW(pinsDr["item"].ToString() + " " + pinsDr["Term"].ToString())?.ToString() + " " + pinsDr["Year"].ToString();
-                            decimal stupyOb = Convert.ToDecimal(pinsDr["Opening_Bal"].ToString());
-                            decimal stupd = Convert.ToDecimal(pinsDr["Paid"].ToString());
-                            decimal stupCb = Convert.ToDecimal(pinsDr["Closing_Bal"].ToString());
+                            string description = Functions.CapzFW(invoice["item"].ToString() + " " + invoice["Term"].ToString())?.ToString() + " " + invoice["Year"].ToString();
+                            decimal openingBalance = Convert.ToDecimal(invoice["Opening_Bal"].ToString());
+                            decimal paid = Convert.ToDecimal(invoice["Paid"].ToString());
+                            decimal closingBalance = Convert.ToDecimal(invoice["Closing_Bal"].ToString());
 
-                            stuOb = stuOb + stupyOb;
-                            stupd = stupd + stupDbsScs;
+                            totalOpening = totalOpening + openingBalance;
+                            paid = paid + stupDbsScs;
 
-                            e.Graphics.DrawString(pinsDr["Id"].ToString(), headFont, new SolidBrush(SystemColors.ActiveCaptionText), 30, incr);
+                            e.Graphics.DrawString(invoice["Id"].ToString(), headFont, new SolidBrush(SystemColors.ActiveCaptionText), 30, incr);
                             e.Graphics.DrawString(description, headFont, new SolidBrush(SystemColors.ActiveCaptionText), 120, incr);
-                            e.Graphics.DrawString(pinsDr["currency"].ToString() + " " + stupyOb.ToString("N"), headFont, new SolidBrush(SystemColors.ActiveCaptionText), 374, incr);
-                            e.Graphics.DrawString(pinsDr["currency"].ToString() + " " + stupd.ToString("N"), headFont, new SolidBrush(SystemColors.ActiveCaptionText), 514, incr);
-                            e.Graphics.DrawString(pinsDr["currency"].ToString() + " " + stupCb.ToString("N"), headFont, new SolidBrush(SystemColors.ActiveCaptionText), 689, incr);
+                            e.Graphics.DrawString(invoice["currency"].ToString() + " " + openingBalance.ToString("N"), headFont, new SolidBrush(SystemColors.ActiveCaptionText), 374, incr);
+                            e.Graphics.DrawString(invoice["currency"].ToString() + " " + paid.ToString("N"), headFont, new SolidBrush(SystemColors.ActiveCaptionText), 514, incr);
+                            e.Graphics.DrawString(invoice["currency"].ToString() + " " + closingBalance.ToString("N"), headFont, new SolidBrush(SystemColors.ActiveCaptionText), 689, incr);
 
                             //Draw Solid line between items                        
-                            e.Graphics.DrawLine(new Pen(new SolidBrush(pen123.Color), 2), new Point(24, incr + 20), new Point(806, incr + 20));
+                            e.Graphics.DrawLine(new Pen(new SolidBrush(headerPen.Color), 2), new Point(24, incr + 20), new Point(806, incr + 20));
                             incr = incr + 20;
                         }
 
                         // The totals block starts 80 units below the last invoice line.
-                        e.Graphics.DrawLine(new Pen(new SolidBrush(pen123.Color), 2), new Point(552, incr + 80), new Point(e.PageBounds.Right - 50, incr + 80));
+                        e.Graphics.DrawLine(new Pen(new SolidBrush(headerPen.Color), 2), new Point(552, incr + 80), new Point(e.PageBounds.Right - 50, incr + 80));
                         int needed = incr + 80;
 
                         // Totals are computed per currency, so amounts in different currencies are
@@ -740,7 +740,7 @@ namespace LannoRio.payments
                             needed = needed + (Int32)(measuredString.Height + 10);
                         }
 
-                        e.Graphics.DrawLine(new Pen(new SolidBrush(pen123.Color), 2), new Point(552, needed + 20), new Point(e.PageBounds.Right - 50, needed + 20));
+                        e.Graphics.DrawLine(new Pen(new SolidBrush(headerPen.Color), 2), new Point(552, needed + 20), new Point(e.PageBounds.Right - 50, needed + 20));
 
                         barcodeSettings.Data = "https://portal.example/Student/invoice-print.php";
                         barcodeSettings.Data2D = "https://portal.example/Student/invoice-print.php";
@@ -749,7 +749,7 @@ namespace LannoRio.payments
                         // The QR code is placed below the totals at the right edge of the page.
                         e.Graphics.DrawImage(generator.GenerateImage(), new Rectangle(e.PageBounds.Right - 150, needed + 40, 120, 100));
 
-                        e.Graphics.DrawString("BANKING DETAILS", new Font("Microsoft Sans Serif", 12, FontStyle.Bold), new SolidBrush(pen123.Color), 24, incr + 80);
+                        e.Graphics.DrawString("BANKING DETAILS", new Font("Microsoft Sans Serif", 12, FontStyle.Bold), new SolidBrush(headerPen.Color), 24, incr + 80);
                         // Banking details start 120 units below the last invoice line, level with
                         // the left side of the totals block.
                         int start_banking = incr + 120;
@@ -887,7 +887,7 @@ namespace LannoRio.payments
                         SizeF stringLength = e.Graphics.MeasureString(ParAndCont, regularsmaller);
 
                         e.Graphics.DrawString(fulname, regularsmaller, Brushes.Black, new RectangleF(new Point(FuColloc, yPos), new SizeF(145, 16)), StringFormat.GenericTypographic);
-                        e.Graphics.DrawString(markii.ToString(), regularsmaller, Brushes.Black, new Point(NoColloc, yPos));
+                        e.Graphics.DrawString(rowNumber.ToString(), regularsmaller, Brushes.Black, new Point(NoColloc, yPos));
                         e.Graphics.DrawString(TblStudent_Tbl.Rows[i].Cells[2].Value.ToString(), regularsmaller, Brushes.Black, new Point(ClAndLeveCol, yPos));
                         e.Graphics.DrawString(TblStudent_Tbl.Rows[i].Cells[3].Value.ToString(), regularsmaller, Brushes.Black, new Point(ParInfoCol, yPos));
                         e.Graphics.DrawString(ParAndCont, regularsmaller, Brushes.Black, new RectangleF(new Point(addressCol, yPos), new SizeF(145, stringLength.Height + 16)), StringFormat.GenericTypographic);
@@ -897,7 +897,7 @@ namespace LannoRio.payments
                         // Rows advance by the grid row height, which AutoSizeRowsMode sets to fit
                         // multi-line cells.
                         yPos = yPos + TblStudent_Tbl.Rows[i].Height;
-                        markii++;
+                        rowNumber++;
                     }
                     else
                     {
