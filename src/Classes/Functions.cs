@@ -1587,12 +1587,12 @@ namespace LannoRio.Classes
             return results;
         }
 
-        internal static bool CheckPaymentExist(string Name, string var_SELECTED_CLASS_ID, string type, string Currency)
+        internal static bool CheckPaymentExist(string Name, string levelTarget, string type, string Currency)
         {
             bool results = false;
             try
             {
-                DataTable dt = Get_the_list("SELECT Name FROM payment_category WHERE Name = '" + Name + "' AND level_target = '" + var_SELECTED_CLASS_ID + "' AND Type = '" + type + "' AND currency = '" + Currency + "'");
+                DataTable dt = Get_the_list("SELECT Name FROM payment_category WHERE Name = '" + Name + "' AND level_target = '" + levelTarget + "' AND Type = '" + type + "' AND currency = '" + Currency + "'");
                 if (dt.Rows.Count <= 0)
                 {
                     results = true;
