@@ -14,22 +14,22 @@ namespace LannoRio.payments
 {
     public partial class payment_history : Form
     {
-        string tagert;
+        string transactionId;
         string student_VAR_ID;// varaible to store data from database
         /// <summary>
-        /// tagert is the payment_transaction_details Id. transactionPaymentType is only shown as
+        /// transactionId is the payment_transaction_details Id. transactionPaymentType is only shown as
         /// "Paid in ..." and is never checked against the database.
         /// </summary>
-        public payment_history(string tagert, string transactionPaymentType)
+        public payment_history(string transactionId, string transactionPaymentType)
         {
             InitializeComponent();
             paymentType.Text = "Paid in " +transactionPaymentType;
-            this.tagert = tagert;
+            this.transactionId = transactionId;
             //get student id
-            MySqlDataAdapter Fun = new MySqlDataAdapter(new MySqlCommand("SELECT student FROM payment_transaction_details WHERE Id = @tagert", Functions.connection));
-            Fun.SelectCommand.Parameters.AddWithValue("@tagert", tagert);
+            MySqlDataAdapter studentAdapter = new MySqlDataAdapter(new MySqlCommand("SELECT student FROM payment_transaction_details WHERE Id = @tagert", Functions.connection));
+            studentAdapter.SelectCommand.Parameters.AddWithValue("@tagert", transactionId);
             DataTable de = new DataTable();
-            Fun.Fill(de);
+            studentAdapter.Fill(de);
             // When the transaction or the pupil is missing, only a message is shown. The form
             // still opens with the designer's sample labels and student_VAR_ID stays null, so
             // fill_table finds no rows.
@@ -85,7 +85,7 @@ namespace LannoRio.payments
         }
 
         /// <summary>
-        /// Runs after the constructor, so student_VAR_ID and tagert are already set when the grid
+        /// Runs after the constructor, so student_VAR_ID and transactionId are already set when the grid
         /// is filled.
         /// </summary>
         private void payment_history_Load(object sender, EventArgs e)
@@ -185,11 +185,11 @@ namespace LannoRio.payments
             try
             {
                 //get student transactions
-                MySqlDataAdapter USERS = new MySqlDataAdapter(new MySqlCommand("SELECT `Id`, `term`, `currency`, `year`, `old_balance`, `amount_paid`, `balance`, `Description`, `date_added`, `Date`, `added_by` FROM `payments` WHERE `Student_Id` = @student AND `transaction` = @tagert", Functions.connection));
-                USERS.SelectCommand.Parameters.AddWithValue("@student", student_VAR_ID);
-                USERS.SelectCommand.Parameters.AddWithValue("@tagert", tagert);
+                MySqlDataAdapter paymentsAdapter = new MySqlDataAdapter(new MySqlCommand("SELECT `Id`, `term`, `currency`, `year`, `old_balance`, `amount_paid`, `balance`, `Description`, `date_added`, `Date`, `added_by` FROM `payments` WHERE `Student_Id` = @student AND `transaction` = @tagert", Functions.connection));
+                paymentsAdapter.SelectCommand.Parameters.AddWithValue("@student", student_VAR_ID);
+                paymentsAdapter.SelectCommand.Parameters.AddWithValue("@tagert", transactionId);
                 DataSet ds = new DataSet();
-                USERS.Fill(ds, "Persons");
+                paymentsAdapter.Fill(ds, "Persons");
                 DataTable bs = ds.Tables["Persons"];
                 // Both filters apply, so only lines of this transaction that belong to this pupil
                 // are listed.
@@ -217,7 +217,7 @@ namespace LannoRio.payments
                 // turn into 0.
                 MySqlDataAdapter totalAdapter = new MySqlDataAdapter(new MySqlCommand("SELECT SUM(amount_paid) FROM payments WHERE Student_Id = @student AND transaction = @tagert", Functions.connection));
                 totalAdapter.SelectCommand.Parameters.AddWithValue("@student", student_VAR_ID);
-                totalAdapter.SelectCommand.Parameters.AddWithValue("@tagert", tagert);
+                totalAdapter.SelectCommand.Parameters.AddWithValue("@tagert", transactionId);
                 DataTable totals = new DataTable();
                 totalAdapter.Fill(totals);
                 object totalValue = totals.Rows.Count > 0 ? totals.Rows[0][0] : null;
