@@ -113,7 +113,7 @@ namespace LannoRio.Dashboards
             // The connection is created outside the try so that finally can always close it, even
             // if Open throws.
             MySqlConnection conn = new MySqlConnection(Vals.conStr);
-            decimal xna = 0;
+            decimal balance = 0;
             try
             {
                 MySqlCommand comd = new MySqlCommand(cmd, conn);
@@ -122,7 +122,7 @@ namespace LannoRio.Dashboards
                 conn.Open();
                 // An empty scalar result becomes "0", so the conversion never sees an empty
                 // string.
-                xna = Convert.ToDecimal(string.IsNullOrEmpty(comd.ExecuteScalar().ToString()) ? "0" : comd.ExecuteScalar().ToString());
+                balance = Convert.ToDecimal(string.IsNullOrEmpty(comd.ExecuteScalar().ToString()) ? "0" : comd.ExecuteScalar().ToString());
 
             }
             catch (Exception ex)
@@ -130,7 +130,7 @@ namespace LannoRio.Dashboards
                 MessageBox.Show("ERROR '" + ex.Message + "'", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally { conn.Close(); }
-            return xna;
+            return balance;
         }
 
         /// <summary>

@@ -373,7 +373,7 @@ namespace LannoRio.Dashboards
         }
         /// <summary>
         /// Loads today's student register rows, then draws the attendance chart, the fees chart
-        /// and, through GetTheCurrentPaymentGem's finally block, the expense chart. Failures are
+        /// and, through ShowCurrentTermFeesChart's finally block, the expense chart. Failures are
         /// logged and not shown.
         /// </summary>
         private async void GetAttendanceReport()
@@ -389,7 +389,7 @@ namespace LannoRio.Dashboards
                 register = new DataTable();
                 adapter.Fill(register);
                 Get_the_students("");
-                GetTheCurrentPaymentGem();
+                ShowCurrentTermFeesChart();
             }
             catch (Exception ex)
             {
@@ -419,7 +419,7 @@ namespace LannoRio.Dashboards
                         string Class = dr["Grade & Class"].ToString();
                         string Gender = dr["Gender"].ToString();
 
-                        var MyKid = getMyKid(adm.Trim());
+                        var registerRow = FindRegisterRow(adm.Trim());
                         // With an empty StudentClass every student is counted. Otherwise a student
                         // counts only when their "Grade & Class" text is contained in
                         // StudentClass, so one call can cover several classes passed as one
@@ -428,12 +428,12 @@ namespace LannoRio.Dashboards
                         {
                             if (StudentClass.Contains(Class))
                             {
-                                Add_data(MyKid, adm, FullName, Gender, Class);
+                                Add_data(registerRow, adm, FullName, Gender, Class);
                             }
                         }
                         else
                         {
-                            Add_data(MyKid, adm, FullName, Gender, Class);
+                            Add_data(registerRow, adm, FullName, Gender, Class);
                         }
                     }
                 });
@@ -503,7 +503,7 @@ namespace LannoRio.Dashboards
         /// Returns the register row whose `student` is the given ID, or null when the ID is empty
         /// or nothing matches.
         /// </summary>
-        DataRow getMyKid(string id)
+        DataRow FindRegisterRow(string id)
         {
             DataRow dataRow = null;
             if (!string.IsNullOrEmpty(id))
@@ -522,7 +522,7 @@ namespace LannoRio.Dashboards
         /// Draws fees expected against paid per item for the current term and year. Failures are
         /// logged, and the expense chart is still drawn through finally.
         /// </summary>
-        private async void GetTheCurrentPaymentGem()
+        private async void ShowCurrentTermFeesChart()
         {
             try
             {
