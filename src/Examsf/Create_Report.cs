@@ -220,12 +220,12 @@ namespace LannoRio.Examsf
 
                 var levelCmd = new MySqlCommand("SELECT `Id`, `Grade`, `Subject`, `category`, `From_P`, `To_P`, `comment`, `status`, `added_by` FROM `markinggrades` WHERE Level = @level AND Status = 'Active'", Functions.connection);
                 levelCmd.Parameters.AddWithValue("@level", Alevel);
-                var gg = new MySqlDataAdapter(levelCmd);
+                var adapter = new MySqlDataAdapter(levelCmd);
 
                 // The same query fills two tables. MySubjectsMaking holds the bands used for
                 // grading. tbl is cleared and rebuilt as the printed key on each page.
-                gg.Fill(MySubjectsMaking);
-                gg.Fill(tbl);
+                adapter.Fill(MySubjectsMaking);
+                adapter.Fill(tbl);
 
             }
             catch (Exception yu )
@@ -578,7 +578,7 @@ namespace LannoRio.Examsf
                 printer = null;
             }
 
-            string ldk = "KEYS: \t";
+            string keysText = "KEYS: \t";
 
 			#region Print marking keys here
 
@@ -607,12 +607,12 @@ namespace LannoRio.Examsf
 				{
 					if (Counter < 1)
 					{
-                        ldk += selectedGrade + " = " + from_Grade + "%\t - \t" + to_Grade + "% ( " + Category.ToUpper() + " )\t  \r";
+                        keysText += selectedGrade + " = " + from_Grade + "%\t - \t" + to_Grade + "% ( " + Category.ToUpper() + " )\t  \r";
 						Counter++;
 					}
 					else
 					{
-						ldk += selectedGrade + " = " + from_Grade + "%\t - \t" + to_Grade + "% ( " + Category.ToUpper() + " )\n";
+						keysText += selectedGrade + " = " + from_Grade + "%\t - \t" + to_Grade + "% ( " + Category.ToUpper() + " )\n";
 						Counter = 0;
 					}
 
@@ -620,10 +620,10 @@ namespace LannoRio.Examsf
 				}
 			}
 
-            SizeF symbolKeys = e.Graphics.MeasureString(ldk, lblName.Font);
+            SizeF symbolKeys = e.Graphics.MeasureString(keysText, lblName.Font);
 			// The key sits just above the QR code: the page bottom minus the code image's width
 			// minus 20.
-			e.Graphics.DrawString(ldk, lblName.Font, new SolidBrush(lblName.ForeColor), Convert.ToInt32(Functions.CenterPrint(pagebounds.Right, Convert.ToInt32(symbolKeys.Width))), pagebounds.Bottom - barCodeControl1.GenerateImage().Width - 20, StringFormat.GenericTypographic);
+			e.Graphics.DrawString(keysText, lblName.Font, new SolidBrush(lblName.ForeColor), Convert.ToInt32(Functions.CenterPrint(pagebounds.Right, Convert.ToInt32(symbolKeys.Width))), pagebounds.Bottom - barCodeControl1.GenerateImage().Width - 20, StringFormat.GenericTypographic);
 			#endregion
 
 			#region Display Wen information

@@ -66,7 +66,7 @@ namespace LannoRio.TeacherDashBoard_UI.MyAccount {
         /// designer also moves it on the printed card. Only the controls drawn here get printed.
         /// </summary>
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e) {
-            var Suaid = new Properties.Settings();
+            var settings = new Properties.Settings();
             e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
             e.Graphics.CompositingQuality = CompositingQuality.HighQuality;
             e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.High;
@@ -87,12 +87,12 @@ namespace LannoRio.TeacherDashBoard_UI.MyAccount {
             // constructor.
             e.Graphics.DrawImage(barCodeControl1.GenerateImage(), new System.Drawing.Rectangle(barCodeControl1.Location.X, barCodeControl1.Location.Y, barCodeControl1.Width, barCodeControl1.Height));
             /*Boarders*/
-            e.Graphics.DrawLine(new System.Drawing.Pen(new SolidBrush(Suaid.HEADER_PNL_COLOR)), new System.Drawing.Point(guna2Separator1.Location.X, guna2Separator1.Location.Y), new System.Drawing.Point(guna2Separator1.Width, guna2Separator1.Location.Y));
+            e.Graphics.DrawLine(new System.Drawing.Pen(new SolidBrush(settings.HEADER_PNL_COLOR)), new System.Drawing.Point(guna2Separator1.Location.X, guna2Separator1.Location.Y), new System.Drawing.Point(guna2Separator1.Width, guna2Separator1.Location.Y));
             // Each separator line runs from the separator's X to its Width as an X coordinate. For
             // example, 3 to 340 at its Y.
-            e.Graphics.DrawLine(new System.Drawing.Pen(new SolidBrush(Suaid.HEADER_PNL_COLOR)), new System.Drawing.Point(guna2Separator2.Location.X, guna2Separator2.Location.Y), new System.Drawing.Point(guna2Separator2.Width, guna2Separator2.Location.Y));
-            e.Graphics.DrawLine(new System.Drawing.Pen(new SolidBrush(Suaid.HEADER_PNL_COLOR)), new System.Drawing.Point(guna2Separator3.Location.X, guna2Separator3.Location.Y), new System.Drawing.Point(guna2Separator3.Width, guna2Separator3.Location.Y));
-            e.Graphics.DrawRectangle(new System.Drawing.Pen(Suaid.HEADER_PNL_COLOR, 2), guna2Separator1.Location.X, guna2Separator1.Location.X, guna2Separator1.Width, guna2Separator3.Location.Y);
+            e.Graphics.DrawLine(new System.Drawing.Pen(new SolidBrush(settings.HEADER_PNL_COLOR)), new System.Drawing.Point(guna2Separator2.Location.X, guna2Separator2.Location.Y), new System.Drawing.Point(guna2Separator2.Width, guna2Separator2.Location.Y));
+            e.Graphics.DrawLine(new System.Drawing.Pen(new SolidBrush(settings.HEADER_PNL_COLOR)), new System.Drawing.Point(guna2Separator3.Location.X, guna2Separator3.Location.Y), new System.Drawing.Point(guna2Separator3.Width, guna2Separator3.Location.Y));
+            e.Graphics.DrawRectangle(new System.Drawing.Pen(settings.HEADER_PNL_COLOR, 2), guna2Separator1.Location.X, guna2Separator1.Location.X, guna2Separator1.Width, guna2Separator3.Location.Y);
 
         }
 
