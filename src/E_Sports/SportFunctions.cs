@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using LannoRio.Classes;
-using Funct = LannoRio.Classes.Functions;
-using GrapFun = LannoRio.E_Sports.SportFunctions;
 
 namespace LannoRio.E_Sports
 {
@@ -16,7 +14,7 @@ namespace LannoRio.E_Sports
         {
             combo.DisplayMember = "name";
             combo.ValueMember = "Id";
-            combo.DataSource = Funct.ListParams(sql, values);
+            combo.DataSource = Functions.ListParams(sql, values);
         }
 
         /// <summary>
@@ -41,7 +39,7 @@ namespace LannoRio.E_Sports
             catch (Exception ex)
             {
 
-                Funct.SaveErrorMessage(ex.ToString());
+                Functions.SaveErrorMessage(ex.ToString());
             }
             return returnedValue;
         }
@@ -71,7 +69,7 @@ namespace LannoRio.E_Sports
                     }
                 }
             }
-            catch (Exception ex) { Funct.SaveErrorMessage(ex.Message); }
+            catch (Exception ex) { Functions.SaveErrorMessage(ex.Message); }
             return result.ToString("N2");
         }
         /// <summary>
@@ -148,7 +146,7 @@ namespace LannoRio.E_Sports
             }
             catch (Exception ex)
             {
-                Funct.SaveErrorMessage(ex.ToString());
+                Functions.SaveErrorMessage(ex.ToString());
             }
             return comment;
         }
@@ -214,7 +212,7 @@ namespace LannoRio.E_Sports
                     }
                 }
             }
-            catch (Exception ex) { Funct.SaveErrorMessage(ex.ToString()); }
+            catch (Exception ex) { Functions.SaveErrorMessage(ex.ToString()); }
             return comment;
         }
     }
