@@ -189,7 +189,7 @@ namespace LannoRio.Classes
             yssss = yssss + result.Bounds.Height + 5;
             PdfBrush brush3 = PdfBrushes.Gray;
             PdfTrueTypeFont font3 = new PdfTrueTypeFont(new Font("Arial", 9f));
-            page.Canvas.DrawString(string.Format($"* This information is used only by schools. All document rights belong to the schools."), font3, brush3, 5, yssss + 12);
+            page.Canvas.DrawString("* This information is used only by schools. All document rights belong to the schools.", font3, brush3, 5, yssss + 12);
 
             // Margins are set to zero because the left, right, top and bottom templates take up
             // the margin space instead.

@@ -1202,7 +1202,7 @@ namespace LannoRio.Classes
             int answer = Convert.ToInt32(MySQL_calculator(value));
             int answer2 = Convert.ToInt32(MySQL_calculator(value2));
 
-            return Convert.ToDecimal(Convert.ToDecimal(answer) / Convert.ToDecimal(answer2)) * 100;
+            return (Convert.ToDecimal(answer) / Convert.ToDecimal(answer2)) * 100;
         }
 
         internal static decimal Calculate_Male_Pre_student_PERC(string level_required, bool filterMyStudents)
@@ -1222,7 +1222,7 @@ namespace LannoRio.Classes
 
                 int answer = Convert.ToInt32(MySQL_calculator(value0));
                 int answer2 = Convert.ToInt32(MySQL_calculator(value2));
-                value = Convert.ToDecimal(Convert.ToDecimal(answer) / Convert.ToDecimal(answer2)) * 100;
+                value = (Convert.ToDecimal(answer) / Convert.ToDecimal(answer2)) * 100;
             }
             catch (Exception En)
             {
@@ -2267,8 +2267,7 @@ namespace LannoRio.Classes
             {
                 connection.Open();
             }
-            bool value = myCom.ExecuteNonQuery() == 1;
-            return value;
+            return myCom.ExecuteNonQuery() == 1;
         }
 
         internal static string Serialize(string text)

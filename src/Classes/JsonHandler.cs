@@ -15,8 +15,7 @@ internal static class JsonHandler
     {
         //Deserialize JSON array to List<Data>
         List<Data> response = JsonConvert.DeserializeObject<List<Data>>(jsonString);
-        DataTable dt = ToDataTable(response);
-        return dt;
+        return ToDataTable(response);
     }
     public static DataTable ToDataTable<T>(this IList<T> data)
     {
@@ -48,8 +47,7 @@ internal static class JsonHandler
     {
         //Deserialize JSON array to List<StudentsData>
         List<StudentsData> response = JsonConvert.DeserializeObject<List<StudentsData>>(jsonString);
-        DataTable dt = ToDataTable(response);
-        return dt;
+        return ToDataTable(response);
     }
     /// <summary>
     /// Convert JSON to Datatable
@@ -60,8 +58,7 @@ internal static class JsonHandler
     {
         //Deserialize JSON array to List<BankStatementData>
         List<BankStatementData> response = JsonConvert.DeserializeObject<List<BankStatementData>>(jsonString);
-        DataTable dt = ToDataTable(response);
-        return dt;
+        return ToDataTable(response);
     }
 }
 

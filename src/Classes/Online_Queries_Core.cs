@@ -46,7 +46,7 @@ namespace LannoRio.Classes
                         int scrollingRowsCount = 0;
                         // Keeps the first visible row so it can be restored after DataSource is
                         // replaced.
-                        if (DtQueries.Rows.Count >= 1) scrollingRowsCount = (int)DtQueries.FirstDisplayedScrollingRowIndex;
+                        if (DtQueries.Rows.Count >= 1) scrollingRowsCount = DtQueries.FirstDisplayedScrollingRowIndex;
                         DtQueries.SuspendLayout();
 
                         DtQueries.ColumnHeadersDefaultCellStyle.BackColor = Properties.Settings.Default.HEADER_PNL_COLOR;

@@ -73,7 +73,7 @@ namespace LannoRio.Employee_Management
         {
             try
             {
-                DataTable Getemployee = (DataTable)Functions.Get_the_list("SELECT * FROM `employees-infor` WHERE Id='" + Functions.Serialize(EmpId) + "'");
+                DataTable Getemployee = Functions.Get_the_list("SELECT * FROM `employees-infor` WHERE Id='" + Functions.Serialize(EmpId) + "'");
                 // Only the first row is used if the Id matches more than one record.
                 if (Getemployee.Rows.Count >= 1)
                 {
@@ -89,7 +89,7 @@ namespace LannoRio.Employee_Management
                     string EntryDate = NewRow["entry_date"].ToString();
 
                     //Load files
-                    DataTable EmployeePicFile = (DataTable)Functions.Get_list("SELECT * FROM `employee-files` WHERE `emloyee_id` = '" + Functions.Serialize(EmpId) + "' AND `file_name` = 'Employee Picture'");
+                    DataTable EmployeePicFile = Functions.Get_list("SELECT * FROM `employee-files` WHERE `emloyee_id` = '" + Functions.Serialize(EmpId) + "' AND `file_name` = 'Employee Picture'");
                     if (EmployeePicFile.Rows.Count >= 1)
                     {
                         WebClient client = new WebClient();

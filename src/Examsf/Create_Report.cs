@@ -501,7 +501,7 @@ namespace LannoRio.Examsf
 
             int TnfComBegin = Convert.ToInt32(pagebounds.Right) - 20;
 
-            e.Graphics.DrawLine(new Pen(new SolidBrush(Settings.Default.HEADER_PNL_COLOR), 2), (int)Classes.Functions.CenterPrint(e.PageBounds.Right, Convert.ToInt32(TnfComBegin)), FirstLine.Location.Y, TnfComBegin, FirstLine.Location.Y);
+            e.Graphics.DrawLine(new Pen(new SolidBrush(Settings.Default.HEADER_PNL_COLOR), 2), (int)Classes.Functions.CenterPrint(e.PageBounds.Right, TnfComBegin), FirstLine.Location.Y, TnfComBegin, FirstLine.Location.Y);
 
 			//Left 
 			DrawLabel(lblStudentName, lblName, e);

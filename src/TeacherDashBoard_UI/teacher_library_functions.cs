@@ -38,8 +38,8 @@ namespace LannoRio.TeacherDashBoard_UI
             {
                 //teacher details
                 teacher_vals.imgDP = dt_teacher.Rows[0]["Profile_Img"] as byte[];
-                teacher_vals.Name = dt_teacher.Rows[0]["Name"].ToString().ToString();
-                teacher_vals.MidName = dt_teacher.Rows[0]["MidName"].ToString().ToString();
+                teacher_vals.Name = dt_teacher.Rows[0]["Name"].ToString();
+                teacher_vals.MidName = dt_teacher.Rows[0]["MidName"].ToString();
                 teacher_vals.Surname = dt_teacher.Rows[0]["Surname"].ToString();
                 teacher_vals.DOB = dt_teacher.Rows[0]["DOB"].ToString();
                 teacher_vals.Gender = dt_teacher.Rows[0]["Gender"].ToString();

@@ -252,7 +252,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.gate_pass
             // is drawn.
             float opacity = float.Parse("45") / 100f; // Adjust opacity value as needed
 
-            pass.SchoolLogo.Image = (Image)ImageTransparency.ChangeOpacity(originalImage, opacity);
+            pass.SchoolLogo.Image = ImageTransparency.ChangeOpacity(originalImage, opacity);
 
             Font header = new Font("Lucida Console", 10, FontStyle.Regular, GraphicsUnit.Point);
             SizeF headerfo = e.Graphics.MeasureString("Student Gate Passes", header);
