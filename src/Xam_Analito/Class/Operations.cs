@@ -141,7 +141,7 @@ namespace LannoRio.Xam_Analito.Class
                 grade = "";
                 return;
             }
-            // The band is looked up with the percentage text from line 110. If that conversion
+            // The band is looked up with ValueTOpost, the percentage text computed above. If that conversion
             // threw, no band is looked up and the subject is not counted as passed.
             MySqlDataAdapter sda = new MySqlDataAdapter(new MySqlCommand("SELECT Grade, category FROM markinggrades WHERE From_P >= '" + ValueTOpost + "' AND To_P <='" + ValueTOpost + "'", Classes.Functions.connection));
             DataTable dt = new DataTable();

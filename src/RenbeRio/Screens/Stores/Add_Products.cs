@@ -17,7 +17,7 @@ namespace RenbeRio.Screens.Stores
     public class Add_Products : Form
     {
         /// <summary>
-        /// Item type for CmbSupplier. The combo box shows DisplayMember, which line 388 names,
+        /// Item type for CmbSupplier. The combo box shows DisplayMember, which GetDealersList names,
         /// while id carries the dealers_suppliers key that gets saved.
         /// </summary>
         class MyDealers
@@ -399,7 +399,7 @@ namespace RenbeRio.Screens.Stores
                 // CmbCategory_SelectedIndexChanged.
                 CmbCategory.Items.Add("New Category");
                 // Only active categories with role 'Product' are listed. This matches the role
-                // passed to Add_Category at line 419.
+                // passed to Add_Category in CmbCategory_SelectedIndexChanged.
                 string qry = "SELECT `id`, `name` FROM `dealers_category` WHERE `role` = 'Product' AND `status` = 'Active'";
                 connection.Open();
                 MySqlCommand cmd = new MySqlCommand(qry, connection);
@@ -433,7 +433,7 @@ namespace RenbeRio.Screens.Stores
             {
                 CmbSupplier.Items.Clear();
                 // Only approved, contracted suppliers are offered. A product whose stored supplier
-                // is outside this set will not find a name at line 409.
+                // is outside this set will not find a name in DtProducts_CellContentClick.
                 string qry = "SELECT `id`, `name`, `phone`, `email` FROM `dealers_suppliers` WHERE `status` = 'Approved' AND `state` = 'Contracted'";
                 dt = Functions.Get_the_list(qry);
                 foreach (DataRow dataRow in dt.Rows)
