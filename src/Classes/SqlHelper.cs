@@ -202,13 +202,15 @@ namespace LannoRio.Classes
         {
             // The database user is created only when the connection's DataSource contains
             // "localhost", compared case-insensitively. GRANT runs only if CREATE USER was also
-            // reached in the same branch.
+            // reached in the same branch. The user signs in from this host only (the web API is
+            // served from the database's host), with the password the ApiDbPassword setting
+            // holds, and is granted the connected database alone.
             if (Functions.connection.DataSource.ToLower().Contains("localhost"))
             {
                 if (Functions.CheckerClass($"SELECT User FROM mysql.user WHERE user = 'dorvitor_software';"))
                 {
-                    await AddTableAsync($"CREATE USER 'dorvitor_software'@'%' IDENTIFIED BY 'CHANGE_ME_DB_PASSWORD';");
-                    await AddTableAsync($"GRANT ALL ON *.* TO 'dorvitor_software'@'%';");
+                    await AddTableAsync($"CREATE USER 'dorvitor_software'@'localhost' IDENTIFIED BY '{MySqlHelper.EscapeString(Properties.Settings.Default.ApiDbPassword)}';");
+                    await AddTableAsync($"GRANT ALL ON `{Functions.connection.Database.Replace("`", "``")}`.* TO 'dorvitor_software'@'localhost';");
                 }
             }
 

@@ -318,5 +318,17 @@ namespace LannoRio.Properties {
                 this["BankApiBaseAddress"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("CHANGE_ME_DB_PASSWORD")]
+        public global::System.String ApiDbPassword {
+            get {
+                return ((global::System.String)(this["ApiDbPassword"]));
+            }
+            set {
+                this["ApiDbPassword"] = value;
+            }
+        }
     }
 }
