@@ -529,12 +529,13 @@ namespace LannoRio.Classes
             return results;
         }
 
-        internal static DataTable Get_the_list(string cmd)//gets the list of values and returns them in a datTable
+        internal static DataTable Get_the_list(string cmd, params MySqlParameter[] parameters)//gets the list of values and returns them in a datTable
         {
             DataTable DT = new DataTable();
             try
             {
                 MySqlCommand cmd_pro = new MySqlCommand(cmd, connection);
+                foreach (MySqlParameter parameter in parameters) cmd_pro.Parameters.AddWithValue(parameter.ParameterName, parameter.Value);
                 MySqlDataAdapter da = new MySqlDataAdapter(cmd_pro);
                 da.Fill(DT);
                 cmd_pro.Dispose();
@@ -544,7 +545,7 @@ namespace LannoRio.Classes
             {
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    Get_the_list(cmd);
+                    Get_the_list(cmd, parameters);
                 }
             }
             finally
@@ -1124,7 +1125,8 @@ namespace LannoRio.Classes
             bool results = false;
             try
             {
-                if (CheckerClass("SELECT Id FROM payment_invoice_varible WHERE student = '" + sudent_ID + "' AND item = '" + Item + "' AND term = '" + Term + "' AND year = '" + Year + "'") == true)
+                if (CheckerClass("SELECT Id FROM payment_invoice_varible WHERE student = @student AND item = @item AND term = @term AND year = @year",
+                    new MySqlParameter("@student", sudent_ID), new MySqlParameter("@item", Item), new MySqlParameter("@term", Term), new MySqlParameter("@year", Year)) == true)
                 {
 
                     string sql_insert = "INSERT INTO payment_invoice_varible(student, item, currency, term, year, opening_balance, amount_paid, closing_balance, date_added, added_by, payment_type) VALUES (@student, @item, @currency, @term, @year, @opening_balance, @amount_paid, @closing_balance, @date_added, @added_by, @payment_type)";
@@ -1469,12 +1471,12 @@ namespace LannoRio.Classes
             return results;
         }
 
-        public static bool CheckerClass(string cmd)
+        public static bool CheckerClass(string cmd, params MySqlParameter[] parameters)
         {
             MySqlConnection connection = new MySqlConnection(Vals.conStr);
             try
             {
-                var table = Get_the_list(cmd);
+                var table = Get_the_list(cmd, parameters);
                 if (table.Rows.Count <= 0)// if no record are found
                 {
                     results = true;//nothing found
@@ -1490,7 +1492,7 @@ namespace LannoRio.Classes
                 if (MessageBox.Show("ERROR " + ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
                     Get_connections();
-                    CheckerClass(cmd);
+                    CheckerClass(cmd, parameters);
                 }
             }
             finally
@@ -2076,7 +2078,8 @@ namespace LannoRio.Classes
         {
             try
             {
-                if (CheckerClass("SELECT Id FROM user_notifications WHERE sender = '" + sender + "' AND reciever = '" + receiver + "' AND message_body = '" + messageBody + "' AND type = '" + type + "'"))
+                if (CheckerClass("SELECT Id FROM user_notifications WHERE sender = @sender AND reciever = @reciever AND message_body = @message_body AND type = @type",
+                    new MySqlParameter("@sender", sender), new MySqlParameter("@reciever", receiver), new MySqlParameter("@message_body", messageBody), new MySqlParameter("@type", type)))
                 {
                     string cmd = "INSERT INTO `user_notifications`(`Id`, `sender`, `reciever`, `subject`, `message_body`, `status`, `route`, `type`, `dt_to_trigga`) VALUES (@Id, @sender, @reciever, @subject, @message_body, @status, @route, @type, @dt_to_trigga)";
                     MySqlCommand myCom = new MySqlCommand(cmd, connection);

@@ -41,7 +41,7 @@ namespace LannoRio.Tests
                     using (var form = new New_Reminder())
                     {
                         Ui.Get<Control>(form, "TxtSubject").Text = subject;
-                        Ui.Get<Control>(form, "TxtMessage").Text = subject + " at noon";
+                        Ui.Get<Control>(form, "TxtMessage").Text = subject + " at noon, don't be late";
                         Ui.Get<DateTimePicker>(form, "DtTrigger").Value = due;
                         Ui.Call(form, "BtnSave_Click");
                     }

@@ -462,7 +462,7 @@ namespace LannoRio.Tests
             using (var answer = new Ui.Answer())
             using (var dash = new Finance_Dashboard())
             {
-                Pupils(dash);
+                Pupils(dash, ("Tuition", "100", "USD", "Grade 1"), ("Parents' Levy", "25.50", "USD", "Grade 1"), ("Tuition", "1800", "ZAR", "Grade 1"), ("Sports", "20", "USD", "Grade 2"));
                 UpdateAll(dash);
                 // The rows Bank Statement saves from the bank's statement.
                 TestDb.Exec("INSERT INTO bank_statement (txnId, txnDate, txnDesc, txnType, txnAmount, txnCurrency, pstdDate, added_by, bank_id) VALUES ('T1', '2025-01-10', 'Moyo fees', 'Credit', 150, 'USD', '', 'US-1', '1'), ('T2', '2025-01-10', 'Unknown', 'Credit', 500, 'ZAR', '', 'US-1', '1'), ('T3', '2025-01-11', 'Dube', 'Credit', 900, 'ZAR', '', 'US-1', '1'), ('T4', '2025-01-11', 'Charges', 'Debit', 9, 'USD', '', 'US-1', '1')");
@@ -479,18 +479,20 @@ namespace LannoRio.Tests
                         grid.EndEdit();
                     }
                     Assert.Equal("ST-1 Tendai Moyo", grid.Rows[0].Cells["ColStudent"].Value);
+                    answer.Shown.Clear();
                     Ui.Call(form, "BtnProcess_Click");
+                    Assert.Empty(answer.Shown);
                     Assert.Equal("2 posted, 1 without a student; save the posted payments on Payments", Ui.Get<Label>(form, "LblResult").Text);
                     Assert.Equal("T2 500.00 ZAR", Rows(grid, "Ref", "Amount", "Currency"));
                 }
             }
-            Assert.Equal($"ST-1 Levy USD 25.50 0.00, ST-1 Tuition USD 100.00 0.00, ST-2 Tuition ZAR 900.00 900.00", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', student, item, currency, amount_paid, closing_balance) ORDER BY student, item SEPARATOR ', ') FROM payment_invoice_varible"));
+            Assert.Equal($"ST-1 Parents' Levy USD 25.50 0.00, ST-1 Tuition USD 100.00 0.00, ST-2 Tuition ZAR 900.00 900.00", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', student, item, currency, amount_paid, closing_balance) ORDER BY student, item SEPARATOR ', ') FROM payment_invoice_varible"));
             Assert.Equal("ST-1 USD 24.50", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', student, currency, Amount)) FROM suspense_account"));
             Assert.Equal("T1 Updated, T2 Not Updated, T3 Updated, T4 Not Updated", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', txnId, status) ORDER BY txnId SEPARATOR ', ') FROM bank_statement"));
             // Payments offers the staged payments to restore on opening; closed, it keeps the dashboard's student.
             using (new Ui.Answer(DialogResult.OK, "interrupted_payments"))
                 Pay("ST-1", null, "USD", null, "T1");
-            Assert.Equal("ST-1 Levy USD 0.00, ST-1 Tuition USD 0.00, ST-1 Tuition ZAR 1800.00", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', Student_Id, item, currency, Closing_Bal) ORDER BY currency, item SEPARATOR ', ') FROM payment_invoice WHERE Student_Id = 'ST-1'"));
+            Assert.Equal("ST-1 Parents' Levy USD 0.00, ST-1 Tuition USD 0.00, ST-1 Tuition ZAR 1800.00", TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', Student_Id, item, currency, Closing_Bal) ORDER BY currency, item SEPARATOR ', ') FROM payment_invoice WHERE Student_Id = 'ST-1'"));
         }
     }
 }
