@@ -747,7 +747,7 @@ namespace LannoRio.Classes
         private static bool validate_vals()
         {
             bool results = false;
-            if (string.IsNullOrEmpty(Vals.Name) && string.IsNullOrEmpty(Vals.Surname) && string.IsNullOrEmpty(Vals.Pphone))
+            if (string.IsNullOrEmpty(Vals.Name) || string.IsNullOrEmpty(Vals.Surname) || string.IsNullOrEmpty(Vals.Pphone))
             {
                 MessageBox.Show("Please make sure all fields are filled correctly.", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

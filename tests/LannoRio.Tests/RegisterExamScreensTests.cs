@@ -283,16 +283,17 @@ namespace LannoRio.Tests
             System.IO.File.WriteAllText(Standin.File("portal/enrolments.json"), "[" +
                 $"{{\"Id\": \"A1\", \"SchoolId\": \"{school}\", \"Name\": \"Tari\", \"Surname\": \"Zulu\", \"Gender\": \"Male\", \"dob\": \"2014-02-03\", \"grade\": \"Grade 1\", \"email\": \"tz@mail.example\", \"Pname\": \"Rita\", \"Psurname\": \"Zulu\", \"Pphone\": \"0772 1\", \"Status\": \"Applied\"}}," +
                 $"{{\"Id\": \"A2\", \"SchoolId\": \"{school}\", \"Name\": \"Kuda\", \"Surname\": \"Phiri\", \"Gender\": \"Female\", \"dob\": \"2014-05-06\", \"grade\": \"Grade 2\", \"email\": \"kp@mail.example\", \"Pname\": \"Joe\", \"Psurname\": \"Phiri\", \"Pphone\": \"0772 2\", \"Status\": \"Applied\"}}," +
+                $"{{\"Id\": \"A3\", \"SchoolId\": \"{school}\", \"Name\": \"Lina\", \"Surname\": \"\", \"grade\": \"Grade 1\", \"Pphone\": \"0772 3\", \"Status\": \"Applied\"}}," +
                 "{\"Id\": \"B1\", \"SchoolId\": \"OTHER\", \"Name\": \"Not\", \"Surname\": \"Ours\", \"Status\": \"Applied\"}]");
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {
                 var form = Ui.Open<Screens.Student_FRM.Enrolment_File.Enroll_Online_Student>(dash, "enrolOnlineStudentToolStripMenuItem_Click");
                 var grid = Ui.Get<DataGridView>(form, "DtApplications");
-                Assert.True(Ui.Pump(() => grid.Rows.Count == 2), string.Join("\n", answer.Shown));
+                Assert.True(Ui.Pump(() => grid.Rows.Count == 3), string.Join("\n", answer.Shown));
                 grid.CurrentCell = null;
                 Ui.Call(form, "BtnEnroll_Click");
-                foreach (var (row, classId) in new[] { (0, "CL1"), (1, "No Class") })
+                foreach (var (row, classId) in new[] { (0, "CL1"), (1, "No Class"), (2, "No Class") })
                 {
                     grid.CurrentCell = grid.Rows[row].Cells["Name"];
                     Ui.Get<ComboBox>(form, "CmbClass").SelectedValue = classId;
@@ -300,10 +301,11 @@ namespace LannoRio.Tests
                 }
                 string Portal() => System.IO.File.ReadAllText(Standin.File("portal/enrolments.json"));
                 Assert.True(Ui.Pump(() => Portal().Contains("On Waiting List")), Portal());
-                Assert.Equal(new[] { "ENROLMENT: Pick an application. OK" }, answer.Shown);
+                // An application with no surname is not enrolled.
+                Assert.Equal(new[] { "ENROLMENT: Pick an application. OK", "ERROR: Please make sure all fields are filled correctly. OK" }, answer.Shown);
                 Ui.Call(form, "BtnRefresh_Click");
                 Assert.True(Ui.Pump(() => Rows(form, "DtApplications").Contains("Enrolled")));
-                Assert.Equal(new[] { "A1 Enrolled Enrolled", "A2 Enrolled On Waiting List" }, grid.Rows.Cast<DataGridViewRow>().Select(r => $"{r.Cells["Id"].Value} {r.Cells["Status"].Value} {r.Cells["school_status"].Value}"));
+                Assert.Equal(new[] { "A1 Enrolled Enrolled", "A2 Enrolled On Waiting List", "A3 Applied " }, grid.Rows.Cast<DataGridViewRow>().Select(r => $"{r.Cells["Id"].Value} {r.Cells["Status"].Value} {r.Cells["school_status"].Value}"));
             }
             // Grade 2 has no fee type: Kuda is billed nothing, which is no failure.
             Assert.Equal("Kuda Phiri No Class New Student; Tari Zulu CL1 Student 100.00",
