@@ -41,6 +41,29 @@ namespace LannoRio.Tests
         }
 
         [Fact]
+        public void UndoingAClickedMoveWhoseClassIsRetiredMovesThePupilsBackToThatClass()
+        {
+            Classes("c18_undoone");
+            // 1 Red moved up to 2 Blue (Ann), and 1 Red has been retired since.
+            TestDb.Exec("UPDATE class SET state = 'Retired' WHERE Id = 'C1'; INSERT INTO moved_classes (class_from, class_to, from_name, to_name, updateTeacher) VALUES ('C1', 'C2', '1 Red', '2 Blue', 0)");
+            using (var answer = new Ui.Answer())
+            using (var dash = new User_Dashboard())
+            {
+                Ui.Call(dash, "checkUpdatedClassesToolStripMenuItem_Click");
+                using (var form = Application.OpenForms.OfType<Updated_Classes_History>().Single())
+                {
+                    var grid = Ui.Get<DataGridView>(form, "tblclassupdateData");
+                    grid.CurrentCell = grid.Rows[0].Cells["From Class"];
+                    Ui.Call(form, "tblclassupdateData_CellContentClick", null, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0));
+                    Ui.Call(form, "btnSave_Click");
+                }
+                Assert.Equal(new[] { "SUCCESS" }, answer.Shown.Select(s => s.Split(':')[0]));
+            }
+            Assert.Equal("P1 C1 Grade 1", TestDb.Scalar("SELECT CONCAT_WS(' ', Id, Class, grade) FROM pupils"));
+            Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM moved_classes")));
+        }
+
+        [Fact]
         public void ChangingAPupilsClassTakesTheNewClasssGradeAndFormerKeepsTheLastGrade()
         {
             Classes("c18_change");

@@ -60,8 +60,8 @@ namespace LannoRio.Screens.ClassCreation
 
         /// <summary>
         /// Undoes the selected move. The "from" selection is the destination and the "to" selection
-        /// is the class being emptied. The ids come from the combo selection handlers, not from the
-        /// grid.
+        /// is the class being emptied. The ids come from the clicked move, or from the combo
+        /// selection handlers when a class is picked afterwards.
         /// </summary>
         private void UpdateClass()
         {
@@ -262,11 +262,13 @@ namespace LannoRio.Screens.ClassCreation
         {
             if (e.RowIndex < 0) return;
             selected_row = tblclassupdateData.CurrentRow.Cells[0].Value.ToString();
-            // Setting Text selects the matching combo item. That fires SelectedIndexChanged, which
-            // fills the id fields that UpdateClass uses. If no item matches, those fields keep
-            // their previous values.
+            // Setting Text selects the matching combo item to show the classes; the ids UpdateClass
+            // uses are then taken from the move itself, as a class no longer available has no item
+            // and classes may share a name.
             cmbFromClass.Text = tblclassupdateData.CurrentRow.Cells["From Class"].Value.ToString();
             cmbToclass.Text = tblclassupdateData.CurrentRow.Cells["To Class"].Value.ToString();
+            from_class_id = tblclassupdateData.CurrentRow.Cells["class_from"].Value.ToString();
+            to_class_id = tblclassupdateData.CurrentRow.Cells["class_to"].Value.ToString();
             updateWithTeacher.Checked = (bool)tblclassupdateData.CurrentRow.Cells["Update Teacher"].Value;
         }
 
