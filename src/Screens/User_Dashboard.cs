@@ -665,10 +665,12 @@ namespace LannoRio.Screens
             if (Classes.Vals.IsMultiCurrency)
             {
                 payments.Payments openPayment = Application.OpenForms.OfType<payments.Payments>().FirstOrDefault();
-                // An already-open payment window is only brought forward; it is not given the
-                // current ID_Student, so it keeps showing the student it was first opened with.
+                // An already-open payment window is given the current ID_Student, picked in its
+                // student list as a user picks one there, and brought forward.
                 if (openPayment != null)
                 {
+                    ComboBox pupils = (ComboBox)openPayment.Controls.Find("cmbStudent", true)[0];
+                    pupils.SelectedItem = pupils.Items.OfType<Classes.data_holders_dll.class_data>().FirstOrDefault(s => s.StudentId == ID_Student);
                     // Form is already open
                     if (openPayment.WindowState == FormWindowState.Minimized)
                     {
@@ -682,8 +684,8 @@ namespace LannoRio.Screens
                     openPayment.BringToFront();
                     return;
                 }
-                // Only a newly created window receives ID_Student; the false argument is passed
-                // the same way in both branches.
+                // A new window receives ID_Student; the false argument is passed the same way in
+                // both branches.
                 payments.Payments mg = new payments.Payments(ID_Student, false);
                 mg.Show();
             }
@@ -692,6 +694,8 @@ namespace LannoRio.Screens
                 payments.Payments openPayment = Application.OpenForms.OfType<payments.Payments>().FirstOrDefault();
                 if (openPayment != null)
                 {
+                    ComboBox pupils = (ComboBox)openPayment.Controls.Find("cmbStudent", true)[0];
+                    pupils.SelectedItem = pupils.Items.OfType<Classes.data_holders_dll.class_data>().FirstOrDefault(s => s.StudentId == ID_Student);
                     // Form is already open
                     if (openPayment.WindowState == FormWindowState.Minimized)
                     {

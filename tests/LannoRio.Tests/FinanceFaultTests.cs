@@ -32,6 +32,25 @@ namespace LannoRio.Tests
         }
 
         [Fact]
+        public void MakePaymentWhilePaymentsIsOpenGivesItTheNewlySelectedPupil()
+        {
+            TestDb.Use("f17_nextpupil");
+            PaymentTests.SeedInvoice();
+            TestDb.Exec("INSERT INTO pupils (Id, Name, Surname, Class, Status) VALUES ('ST-2', 'Rudo', 'Dube', 'CL-1', 'Student');" +
+                        "INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal, Type) VALUES ('ST-2', 'Bus', 'USD', '2025', 'Term 1', 40, 0, 40, 'Fees')");
+            using (var dash = new User_Dashboard())
+            {
+                Ui.Set(dash, "ID_Student", "ST-1");
+                using (var pay = Ui.Open<Payments>(dash, "btnMakePayments_Click"))
+                {
+                    Ui.Set(dash, "ID_Student", "ST-2");
+                    Ui.Call(dash, "btnMakePayments_Click");
+                    Assert.Equal(new object[] { "Bus" }, Ui.Get<ComboBox>(pay, "CmbItem").Items.Cast<object>());
+                }
+            }
+        }
+
+        [Fact]
         public void FinanceMakePaymentMenusOpenPaymentsWhereThePupilIsPicked()
         {
             TestDb.Use("f17_finpay");
