@@ -43,9 +43,21 @@ namespace LannoRio.Classes
                         results = myCom.ExecuteNonQuery() == 1;
                         message = results ? CurrencyUsed + " " + Convert.ToDecimal(amount).ToString("N2") + " Has been deposited into your suspense account." : "";
                     }
-                    if (results)
+                    // A deposit whose payment can't be marked complete is taken back: the payment
+                    // stays listed, so it would be deposited again.
+                    if (results && !UpdatePaymentRecord(student, PaymentRowId, "Complete Payment"))
                     {
-                        UpdatePaymentRecord(student, PaymentRowId, "Complete Payment");
+                        MySqlCommand undo = new MySqlCommand("UPDATE `suspense_account` SET `Amount`=(`Amount`-@Amount) WHERE `student`=@student AND `currency` =@currency", connection);
+                        undo.Parameters.Add("@student", MySqlDbType.VarChar).Value = student;
+                        undo.Parameters.Add("@currency", MySqlDbType.VarString).Value = CurrencyUsed;
+                        undo.Parameters.Add("@Amount", MySqlDbType.Decimal).Value = amount;
+                        if (connection.State == ConnectionState.Closed)
+                        {
+                            connection.Open();
+                        }
+                        undo.ExecuteNonQuery();
+                        results = false;
+                        message = "";
                     }
                     SEND_NOTIFICATION(Vals.recby, student, "SUSPENSE ACCOUNT PAYMENT", message);
                 }
@@ -71,8 +83,9 @@ namespace LannoRio.Classes
             return results;
         }
 
-        private static void UpdatePaymentRecord(string student, string paymentRowId, string status)
+        private static bool UpdatePaymentRecord(string student, string paymentRowId, string status)
         {
+            bool results = false;
             try
             {
                 MySqlCommand myCom = new MySqlCommand("UPDATE `suspense_account_payments` SET `status`=@status WHERE `Id`=@Id AND `student`=@student", connection);
@@ -84,19 +97,21 @@ namespace LannoRio.Classes
                     connection.Open();
                 }
                 myCom.ExecuteNonQuery();
+                results = true;
             }
             catch (Exception ex)
             {
                 SaveErrorMessage(ex.Message);
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    UpdatePaymentRecord(student, paymentRowId, status);
+                    results = UpdatePaymentRecord(student, paymentRowId, status);
                 }
             }
             finally
             {
                 connection.Close();
             }
+            return results;
         }
 
         internal static void DeductSuspenseAccount(string student_ID, string Currency, string AmountPaid)
