@@ -28,9 +28,9 @@ namespace LannoRio.Finance_Department_Dashboard_UI
                 sqlCmd.Parameters.Add("@rate", MySqlDbType.Decimal).Value = rate;
                 sqlCmd.Parameters.Add("@category", MySqlDbType.VarChar).Value = Functions.CapzFW(category);
                 sqlCmd.Parameters.Add("@descr", MySqlDbType.VarChar).Value = Functions.CapzFW(Desc);
-                // date_paid is always stamped with today's date, never taken from a parameter.
-                // Saving an entry on 5 March stores 2024-03-05 whatever the payment date was.
-                sqlCmd.Parameters.Add("@date_paid", MySqlDbType.Date).Value = DateTime.Now.ToString("yyyy-MM-dd");
+                // The movement's date given is its paid date, and date_added, which the reports
+                // read, holds the same date.
+                sqlCmd.Parameters.Add("@date_paid", MySqlDbType.Date).Value = dateRequested.ToString("yyyy-MM-dd");
                 sqlCmd.Parameters.Add("@date_added", MySqlDbType.Date).Value = dateRequested.ToString("yyyy-MM-dd");
                 sqlCmd.Parameters.Add("@account", MySqlDbType.VarChar).Value = AccType;
                 sqlCmd.Parameters.Add("@type", MySqlDbType.VarChar).Value = Flowtype;
@@ -118,9 +118,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI
                 sqlCmd.Parameters.Add("@rate", MySqlDbType.Decimal).Value = rate;
                 sqlCmd.Parameters.Add("@category", MySqlDbType.VarChar).Value = Functions.CapzFW(category);
                 sqlCmd.Parameters.Add("@descr", MySqlDbType.VarChar).Value = Functions.CapzFW(Desc);
-                // An update resets date_paid to today, so editing an old entry moves its paid date
-                // to the day of the edit.
-                sqlCmd.Parameters.Add("@date_paid", MySqlDbType.Date).Value = DateTime.Now.ToString("yyyy-MM-dd");
+                sqlCmd.Parameters.Add("@date_paid", MySqlDbType.Date).Value = dateRequested.ToString("yyyy-MM-dd");
                 sqlCmd.Parameters.Add("@date_added", MySqlDbType.Date).Value = dateRequested.ToString("yyyy-MM-dd");
                 sqlCmd.Parameters.Add("@type", MySqlDbType.VarChar).Value = Flowtype;
                 sqlCmd.Parameters.Add("@account", MySqlDbType.VarChar).Value = AccType;

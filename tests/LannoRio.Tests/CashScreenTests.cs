@@ -67,8 +67,15 @@ namespace LannoRio.Tests
         public void PayoutShowsInTheAdminExpenseChartAtItsRate()
         {
             CashDb("payout");
+            string yesterday = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd");
             using (var dash = new Finance_Dashboard())
-                Fill(Ui.Open<Payout>(dash, "payoutToolStripMenuItem_Click"), "Transport", "200", "ZWG");
+            {
+                var payout = Ui.Open<Payout>(dash, "payoutToolStripMenuItem_Click");
+                Ui.Get<Guna.UI2.WinForms.Guna2DateTimePicker>(payout, "DtDate").Value = DateTime.Today.AddDays(-1);
+                Fill(payout, "Transport", "200", "ZWG");
+            }
+            // paid out on the date given
+            Assert.Equal(yesterday + " " + yesterday, TestDb.Scalar("SELECT CONCAT_WS(' ', date_paid, date_added) FROM cash_movement"));
             Assert.Equal("Transport=100", ExpenseChart());
         }
 
