@@ -140,6 +140,36 @@ namespace LannoRio.Tests
         }
 
         [Fact]
+        public void NewAccountFromAddBudgetItemIsInItsAccountList()
+        {
+            DashboardTests.SchoolDb("budgetaccount");
+            TestDb.Exec("INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1); INSERT INTO students_level_grade (Name, status) VALUES ('Grade 1', 'Allowed')");
+            var fill = new Timer { Interval = 100 };
+            fill.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<payments.Payment_Type>().FirstOrDefault();
+                if (form == null) return;
+                fill.Stop();
+                Ui.Get<TextBox>(form, "TxtName").Text = "Tuition";
+                Ui.Get<TextBox>(form, "TxtAmount").Text = "100";
+                Ui.Get<ComboBox>(form, "CmbCurrency").Text = "USD";
+                Ui.Get<ComboBox>(form, "CmbGrade").Text = "Grade 1";
+                Ui.Call(form, "BtnSave_Click");
+                form.Close();
+            };
+            using (var answer = new Ui.Answer(DialogResult.OK, "New_Budget"))
+            using (var items = new Finance_Department_Dashboard_UI.Budget.Add_Budget_Item(""))
+            {
+                items.Show();
+                fill.Start();
+                var accounts = Ui.Get<ComboBox>(items, "CmbPaymentTypes");
+                accounts.SelectedItem = "Add New";
+                Assert.Equal(new[] { "SUCCESS: Fee type is added. OK" }, answer.Shown);
+                Assert.Equal(new[] { "Add New", "Tuition USD" }, accounts.Items.Cast<object>().Select(accounts.GetItemText));
+            }
+        }
+
+        [Fact]
         public void NewBudgetFromAddBudgetItemIsInItsBudgetList()
         {
             DashboardTests.SchoolDb("budget");

@@ -365,10 +365,11 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Budget
 
                 if (CmbPaymentTypes.Text == "Add New")
                 {
-                    // Choosing "Add New" here opens the new-budget dialog, the same as the budget
-                    // list does.
-                    New_Budget newBudget = new New_Budget();
-                    newBudget.ShowDialog();
+                    // Choosing "Add New" here opens the fee-type dialog that adds a payment
+                    // account, and the list is reloaded to show it.
+                    payments.Payment_Type paymentType = new payments.Payment_Type();
+                    paymentType.ShowDialog();
+                    Accounts();
                 }
                 else
                 {
