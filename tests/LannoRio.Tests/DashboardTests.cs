@@ -85,6 +85,19 @@ namespace LannoRio.Tests
         }
 
         [Fact]
+        public void DashboardClockLeftWithAnEmptyYearIsNotSetAndSaysWhy()
+        {
+            using (var answer = new Ui.Answer())
+            using (var clock = new Screens.Student_FRM.S.T.R.DateTimeUI())
+            {
+                clock.Show();
+                Ui.Get<Control>(clock, "txtYear").Text = "";
+                Ui.Call(clock, "btnSaveAndExits_Click");
+                Assert.Equal(new[] { "ERROR" }, answer.Shown.Select(s => s.Split(':')[0]));
+            }
+        }
+
+        [Fact]
         public void AdminDashboardShowsStatisticsFromTheDatabase()
         {
             SchoolDb("td_stats");

@@ -47,9 +47,12 @@ namespace LannoRio.Screens.Student_FRM.S.T.R   //class DateTime Arrangement
             st.wSecond = Convert.ToInt16(sec);
             
             // SetLocalTime reads the fields as local time, so the values typed in the form are
-            // used as shown. SetSystemTime, also imported, would read them as UTC. The return
-            // value is ignored, so a failed call leaves the clock unchanged without any message.
-            SetLocalTime(ref st);
+            // used as shown. SetSystemTime, also imported, would read them as UTC. A failed call
+            // (no right to change the clock, or no valid date) is thrown with its system error.
+            if (!SetLocalTime(ref st))
+            {
+                throw new System.ComponentModel.Win32Exception(Marshal.GetLastWin32Error());
+            }
         }
 
         private void dateTime_Load(object sender, EventArgs e)
@@ -66,7 +69,14 @@ namespace LannoRio.Screens.Student_FRM.S.T.R   //class DateTime Arrangement
 
         private void btnSaveAndExits_Click(object sender, EventArgs e)
         {
-            SetDateTime(txtYear.Text, txtMonth.Text, txtDay.Text, txtHour.Text, txtMinutes.Text, txtSeconds.Text);
+            try
+            {
+                SetDateTime(txtYear.Text, txtMonth.Text, txtDay.Text, txtHour.Text, txtMinutes.Text, txtSeconds.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }
