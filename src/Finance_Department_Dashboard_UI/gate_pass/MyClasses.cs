@@ -11,8 +11,8 @@ namespace LannoRio.Finance_Department_Dashboard_UI.gate_pass
         public String Class_grade { get; internal set; }
 
         /// <summary>
-        /// DisplayClass returns Name, not Class_grade, so a list bound through it shows student
-        /// names.
+        /// DisplayClass returns Name, the class's name (Paid_Up_Students fills it from class_name),
+        /// which tells apart the classes of one grade.
         /// </summary>
         public String DisplayClass => Name;
     }
