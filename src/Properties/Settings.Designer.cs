@@ -309,7 +309,7 @@ namespace LannoRio.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://203.0.113.10:1044/")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://203.0.113.10:1044/")]
         public global::System.String BankApiBaseAddress {
             get {
                 return ((global::System.String)(this["BankApiBaseAddress"]));
