@@ -2353,7 +2353,7 @@ namespace LannoRio.Classes
 
         internal async static void ResetStudentPassword(string Student)
         {
-            Uri baseAdress = new Uri("http://" + connection.DataSource + "/");
+            Uri baseAdress = new Uri("https://" + connection.DataSource + "/");
             CookieContainer cook = new CookieContainer();
             HttpClientHandler ch = new HttpClientHandler();
             ch.AllowAutoRedirect = true;
@@ -2401,7 +2401,7 @@ namespace LannoRio.Classes
             byte[] bt = File.ReadAllBytes(FileUpload);
             string filePath = Convert.ToBase64String(bt, 0, bt.Length);
 
-            Uri baseAdress = new Uri("http://" + connection.DataSource + "/");
+            Uri baseAdress = new Uri("https://" + connection.DataSource + "/");
             CookieContainer cook = new CookieContainer();
             HttpClientHandler ch = new HttpClientHandler();
             ch.AllowAutoRedirect = true;

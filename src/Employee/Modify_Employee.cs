@@ -361,7 +361,7 @@ namespace LannoRio.Employee
                     + "&type=" + Uri.EscapeDataString(type ?? string.Empty);
                 // The upload host is taken from the MySQL connection's DataSource, so the API must
                 // be served from the same host as the database.
-                byte[] rawPdfBytes = wc.UploadFile($"http://{Functions.connection.DataSource}/dorvitor/API/UploadEmployee.php?{query}", "POST", file);
+                byte[] rawPdfBytes = wc.UploadFile($"https://{Functions.connection.DataSource}/dorvitor/API/UploadEmployee.php?{query}", "POST", file);
                 string manifestResponse = Encoding.UTF8.GetString(rawPdfBytes, 0, rawPdfBytes.Length);
                 Functions.SaveErrorMessage(manifestResponse.ToString());
                 JsonNode getMainBody = JsonNode.Parse(manifestResponse);

@@ -95,7 +95,7 @@ namespace LannoRio.Employee_Management
                         WebClient client = new WebClient();
                         // The photo is fetched over HTTP from the same host as the database
                         // connection, using the file path stored in the first matching row.
-                        using (MemoryStream ms = new MemoryStream(client.DownloadData("http://" + Functions.connection.DataSource + "/dorvitor/" + EmployeePicFile.Rows[0]["file"].ToString())))
+                        using (MemoryStream ms = new MemoryStream(client.DownloadData("https://" + Functions.connection.DataSource + "/dorvitor/" + EmployeePicFile.Rows[0]["file"].ToString())))
                         {
                             using (Image img = Image.FromStream(ms)) EmployeePic.Image = new Bitmap(img);
                             ms.Dispose();

@@ -1,5 +1,6 @@
 """Stand-in for the outside servers the program calls: the bank API, the school's web API on the database host
-(dorvitor/API) and the portals (portal.example, schoolportal.example, sports-portal.example).
+(dorvitor/API, whose uploads and resets it takes by https only) and the portals (portal.example, schoolportal.example,
+sports-portal.example).
 Usage: python3 standin.py DATA_DIR [--bind 127.0.0.1] [--http 80] [--bank 1044] [--https 443 --cert server.pem]
 DATA_DIR holds all state, and tests seed it with plain files: bank/<account>.json {"currency", "transactions": [...]},
 www/ (served by GET; uploads land in www/dorvitor/API/), resets.jsonl, archives/, *_uploads.jsonl, portal/enrolments.jsonl (status
@@ -92,6 +93,8 @@ class Handler(SimpleHTTPRequestHandler):
                  "/php/API/Event-Game-Points-Scored.php": self.points}
         if url.path not in route:
             return self.send_error(404)
+        if url.path.startswith("/dorvitor/") and not isinstance(self.connection, ssl.SSLSocket):
+            return self.send_error(403, "The web API takes https only")
         with LOCK:
             try:
                 self.reply(route[url.path](q, raw))

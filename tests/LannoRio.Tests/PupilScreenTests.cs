@@ -166,6 +166,7 @@ namespace LannoRio.Tests
         public void ArchiveSendsTheFormerPupilsWorkbookToTheWebApi()
         {
             DashboardTests.SchoolDb("s19b_archive");
+            Standin.ApiByHostName();
             TestDb.Exec("INSERT INTO pupils (Id, Name, Surname, Gender, grade, Class, Status) VALUES ('P1', 'Ann', 'Moyo', 'Female', 'Grade 7', 'FORMER', 'Student'), ('P2', 'Ben', 'Dube', 'Male', 'Grade 1', 'CL1', 'Student')");
             var before = Directory.Exists(Standin.File("archives")) ? Directory.GetFiles(Standin.File("archives")).Length : 0;
             using (var answer = new Ui.Answer())

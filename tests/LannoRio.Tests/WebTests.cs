@@ -15,9 +15,9 @@ using Xunit;
 namespace LannoRio.Tests
 {
     /// <summary>
-    /// The server stand-in (stubs/servers/standin.py). The program reaches the school's web API on port 80 of the database host
-    /// (127.0.0.1 here) and the portals by https on 443: .ci/run's instance serves both, with LANNORIO_STANDIN_DATA naming its data.
-    /// Without it, one is started here on port 80 (http only) when that port is free.
+    /// The server stand-in (stubs/servers/standin.py). The program reaches the school's web API by https on the database host and
+    /// the portals by https on 443: .ci/run's instance serves both, with LANNORIO_STANDIN_DATA naming its data.
+    /// Without it, one is started here on port 80 (http only) when that port is free, for the http update portal.
     /// </summary>
     public sealed class Standin : IDisposable
     {
@@ -25,15 +25,14 @@ namespace LannoRio.Tests
         public static readonly string Data = CiData ?? Path.Combine(Path.GetTempPath(), "tx_standin");
         readonly Process own;
 
-        public static readonly string NoApi = CiData != null || Free(80) ? null
-            : "port 80 is taken and LANNORIO_STANDIN_DATA is unset: the program calls the web API on port 80 of the database host only";
-        public static readonly string NoHttpPortal = NoApi ?? Unresolved("portal.example");
+        public static readonly string NoApi = CiData != null ? null : "the web API is called by https: it needs .ci/run's stand-in and its trusted CA (LANNORIO_STANDIN_DATA unset)";
+        public static readonly string NoHttpPortal = (CiData != null || Free(80) ? null : "port 80 is taken and LANNORIO_STANDIN_DATA is unset") ?? Unresolved("portal.example");
         public static readonly string NoHttpsPortal = CiData == null ? "the https portals need .ci/run's stand-in and its trusted CA (LANNORIO_STANDIN_DATA unset)"
             : Unresolved("schoolportal.example") ?? Unresolved("sports-portal.example");
 
         public Standin()
         {
-            if (CiData != null || NoApi != null) return;
+            if (CiData != null || !Free(80)) return;
             own = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"\"{TestDb.RepoFile("stubs/servers/standin.py")}\" \"{Data}\" --http 80 --bank 0 --https 0")
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
             own.BeginOutputReadLine();
@@ -55,6 +54,13 @@ namespace LannoRio.Tests
             catch (SocketException) { return false; }
         }
 
+        /// <summary>Names the database host localhost, as the stand-in's certificate does: Mono's TLS checks a certificate against a host name, not an IP address.</summary>
+        public static void ApiByHostName()
+        {
+            Vals.conStr = Vals.conStr.Replace("127.0.0.1", "localhost");
+            Functions.connection = new MySql.Data.MySqlClient.MySqlConnection(Vals.conStr);
+        }
+
         public static string File(string rel)
         {
             string p = Path.Combine(Data, rel);
@@ -63,7 +69,7 @@ namespace LannoRio.Tests
         }
     }
 
-    /// <summary>A test that needs the stand-in: "api" the web API on port 80, "portal" the http update portal, "https" the https portals.</summary>
+    /// <summary>A test that needs the stand-in: "api" the web API by https, "portal" the http update portal, "https" the https portals.</summary>
     public sealed class StandinFactAttribute : FactAttribute
     {
         public StandinFactAttribute(string need) { Skip = need == "api" ? Standin.NoApi : need == "portal" ? Standin.NoHttpPortal : Standin.NoHttpsPortal; }
@@ -78,6 +84,7 @@ namespace LannoRio.Tests
         {
             TestDb.Use("tx_web");
             TestDb.School("SCH-" + tag);
+            Standin.ApiByHostName();
         }
 
         public void Dispose() { foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); }

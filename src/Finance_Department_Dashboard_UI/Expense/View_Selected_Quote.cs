@@ -29,7 +29,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Expense
             if(!String.IsNullOrEmpty(Link))
             {
                 // Link is relative to the dorvitor/API folder on the database host.
-                LoadDocument("http://" + Functions.connection.DataSource + "/" + "dorvitor/API/"+Link,"");
+                LoadDocument("https://" + Functions.connection.DataSource + "/" + "dorvitor/API/"+Link,"");
             }
            
         }
@@ -102,7 +102,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Expense
                 }
             }
             
-            Uri baseAddress = new Uri("http://" + Functions.connection.DataSource + "/");
+            Uri baseAddress = new Uri("https://" + Functions.connection.DataSource + "/");
             var cookieContainer = new CookieContainer();
             using (var handler = new HttpClientHandler() { AllowAutoRedirect = true, UseCookies = true, CookieContainer = cookieContainer })
             using (var client = new HttpClient(handler) { BaseAddress = baseAddress })
@@ -128,7 +128,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.Expense
                         // re-uploads use the new document rather than the old one.
                         Link = (result["file"]).ToString();
 
-                        LoadDocument("http://" + Functions.connection.DataSource + "/" + "dorvitor/API/"+Link,"");
+                        LoadDocument("https://" + Functions.connection.DataSource + "/" + "dorvitor/API/"+Link,"");
 
                     }
                     else

@@ -65,7 +65,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
             // the other is shown.
             LogoPic.Visible = false;
             // The stored link is a path relative to the dorvitor/API folder on the database host.
-            LoadDocument("http://" + Functions.connection.DataSource + "/dorvitor/API/" + ProfileLink, "");
+            LoadDocument("https://" + Functions.connection.DataSource + "/dorvitor/API/" + ProfileLink, "");
             pdfDocumentViewer1.Visible = true;
         }
 
@@ -87,7 +87,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
                     await uploadDone.Task;
                     LogoPic.Visible = false;
                     // Re-Load
-                    LoadDocument("http://" + Functions.connection.DataSource + "/dorvitor/API/" + ContractLink, "");
+                    LoadDocument("https://" + Functions.connection.DataSource + "/dorvitor/API/" + ContractLink, "");
                     pdfDocumentViewer1.Visible = true;
                 }
                 ofd.Dispose();
@@ -105,7 +105,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
                 LogoPic.Visible = true;
                 // PictureBox.Load downloads synchronously, so a bad link or host error lands in
                 // the catch below and is shown to the user.
-                LogoPic.Load("http://" + Functions.connection.DataSource + "/dorvitor/API/" + imgStr);
+                LogoPic.Load("https://" + Functions.connection.DataSource + "/dorvitor/API/" + imgStr);
                 pdfDocumentViewer1.Visible = false;
 
             }
@@ -133,7 +133,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
                     await uploadDone.Task;
                     LogoPic.Visible = true;
                     // Re-Load
-                    LogoPic.Load("http://" + Functions.connection.DataSource + "/dorvitor/API/" + imgStr);
+                    LogoPic.Load("https://" + Functions.connection.DataSource + "/dorvitor/API/" + imgStr);
                     pdfDocumentViewer1.Visible = false;
                 }
                 ofd.Dispose();
@@ -152,7 +152,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
         private void BtnContract_Click(object sender, EventArgs e)
         {
             LogoPic.Visible = false;
-            LoadDocument("http://" + Functions.connection.DataSource + "/dorvitor/API/" + ContractLink, "");
+            LoadDocument("https://" + Functions.connection.DataSource + "/dorvitor/API/" + ContractLink, "");
             pdfDocumentViewer1.Visible = true;
         }
 
@@ -174,7 +174,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
                     await uploadDone.Task;
                     LogoPic.Visible = false;
                     // Re-Load
-                    LoadDocument("http://" + Functions.connection.DataSource + "/dorvitor/API/" + ProfileLink, "");
+                    LoadDocument("https://" + Functions.connection.DataSource + "/dorvitor/API/" + ProfileLink, "");
                     pdfDocumentViewer1.Visible = true;
                 }
                 ofd.Dispose();
@@ -222,7 +222,7 @@ namespace LannoRio.Finance_Department_Dashboard_UI.dealers
             }
             // The trailing slash matters: without it, the relative url below would replace the
             // last path segment instead of being appended.
-            Uri BaseAddress = new Uri("http://" + Functions.connection.DataSource + "/");
+            Uri BaseAddress = new Uri("https://" + Functions.connection.DataSource + "/");
             CookieContainer cookieContainer = new CookieContainer();
 
             using (var handler = new HttpClientHandler { AllowAutoRedirect = true, UseCookies = true, CookieContainer = cookieContainer })
