@@ -70,10 +70,11 @@ namespace LannoRio.Xam_Analito
 
         private void CmbGrade_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Clearing the class combo makes the class and grade filters mutually exclusive. That
-            // reset raises CmbClass_SelectedIndexChanged, which returns early on index -1, so the
-            // two handlers do not loop.
-            this.CmbClass.SelectedIndex = -1;
+            // Picking a grade clears the class combo, so the class and grade filters are mutually
+            // exclusive. A combo that is being cleared clears nothing, so the class handler that
+            // this reset raises leaves the grade picked.
+            if (this.CmbGrade.SelectedIndex != -1)
+                this.CmbClass.SelectedIndex = -1;
             if (this.CmbGrade.SelectedIndex == -1)
                 return;
             // Choosing the "Refresh" entry reloads the list from the database instead of selecting
@@ -151,8 +152,10 @@ namespace LannoRio.Xam_Analito
 
         private void CmbClass_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Clears the grade combo so that only one of class or grade narrows the report.
-            this.CmbGrade.SelectedIndex = -1;
+            // Picking a class clears the grade combo so that only one of class or grade narrows the
+            // report.
+            if (this.CmbClass.SelectedIndex != -1)
+                this.CmbGrade.SelectedIndex = -1;
             if (this.CmbClass.SelectedIndex == -1)
                 return;
             if (this.CmbClass.Text == "Refresh")

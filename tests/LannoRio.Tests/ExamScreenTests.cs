@@ -169,6 +169,12 @@ namespace LannoRio.Tests
                     Pick(Ui.Get<ComboBox>(ranking, "CmbClass"), t => t.Contains("East"));
                     Ui.Call(ranking, "BtnFilter_Click");
                     Assert.Equal("1 Ann  Moyo 48.00; 2 Ben  Dube 45.00", Rows(Ui.Get<DataGridView>(ranking, "DtAnaly"), "No.", "Student", "Scored"));
+                    // Picking the grade then the class again leaves the last pick and clears the other.
+                    var (grade, classes) = (Ui.Get<ComboBox>(ranking, "CmbGrade"), Ui.Get<ComboBox>(ranking, "CmbClass"));
+                    Pick(grade, t => t == "Form 2");
+                    Assert.Equal("Form 2|", grade.Text + "|" + classes.Text);
+                    Pick(classes, t => t.Contains("East"));
+                    Assert.Equal("|East", grade.Text + "|" + classes.Text);
                 }
                 Assert.Equal(2, answer.Shown.Count);
             }
