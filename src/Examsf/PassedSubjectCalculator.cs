@@ -157,9 +157,9 @@ namespace LannoRio.Examsf
                 {
                     var mySubjct = GetMySubjct.Rows[a]["Subject_"].ToString();
 
-                    // DISTINCT means equal mark values from several timetable rows are counted
-                    // once. Different values are added up: rows of 50 and 100 give a total of 150.
-                    string Get__Total_Marks = "SELECT DISTINCT `subject_marks` AS 'TotalMarks' FROM exam_time_table WHERE  `exam_target_code` = '" + Escape(ExamID) + "' AND `subject` = '" + Escape(mySubjct) + "' AND level_grade = '" + Escape(StudentLevelGrade) + "'";
+                    // DISTINCT counts a paper set at the same marks for several grades of the
+                    // level once. Each paper is added up: two papers of 50 give a total of 100.
+                    string Get__Total_Marks = "SELECT DISTINCT `Paper`, `subject_marks` AS 'TotalMarks' FROM exam_time_table WHERE  `exam_target_code` = '" + Escape(ExamID) + "' AND `subject` = '" + Escape(mySubjct) + "' AND level_grade = '" + Escape(StudentLevelGrade) + "'";
                     var Total_Marks = Functions.Get_the_list(Get__Total_Marks);
                     int TotalMarks = 0;
 

@@ -181,6 +181,22 @@ namespace LannoRio.Tests
         }
 
         [Fact]
+        public void PassedSubjectCalculatorTotalsEachPaperOfASubject()
+        {
+            using (var answer = new Ui.Answer())
+            using (School("e20_papers"))
+            {
+                TestDb.Exec(@"INSERT INTO exams (ID, Name, Year, Term, status, type) VALUES (1, 'Midterm', '2026', 'Term 1', 'Open', 'Internal');
+                    INSERT INTO exam_time_table (exam_target_code, level_grade, grade, subject, Paper, subject_marks) VALUES ('1', 'Secondary', 'Form 2', 'Maths', 'Paper 1', 50), ('1', 'Secondary', 'Form 2', 'Maths', 'Paper 2', 50);
+                    INSERT INTO examsres (Exam, Student_id, class_level, Subject_, Total_Marks, Scored_, Percentage_) VALUES ('1', 'P1', 'C1', 'Maths', 100, 72, 72)");
+                PassedSubjectCalculator.studentID = "P1";
+                PassedSubjectCalculator.Get_student_data("1", "Form 2");
+                Assert.Equal("72", PassedSubjectCalculator.ValueTOpost);
+                Assert.Empty(answer.Shown);
+            }
+        }
+
+        [Fact]
         public void ExamTimetableManagementSetsThePapersThatTheTimetableAndTheReportCardRead()
         {
             using (var answer = new Ui.Answer(DialogResult.Yes))
