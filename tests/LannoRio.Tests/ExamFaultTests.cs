@@ -48,6 +48,8 @@ namespace LannoRio.Tests
         public void ProgressAnalysisColoursTheTrackerWithoutMessageBoxes()
         {
             Marks("c18_progress");
+            // Ben's English in the final, where he scored nothing; he has no English in the midterm.
+            TestDb.Exec("INSERT INTO examsres (Exam, Student_id, class_level, Subject_, Total_Marks, Scored_, Percentage_) VALUES ('2', 'P2', 'C2', 'English', 100, 0, 0)");
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {
@@ -62,6 +64,10 @@ namespace LannoRio.Tests
                 Assert.Equal("1 Maths", string.Join("; ", Ui.Get<DataGridView>(form, "studentSubs").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[1].Value)));
                 var tracker = Ui.Get<DataGridView>(form, "studentSubs").Rows[0].Cells[4];
                 Assert.Equal("INCREASING ↑", tracker.FormattedValue);
+                Ui.Get<ComboBox>(form, "cmbStudent").SelectedIndex = 1;
+                compare.SelectedIndex = 0;
+                compare.SelectedIndex = 1;
+                Assert.Equal("English ABSENT ", string.Join("; ", Ui.Get<DataGridView>(form, "studentSubs").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + " " + r.Cells[4].Value)));
                 Ui.Pump(() => false, 500);
                 Assert.Empty(answer.Shown);
             }

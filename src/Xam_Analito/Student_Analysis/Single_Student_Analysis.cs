@@ -225,7 +225,7 @@ namespace LannoRio.Xam_Analito.Student_Analysis
         /// <summary>
         /// The first argument is the toExam total and the second is the fromExam total. Both are
         /// rounded half-to-even before comparing: 12.5 becomes 12 and 13.5 becomes 14. So 12.5
-        /// against 12.4 counts as equal.
+        /// against 12.4 counts as equal. Two zero totals are no marks to compare and give ABSENT.
         /// </summary>
         private string get_analysis_comment(decimal now_points_To, decimal compared_points)
         {
@@ -239,7 +239,7 @@ namespace LannoRio.Xam_Analito.Student_Analysis
             {
                 mm = "INCREASING ↑";
             }
-            else if (now_points == compared_points_Towards)
+            else if (now_points == compared_points_Towards && now_points > 0)
             {
                 mm = "OPTIMUM −";
             }
