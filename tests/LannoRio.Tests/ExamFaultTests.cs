@@ -50,6 +50,9 @@ namespace LannoRio.Tests
             Marks("c18_progress");
             // Ben's English in the final, where he scored nothing; he has no English in the midterm.
             TestDb.Exec("INSERT INTO examsres (Exam, Student_id, class_level, Subject_, Total_Marks, Scored_, Percentage_) VALUES ('2', 'P2', 'C2', 'English', 100, 0, 0)");
+            // The school's tenth exam, with Ann's Maths in it: it counts in neither comparison.
+            TestDb.Exec("INSERT INTO exams (ID, Name, Year, Term, status, type) VALUES (10, 'Mock', '2027', 'Term 2', 'Open', 'Internal');" +
+                "INSERT INTO examsres (Exam, Student_id, class_level, Subject_, Total_Marks, Scored_, Percentage_) VALUES ('10', 'P1', 'C1', 'Maths', 100, 50, 50)");
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {

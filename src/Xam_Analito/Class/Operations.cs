@@ -70,9 +70,8 @@ namespace LannoRio.Xam_Analito.Class
                 "WHERE Student_id = @Student " +
                 "AND CONCAT(`Exam`) LIKE @Exam", Classes.Functions.connection);
             cmd1.Parameters.Add("@Student", MySqlDbType.VarChar).Value = student_id;
-            // The exam is matched as a substring, so every exam whose name contains the text is
-            // included. An empty text matches all exams.
-            cmd1.Parameters.Add("@Exam", MySqlDbType.VarChar).Value = "%" + selected_exam + "%";
+            // The exam is matched whole, so exam 1 does not take in exams 10 to 19.
+            cmd1.Parameters.Add("@Exam", MySqlDbType.VarChar).Value = selected_exam;
 
             MySqlDataAdapter sda1 = new MySqlDataAdapter(cmd1);
             // Fill opens the closed connection itself and closes it again afterwards.
@@ -83,13 +82,13 @@ namespace LannoRio.Xam_Analito.Class
         {
             string subject_counter = "SELECT DISTINCT  `Subject_` FROM `examsres` WHERE CONCAT(`Exam`) LIKE @Exam";
             // Both branches give the same query, and listOfClasses is not read. The result is the
-            // number of distinct subjects across all matching exams.
+            // number of distinct subjects in the exam.
             if (cmdBuilder == true)
             {
                 subject_counter = "SELECT DISTINCT `Subject_` FROM `examsres` WHERE CONCAT(`Exam`) LIKE @Exam ";
             }
             MySqlCommand Subcount_cmd = new MySqlCommand(subject_counter, Classes.Functions.connection);
-            Subcount_cmd.Parameters.Add("@Exam", MySqlDbType.VarChar).Value = "%" + selected_exam + "%";
+            Subcount_cmd.Parameters.Add("@Exam", MySqlDbType.VarChar).Value = selected_exam;
             MySqlDataAdapter Subcount_sda = new MySqlDataAdapter(Subcount_cmd);
             DataTable Subcount_dt = new DataTable();
             Subcount_sda.Fill(Subcount_dt);
@@ -102,19 +101,18 @@ namespace LannoRio.Xam_Analito.Class
             //GRAB SUBJECTS 
             MySqlCommand subjects_cmd = new MySqlCommand("SELECT DISTINCT `Subject_` FROM examsres WHERE Student_id = @Student AND CONCAT(Exam) LIKE @Exam", Classes.Functions.connection);
             subjects_cmd.Parameters.Add("@Student", MySqlDbType.VarChar).Value = student_id;
-            subjects_cmd.Parameters.Add("@Exam", MySqlDbType.VarChar).Value = "%" + selected_exam + "%";
+            subjects_cmd.Parameters.Add("@Exam", MySqlDbType.VarChar).Value = selected_exam;
             MySqlDataAdapter sda = new MySqlDataAdapter(subjects_cmd);
             DataSet ds = new DataSet();
             sda.Fill(ds, "Persons");
             DataTable dt1 = ds.Tables["Persons"];
             int countp = 0;
-            // Each distinct subject is graded once, on its marks summed across every exam matching
-            // the text.
+            // Each distinct subject is graded once, on its marks summed over its rows in the exam.
             for (int p = 0; p <= dt1.Rows.Count - 1; p++)
             {
                 string selected_subject = dt1.Rows[p]["Subject_"].ToString();
                 DataRow sumsrow =
-    Classes.Functions.get__the__sums("SELECT SUM(Total_Marks) AS 'Marks', SUM(Scored_) AS 'scored' FROM examsres WHERE `Subject_` = '" + MySqlHelper.EscapeString(selected_subject) + "' AND Student_id = '" + MySqlHelper.EscapeString(student_id ?? "") + "'  AND CONCAT(Exam) LIKE '%" + MySqlHelper.EscapeString(selected_exam ?? "") + "%'");
+    Classes.Functions.get__the__sums("SELECT SUM(Total_Marks) AS 'Marks', SUM(Scored_) AS 'scored' FROM examsres WHERE `Subject_` = '" + MySqlHelper.EscapeString(selected_subject) + "' AND Student_id = '" + MySqlHelper.EscapeString(student_id ?? "") + "'  AND CONCAT(Exam) LIKE '" + MySqlHelper.EscapeString(selected_exam ?? "") + "'");
                 get__comment__and_symbols(sumsrow["scored"].ToString(), sumsrow["Marks"].ToString());
                 // The comparison ignores case, so "Pass" and "PASS" both count.
                 if (grade.ToLower() == "pass")
@@ -184,7 +182,7 @@ namespace LannoRio.Xam_Analito.Class
                 sum_total_marks_ByClass = "SELECT DISTINCT SUM(`Total_Marks`) FROM `examsres` WHERE CONCAT(`Exam`) LIKE @Exam AND (" + where_classCondition + ")";
             }
             MySqlCommand cmd_total_marks = new MySqlCommand(sum_total_marks_ByClass, Classes.Functions.connection);
-            cmd_total_marks.Parameters.Add("@Exam", MySqlDbType.VarChar).Value = "%" + selected_exam + "%";
+            cmd_total_marks.Parameters.Add("@Exam", MySqlDbType.VarChar).Value = selected_exam;
             if (cmdBuilder == true)
             {
                 for (int i = 0; i < listOfClasses.Count; i++)
@@ -212,7 +210,7 @@ namespace LannoRio.Xam_Analito.Class
             MySqlCommand cmd = new MySqlCommand("SELECT SUM(`Scored_`) AS 'Scored'  FROM `examsres` WHERE Student_id = @Student AND Subject_=@subject AND CONCAT(`Exam`) LIKE @Exam", Classes.Functions.connection);
             cmd.Parameters.Add("@Student", MySqlDbType.VarChar).Value = student;
             cmd.Parameters.Add("@subject", MySqlDbType.VarChar).Value = subject;
-            cmd.Parameters.Add("@Exam", MySqlDbType.VarChar).Value = "%" + exams + "%";
+            cmd.Parameters.Add("@Exam", MySqlDbType.VarChar).Value = exams;
             MySqlDataAdapter sda = new MySqlDataAdapter(cmd);
             sda.Fill(dt);
             // When no rows match, the row returned holds DBNull, and the result is an empty string
