@@ -140,8 +140,10 @@ namespace LannoRio.Examsf
             try
             {
                 // Every band row is checked. When several rows match, the last one wins. When none
-                // match, comments and grade keep the previous subject's values, because they are
-                // fields.
+                // match, the subject is left ungraded rather than keeping the previous subject's
+                // comment and grade.
+                comments = "";
+                grade = "";
                 for (int i = 0; i < MySubjectsMaking.Rows.Count; i++)
                 {
                     decimal from = Convert.ToDecimal(MySubjectsMaking.Rows[i]["From_P"].ToString());

@@ -105,6 +105,10 @@ namespace LannoRio.Examsf
 
             try
             {
+                // A percentage in no band leaves the subject ungraded, not with the previous
+                // subject's comment and grade.
+                comments = "";
+                grade = "";
                 for (int a = 0; a < MySubjectsMaking.Rows.Count; a++)
                 {
                     decimal from = Convert.ToDecimal(MySubjectsMaking.Rows[a]["From_P"].ToString());

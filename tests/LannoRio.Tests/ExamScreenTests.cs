@@ -181,6 +181,21 @@ namespace LannoRio.Tests
         }
 
         [Fact]
+        public void ReportCardLeavesASubjectInNoBandUngraded()
+        {
+            using (var answer = new Ui.Answer())
+            using (var dash = School("e20_noband"))
+            {
+                Marks(72, 30);
+                TestDb.Exec("INSERT INTO markinggrades (Grade, Subject, category, From_P, To_P, comment, status, Level) VALUES ('A', '', 'Pass', 100, 50, 'Good', 'Active', 'Secondary');" +
+                    "INSERT INTO head_comment (grade, from_subs, to_subs, comment, status, added_by) VALUES ('1', 0, 9, 'Fine', 'Active', 'US-1')");
+                using (var card = ReportCard(dash))
+                    Assert.Equal("Maths 72% A Good; English 30%  ", Rows(Ui.Get<DataGridView>(card, "ResultsTable"), "subjects", "Column14", "Column15", "Column16"));
+                Assert.Empty(answer.Shown);
+            }
+        }
+
+        [Fact]
         public void PassedSubjectCalculatorTotalsEachPaperOfASubject()
         {
             using (var answer = new Ui.Answer())
