@@ -27,6 +27,8 @@ namespace LannoRio.Tests
         public void AnalysisCountsEachPupilsPassesAndMarksAndFiltersByClass()
         {
             Marks("c18_analysis");
+            // A subject's band, as Subject Making Grades (frmmg) saves it.
+            TestDb.Exec("INSERT INTO markinggrades (Grade, Subject, category, From_P, To_P, status, Level) VALUES ('B+', 'English', 'Pass', 100, 55, 'Active', 'Primary')");
             using (var answer = new Ui.Answer())
             using (var dash = new User_Dashboard())
             {

@@ -176,7 +176,9 @@ namespace LannoRio.Xam_Analito.Student_Analysis
         private void Get_making_grades() {
             try
             {
-                MySqlDataAdapter MyAdapter = new MySqlDataAdapter("SELECT `Id`, `Grade`, `category`, `From_P`, `To_P`, `comment`, `status`, `added_by` FROM `markinggrades`", Functions.connection);
+                // Only the overall bands count passes: a subject's bands (Subject Making Grades) would
+                // count a second pass for every subject in their range.
+                MySqlDataAdapter MyAdapter = new MySqlDataAdapter("SELECT `Id`, `Grade`, `category`, `From_P`, `To_P`, `comment`, `status`, `added_by` FROM `markinggrades` WHERE `Subject` = ''", Functions.connection);
                 // Bands are appended to the form-level table, so calling this twice would repeat
                 // every band.
                 MyAdapter.Fill(MySubjectsMaking);
