@@ -118,7 +118,7 @@ namespace LannoRio.Classes
                     DataTable sums = new DataTable();
                     new MySqlDataAdapter(sumsCommand).Fill(sums);
                     DataRow Students = sums.Rows[0];
-                    MySqlCommand marksCommand = new MySqlCommand("SELECT DISTINCT `subject_marks` AS 'TotalMarks' FROM exam_time_table WHERE  `exam_target_code` = @examId AND `subject` = @subject AND level_grade = @levelGrade", Functions.connection);
+                    MySqlCommand marksCommand = new MySqlCommand("SELECT DISTINCT `Paper`, `subject_marks` AS 'TotalMarks' FROM exam_time_table WHERE  `exam_target_code` = @examId AND `subject` = @subject AND level_grade = @levelGrade", Functions.connection);
                     marksCommand.Parameters.AddWithValue("@examId", ExamID);
                     marksCommand.Parameters.AddWithValue("@subject", Subject);
                     marksCommand.Parameters.AddWithValue("@levelGrade", Functions.Serialize(myLevel));
