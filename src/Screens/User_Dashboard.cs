@@ -669,8 +669,7 @@ namespace LannoRio.Screens
                 // student list as a user picks one there, and brought forward.
                 if (openPayment != null)
                 {
-                    ComboBox pupils = (ComboBox)openPayment.Controls.Find("cmbStudent", true)[0];
-                    pupils.SelectedItem = pupils.Items.OfType<Classes.data_holders_dll.class_data>().FirstOrDefault(s => s.StudentId == ID_Student);
+                    openPayment.SelectStudent(ID_Student);
                     // Form is already open
                     if (openPayment.WindowState == FormWindowState.Minimized)
                     {
@@ -694,8 +693,7 @@ namespace LannoRio.Screens
                 payments.Payments openPayment = Application.OpenForms.OfType<payments.Payments>().FirstOrDefault();
                 if (openPayment != null)
                 {
-                    ComboBox pupils = (ComboBox)openPayment.Controls.Find("cmbStudent", true)[0];
-                    pupils.SelectedItem = pupils.Items.OfType<Classes.data_holders_dll.class_data>().FirstOrDefault(s => s.StudentId == ID_Student);
+                    openPayment.SelectStudent(ID_Student);
                     // Form is already open
                     if (openPayment.WindowState == FormWindowState.Minimized)
                     {

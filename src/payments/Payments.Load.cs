@@ -58,10 +58,16 @@ namespace LannoRio.payments
                 new interrupted_payments(staged).ShowDialog();
                 if (!string.IsNullOrEmpty(Vals.InteruptedPaymnetSelectedStudent)) selected_student_id = Vals.InteruptedPaymnetSelectedStudent;
             }
-            cmbStudent.SelectedItem = cmbStudent.Items.OfType<class_data>().FirstOrDefault(s => s.StudentId == selected_student_id);
+            SelectStudent(selected_student_id);
 
             BankS = await Functions.Get_listAdminAsync("SELECT `id`, `bank_name`, `acc_name`, `account_number`, `Acc_currency`, `Bank_branch` FROM `banking_details` WHERE `status` = 'Approved' LIMIT 3");
             await GetCurrency();
+        }
+
+        /// <summary>Picks the pupil in the student list, as a user does; one not in the list leaves no pupil picked.</summary>
+        internal void SelectStudent(string studentId)
+        {
+            cmbStudent.SelectedItem = cmbStudent.Items.OfType<class_data>().FirstOrDefault(s => s.StudentId == studentId);
         }
 
         private void CmbStudent_SelectedIndexChanged(object sender, EventArgs e)
