@@ -73,10 +73,9 @@ namespace LannoRio.Xam_Analito
             // Picking a grade clears the class combo, so the class and grade filters are mutually
             // exclusive. A combo that is being cleared clears nothing, so the class handler that
             // this reset raises leaves the grade picked.
-            if (this.CmbGrade.SelectedIndex != -1)
-                this.CmbClass.SelectedIndex = -1;
             if (this.CmbGrade.SelectedIndex == -1)
                 return;
+            this.CmbClass.SelectedIndex = -1;
             // Choosing the "Refresh" entry reloads the list from the database instead of selecting
             // a grade. The selection then falls back to -1 because Items.Clear runs.
             if (this.CmbGrade.Text == "Refresh")
@@ -154,10 +153,9 @@ namespace LannoRio.Xam_Analito
         {
             // Picking a class clears the grade combo so that only one of class or grade narrows the
             // report.
-            if (this.CmbClass.SelectedIndex != -1)
-                this.CmbGrade.SelectedIndex = -1;
             if (this.CmbClass.SelectedIndex == -1)
                 return;
+            this.CmbGrade.SelectedIndex = -1;
             if (this.CmbClass.Text == "Refresh")
             {
                 this.GetClasses();
