@@ -2213,7 +2213,10 @@ namespace LannoRio.Classes
             catch (Exception ex)
             {
                 SaveErrorMessage(ex.Message);
-                DeleteController(cmd_Id);
+                if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
+                {
+                    result = DeleteController(cmd_Id);
+                }
             }
             finally
             {

@@ -108,6 +108,21 @@ namespace LannoRio.Tests
         }
 
         [Fact]
+        public void ARemoteCommandWhoseDeleteIsRefusedIsDeletedOnRetry()
+        {
+            DashboardTests.SchoolDb("f_controller");
+            TestDb.Exec("INSERT INTO software_controller_do_not_edit_or_delete (command_, target_function, cmd_time_to_initiate) VALUES ('restart', 'US-1', '0');" +
+                "CREATE TRIGGER hold_command BEFORE DELETE ON software_controller_do_not_edit_or_delete FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Command is held'");
+            var id = TestDb.Scalar("SELECT cmd_Id FROM software_controller_do_not_edit_or_delete").ToString();
+            using (var answer = new Ui.Answer(DialogResult.Retry) { Before = () => TestDb.Exec("DROP TRIGGER hold_command") })
+            {
+                Assert.True(Functions.DeleteController(id));
+                Assert.StartsWith("ERROR: Command is held", Assert.Single(answer.Shown));
+            }
+            Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM software_controller_do_not_edit_or_delete"));
+        }
+
+        [Fact]
         public void ManageUsersEditsAnAccountAndResetsARequestedPassword()
         {
             DashboardTests.SchoolDb("f_manage");

@@ -66,6 +66,8 @@ namespace LannoRio.Tests
         public sealed class Answer : IDisposable
         {
             public readonly List<string> Shown = new List<string>();
+            /// <summary>Runs before each answer, as a user who mends the cause before pressing Retry.</summary>
+            public Action Before;
             readonly Timer timer = new Timer { Interval = 100 };
             readonly HashSet<Form> answered = new HashSet<Form>();
 
@@ -79,6 +81,7 @@ namespace LannoRio.Tests
                         if (!name.Contains("MessageBox") && !closeAlso.Any(c => name.EndsWith(c)) || !answered.Add(f)) continue;
                         var text = f.GetType().GetField("msgbox_text", All)?.GetValue(f);
                         Shown.Add(f.Text + ": " + text + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        Before?.Invoke();
                         f.DialogResult = result;
                         f.Close();
                     }
