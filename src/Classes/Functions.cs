@@ -1047,6 +1047,7 @@ namespace LannoRio.Classes
         {
             try
             {
+                results = false;
                 string cmd = "UPDATE pupils SET Status = @Status, Class = @Class, Grade=@Grade WHERE Id = @Id";
                 MySqlCommand myCom = new MySqlCommand(cmd, connection);
                 myCom.Parameters.Add("@Status", MySqlDbType.VarChar).Value = Status;
@@ -1086,6 +1087,7 @@ namespace LannoRio.Classes
         {
             try
             {
+                results = false;
                 string cmd = "UPDATE pupils SET Status = @Status, Class = @Class WHERE Id = @Id";
                 MySqlCommand myCom = new MySqlCommand(cmd, connection);
                 myCom.Parameters.Add("@Status", MySqlDbType.VarChar).Value = Status;

@@ -240,6 +240,10 @@ namespace LannoRio.Tests
                 Assert.Equal(new[] { "WARNING: Pick the grade, the class and the pupils to place in it. OK", "SUCCESS: 2 pupil(s) placed in 1 Blue. OK" }, answer.Shown);
                 Assert.Equal(new[] { "Dora Moyo" }, Rows(grid, "Full Name"));
                 Assert.Equal($"Females: {100m:N2}% Males: {0m:N2}%", Shares());
+                TestDb.Exec("CREATE TRIGGER hold_back BEFORE UPDATE ON pupils FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Held back'");
+                grid.Rows[0].Selected = true;
+                Ui.Call(form, "BtnAssign_Click");
+                Assert.Equal("SUCCESS: 0 pupil(s) placed in 1 Blue. OK", answer.Shown.Last());
             }
             Assert.Equal($"Ann Student {ClassId("1 Blue")} Grade 1, Ben Student {ClassId("1 Blue")} Grade 1, Cleo New Student No Class Grade 2, Dora New Student No Class Grade 1, Eve Student {ClassId("1 Blue")} Grade 1",
                 TestDb.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', Name, Status, Class, grade) ORDER BY Name SEPARATOR ', ') FROM pupils"));
