@@ -225,7 +225,7 @@ namespace LannoRio.Classes
             {
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    get_from_class_teacher(class_from);
+                    Ct = get_from_class_teacher(class_from);
                 }
             }
             finally { connection.Close(); }
@@ -278,7 +278,7 @@ namespace LannoRio.Classes
             {
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    get__the__sums(cmd);
+                    value = get__the__sums(cmd);
                 }
             }
             finally { connection.Close(); }
@@ -309,7 +309,7 @@ namespace LannoRio.Classes
             {
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    CALCULATEPAID(cmd, fromDATE, toDATE, values);
+                    value = CALCULATEPAID(cmd, fromDATE, toDATE, values).ToString();
                 }
             }
             finally { connection.Close(); }
@@ -342,7 +342,7 @@ namespace LannoRio.Classes
             {
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    CALCULATEPAID(cmd, fromDATE, toDATE, "", values);
+                    value = CALCULATEPAID(cmd, fromDATE, toDATE, "", values).ToString();
                 }
             }
             finally { connection.Close(); }
@@ -443,7 +443,7 @@ namespace LannoRio.Classes
                 SaveErrorMessage(ex.StackTrace);
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    update_payments_history(cmd);
+                    results = update_payments_history(cmd);
                 }
             }
             finally
@@ -483,7 +483,7 @@ namespace LannoRio.Classes
                 SaveErrorMessage(ex.StackTrace);
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    InvoiceReversal(student_id, transaction_term, transaction_year, amount_paid, item);
+                    results = InvoiceReversal(student_id, transaction_term, transaction_year, amount_paid, item);
                 }
             }
             finally
@@ -519,7 +519,7 @@ namespace LannoRio.Classes
                 SaveErrorMessage(ex.StackTrace);
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    TransactionUpdater(transaction_id, amount_paid);
+                    results = TransactionUpdater(transaction_id, amount_paid);
                 }
             }
             finally
@@ -545,7 +545,7 @@ namespace LannoRio.Classes
             {
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    Get_the_list(cmd, parameters);
+                    DT = Get_the_list(cmd, parameters);
                 }
             }
             finally
@@ -618,7 +618,7 @@ namespace LannoRio.Classes
                 SaveErrorMessage(ex.ToString());
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    get_the_selected(cmd);
+                    data_slected = get_the_selected(cmd);
                 }
             }
             return data_slected;
@@ -844,7 +844,7 @@ namespace LannoRio.Classes
                 SaveErrorMessage(ex.ToString());
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    get_the_selected_var(payment_var_id);
+                    value = get_the_selected_var(payment_var_id);
                 }
                
             }
@@ -900,7 +900,7 @@ namespace LannoRio.Classes
                 SaveErrorMessage(ex.ToString());
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    Get_student_balance(cmd);
+                    Blance = Get_student_balance(cmd);
                 }
             }
             finally
@@ -929,7 +929,7 @@ namespace LannoRio.Classes
             {
                 if (MessageBox.Show("ERROR '" + ex.Message + "'", "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    deletePayRow(payment_var_id);
+                    value = deletePayRow(payment_var_id);
                 }
             }
             finally
@@ -1182,7 +1182,7 @@ namespace LannoRio.Classes
                 SaveErrorMessage(er?.ToString() ?? "");
                 if (MessageBox.Show(er.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    Add_paid_payment_to_invoice(sudent_ID, Item, currency, Term, Year, Item_amount_paid, openinBal, newItemBalance, date, Ptype);
+                    results = Add_paid_payment_to_invoice(sudent_ID, Item, currency, Term, Year, Item_amount_paid, openinBal, newItemBalance, date, Ptype);
                 }
             }
             finally
@@ -1280,7 +1280,7 @@ namespace LannoRio.Classes
                 SaveErrorMessage("ERROR_MESSAGE : " + ex);
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    Get_the_select_Infor(Target, cmd, id, name, not_found_message);
+                    info = Get_the_select_Infor(Target, cmd, id, name, not_found_message);
                 }
             }
             finally
@@ -1463,7 +1463,7 @@ namespace LannoRio.Classes
                 Functions.SaveErrorMessage(ex.ToString());
                 if (MessageBox.Show("ERROR " + ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Information) == DialogResult.Retry)
                 {
-                    Checker(tableName);
+                    results = Checker(tableName);
                 }
             }
             finally
@@ -1864,7 +1864,7 @@ namespace LannoRio.Classes
                 SaveErrorMessage(ex.ToString());
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    Get_list(cmd);
+                    DT = Get_list(cmd);
                 }
             }
             finally
@@ -1888,7 +1888,7 @@ namespace LannoRio.Classes
                 SaveErrorMessage(ex.ToString());
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    Get_listAdmin(cmd);
+                    DT = Get_listAdmin(cmd);
                 }
             }
             finally
@@ -2502,7 +2502,7 @@ namespace LannoRio.Classes
             {
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                    InsertClassUpdateRecord(fromClass, toClass, updateTeacher, fromName, toName);
+                    results = InsertClassUpdateRecord(fromClass, toClass, updateTeacher, fromName, toName);
                 }
             }
             finally
@@ -2533,7 +2533,7 @@ namespace LannoRio.Classes
             {
                 if (MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                 {
-                   DeleteGradeUpdateHistory(Id);
+                   results = DeleteGradeUpdateHistory(Id);
                 }
             }
             finally

@@ -73,7 +73,7 @@ namespace LannoRio.Classes
                 SaveErrorMessage(ex.Message);
                 if (answer == DialogResult.Retry)
                 {
-                    AddToSuspenseAccount(PaymentRowId, student, CurrencyUsed, amount);
+                    results = AddToSuspenseAccount(PaymentRowId, student, CurrencyUsed, amount);
                 }
             }
             finally

@@ -140,7 +140,7 @@ namespace LannoRio.Tests
             TestDb.Exec("INSERT INTO pupils (Id, Name, Surname, Status) VALUES ('P1', 'Ann', 'Moyo', 'Student');" +
                 "INSERT INTO payment_currency (Name, Rates) VALUES ('USD', 1); INSERT INTO banking_details (bank_name, acc_name) VALUES ('CBZ', 'School');" +
                 "INSERT INTO payment_invoice (Student_Id, item, currency, Year, Term, Opening_Bal, Paid, Closing_Bal, Type) VALUES ('P1', 'Tuition', 'USD', '2026', 'Term 1', 150, 0, 150, 'Fees')");
-            using (var answer = new Ui.Answer())
+            using (var answer = new Ui.Answer(DialogResult.Retry) { Before = () => TestDb.Exec("DROP TRIGGER IF EXISTS hold_deposit") })
             using (var dash = new User_Dashboard())
             {
                 var alloc = Ui.Open<Suspense_Payment_Allocation>(dash, "toolStripMenuItem1_Click");
@@ -159,8 +159,11 @@ namespace LannoRio.Tests
                 Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM suspense_account"));
                 pick.SelectedIndex = 1;
                 Assert.Equal("Ann  Moyo", pick.Text);
+                // the deposit is refused once; Retry, once it is allowed, deposits it and clears the pick
+                TestDb.Exec("CREATE TRIGGER hold_deposit BEFORE INSERT ON suspense_account FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Deposit is held'");
                 Ui.Call(deposits, "BtnAddTOSuspenseAcc_Click");
                 Assert.Equal(100m, TestDb.Scalar("SELECT Amount FROM suspense_account WHERE student = 'P1' AND currency = 'USD'"));
+                Assert.Equal("0.00", Ui.Get<TextBox>(deposits, "TxtAmountPaid").Text);
 
                 // reopened, the allocation screen offers the new suspense balance against the unpaid fee
                 alloc.Dispose();
@@ -170,7 +173,7 @@ namespace LannoRio.Tests
                 Ui.Call(alloc, "BtnAllocate_Click");
                 Assert.Equal(40m, TestDb.Scalar("SELECT Amount FROM suspense_account"));
                 Assert.Equal("60.00 90.00", TestDb.Scalar("SELECT CONCAT_WS(' ', Paid, Closing_Bal) FROM payment_invoice"));
-                Assert.Equal(new[] { "SUCCESS", "SUCCESS" }, answer.Shown.Select(s => s.Split(':')[0]));
+                Assert.Equal(new[] { "SUCCESS", "ERROR", "SUCCESS" }, answer.Shown.Select(s => s.Split(':')[0]));
             }
         }
 

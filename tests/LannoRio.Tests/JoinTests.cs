@@ -89,7 +89,9 @@ namespace LannoRio.Tests
             TestDb.Exec("SET SESSION sql_mode = ''; INSERT INTO `employees-infor` (name, surname, status, address, dob, work_start, work_end) VALUES " +
                 "('Grace', 'Ncube', 'Employee', '1;Main;Bulawayo;Zimbabwe', '1990-01-01', '2020-01-01', '2030-01-01'), ('Tawanda', 'Moyo', 'Employee', '2;Main;Harare;Zimbabwe', '1991-01-01', '2021-01-01', '2031-01-01')");
             string seen = null;
-            using (var answer = new Ui.Answer())
+            // the list is read while its table is away; Retry, once it is back, shows it
+            TestDb.Exec("RENAME TABLE `employees-infor` TO employees_away");
+            using (var answer = new Ui.Answer(DialogResult.Retry) { Before = () => TestDb.Exec("RENAME TABLE employees_away TO `employees-infor`") })
             using (var form = new Employees())
             using (OnOpen("Modify_Employee", f => { seen = Ui.Get<Control>(f, "TxtName").Text + " " + Ui.Get<Control>(f, "TxtCity").Text; }))
             {
@@ -98,7 +100,7 @@ namespace LannoRio.Tests
                 Assert.True(Ui.Pump(() => grid.Rows.Count == 2));
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Name"].Value.ToString() == "Tawanda").Cells["Name"];
                 Ui.Call(form, "BtnModify_Click");
-                Assert.Empty(answer.Shown);
+                Assert.StartsWith("ERROR: ", Assert.Single(answer.Shown));
             }
             Assert.Equal("Tawanda Harare", seen);
         }

@@ -50,12 +50,14 @@ namespace LannoRio.Tests
         {
             TestDb.Use("tf_pay");
             SeedInvoice();
-            using (var answer = new Ui.Answer())
+            // staging is refused once; Retry, once it is allowed, stages the item
+            TestDb.Exec("CREATE TRIGGER hold_staging BEFORE INSERT ON payment_invoice_varible FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Staging is held'");
+            using (var answer = new Ui.Answer(DialogResult.Retry) { Before = () => TestDb.Exec("DROP TRIGGER IF EXISTS hold_staging") })
             {
                 var pay = OpenAndStage("Cash");
                 Ui.Call(pay, "BtnSavePayment_Click");
                 pay.Dispose();
-                Assert.Equal(new[] { "SUCCESS: Payment is done. OK" }, answer.Shown);
+                Assert.Equal(new[] { "ERROR", "SUCCESS: Payment is done. OK" }, answer.Shown.Select(s => s.StartsWith("ERROR: Staging is held") ? "ERROR" : s));
             }
             Assert.Equal("50.00 50.00", TestDb.Scalar("SELECT CONCAT(Paid, ' ', Closing_Bal) FROM payment_invoice WHERE Student_Id = 'ST-1'"));
             Assert.Equal("USD ZAR 18.0000000000 100.00 50.00 50.00 Tuition Cash " + DateTime.Today.ToString("yyyy-MM-dd"),
